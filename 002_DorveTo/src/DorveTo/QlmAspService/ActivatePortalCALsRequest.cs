@@ -1,0 +1,28 @@
+namespace DorveTo.QlmAspService {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ActivatePortalCALs", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
+    public class ActivatePortalCALsRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.licensing-vendor.example/qlmweb")]
+        public QlmAspService.QlmSoapHeader QlmSoapHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
+        public string ePortalLicenseKeys;
+        
+        public ActivatePortalCALsRequest() {
+        }
+        
+        public ActivatePortalCALsRequest(QlmAspService.QlmSoapHeader QlmSoapHeader, string ePortalLicenseKeys) {
+            this.QlmSoapHeader = QlmSoapHeader;
+            this.ePortalLicenseKeys = ePortalLicenseKeys;
+        }
+    }
+}

@@ -1,0 +1,28 @@
+namespace DorveTo.QlmAspService {
+    using System.Diagnostics;
+    using System.ServiceModel;
+    using System.CodeDom.Compiler;
+    using System.ComponentModel;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ActivatePortalLicenseKey", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
+    public class ActivatePortalLicenseKeyRequest {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.licensing-vendor.example/qlmweb")]
+        public QlmAspService.QlmSoapHeader QlmSoapHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
+        public string ePortalLicenseKey;
+        
+        public ActivatePortalLicenseKeyRequest() {
+        }
+        
+        public ActivatePortalLicenseKeyRequest(QlmAspService.QlmSoapHeader QlmSoapHeader, string ePortalLicenseKey) {
+            this.QlmSoapHeader = QlmSoapHeader;
+            this.ePortalLicenseKey = ePortalLicenseKey;
+        }
+    }
+}

@@ -1,0 +1,214 @@
+namespace DorveTo.QlmAspService
+{
+    using System.Diagnostics;
+    using System.Xml.Serialization;
+
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateActivationKeyWithExpiryDateEx4", WrapperNamespace="http://www.interactive-studios.net/qlmweb", IsWrapped=true)]
+    public class CreateActivationKeyWithExpiryDateEx4Request
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.interactive-studios.net/qlmweb")]
+        public DorveTo.QlmAspService.QlmSoapHeader QlmSoapHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=0)]
+        public string eEmail;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=1)]
+        public int productID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=2)]
+        public int majorVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=3)]
+        public int minorVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=4)]
+        public string features;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=5)]
+        public int numKeysToCreate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=6)]
+        public int quantity;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=7)]
+        public int numFloatingSeats;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=8)]
+        public bool useMultipleActivationsKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=9)]
+        public string qlmVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=10)]
+        public string vendor;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=11)]
+        public string userData1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=12)]
+        public string affiliateID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=13)]
+        public System.DateTime expiryDate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=14)]
+        public int expiryDuration;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=15)]
+        public bool maintenance;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=16)]
+        public bool generic;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=17)]
+        public int licenseModel;
+        
+        public CreateActivationKeyWithExpiryDateEx4Request()
+        {
+        }
+        
+        public CreateActivationKeyWithExpiryDateEx4Request(DorveTo.QlmAspService.QlmSoapHeader QlmSoapHeader, string eEmail, int productID, int majorVersion, int minorVersion, string features, int numKeysToCreate, int quantity, int numFloatingSeats, bool useMultipleActivationsKey, string qlmVersion, string vendor, string userData1, string affiliateID, System.DateTime expiryDate, int expiryDuration, bool maintenance, bool generic, int licenseModel)
+        {
+            this.QlmSoapHeader = QlmSoapHeader;
+            this.eEmail = eEmail;
+            this.productID = productID;
+            this.majorVersion = majorVersion;
+            this.minorVersion = minorVersion;
+            this.features = features;
+            this.numKeysToCreate = numKeysToCreate;
+            this.quantity = quantity;
+            this.numFloatingSeats = numFloatingSeats;
+            this.useMultipleActivationsKey = useMultipleActivationsKey;
+            this.qlmVersion = qlmVersion;
+            this.vendor = vendor;
+            this.userData1 = userData1;
+            this.affiliateID = affiliateID;
+            this.expiryDate = expiryDate;
+            this.expiryDuration = expiryDuration;
+            this.maintenance = maintenance;
+            this.generic = generic;
+            this.licenseModel = licenseModel;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateActivationKeyFromArgs", WrapperNamespace="http://www.interactive-studios.net/qlmweb", IsWrapped=true)]
+    public class CreateActivationKeyFromArgsRequest
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.interactive-studios.net/qlmweb")]
+        public DorveTo.QlmAspService.QlmSoapHeader QlmSoapHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=0)]
+        public string eEmail;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=1)]
+        public DorveTo.QlmAspService.QlmArguments qlmArguments;
+        
+        public CreateActivationKeyFromArgsRequest()
+        {
+        }
+        
+        public CreateActivationKeyFromArgsRequest(DorveTo.QlmAspService.QlmSoapHeader QlmSoapHeader, string eEmail, DorveTo.QlmAspService.QlmArguments qlmArguments)
+        {
+            this.QlmSoapHeader = QlmSoapHeader;
+            this.eEmail = eEmail;
+            this.qlmArguments = qlmArguments;
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="CreateActivationKeyWithExpiryDateEx3", WrapperNamespace="http://www.interactive-studios.net/qlmweb", IsWrapped=true)]
+    public class CreateActivationKeyWithExpiryDateEx3Request
+    {
+        
+        [System.ServiceModel.MessageHeaderAttribute(Namespace="http://www.interactive-studios.net/qlmweb")]
+        public DorveTo.QlmAspService.QlmSoapHeader QlmSoapHeader;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=0)]
+        public string eEmail;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=1)]
+        public int productID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=2)]
+        public int majorVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=3)]
+        public int minorVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=4)]
+        public string features;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=5)]
+        public int numKeysToCreate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=6)]
+        public int quantity;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=7)]
+        public int numFloatingSeats;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=8)]
+        public bool useMultipleActivationsKey;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=9)]
+        public string qlmVersion;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=10)]
+        public string vendor;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=11)]
+        public string userData1;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=12)]
+        public string affiliateID;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=13)]
+        public System.DateTime expiryDate;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=14)]
+        public int expiryDuration;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=15)]
+        public bool maintenance;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=16)]
+        public bool generic;
+        
+        public CreateActivationKeyWithExpiryDateEx3Request()
+        {
+        }
+        
+        public CreateActivationKeyWithExpiryDateEx3Request(DorveTo.QlmAspService.QlmSoapHeader QlmSoapHeader, string eEmail, int productID, int majorVersion, int minorVersion, string features, int numKeysToCreate, int quantity, int numFloatingSeats, bool useMultipleActivationsKey, string qlmVersion, string vendor, string userData1, string affiliateID, System.DateTime expiryDate, int expiryDuration, bool maintenance, bool generic)
+        {
+            this.QlmSoapHeader = QlmSoapHeader;
+            this.eEmail = eEmail;
+            this.productID = productID;
+            this.majorVersion = majorVersion;
+            this.minorVersion = minorVersion;
+            this.features = features;
+            this.numKeysToCreate = numKeysToCreate;
+            this.quantity = quantity;
+            this.numFloatingSeats = numFloatingSeats;
+            this.useMultipleActivationsKey = useMultipleActivationsKey;
+            this.qlmVersion = qlmVersion;
+            this.vendor = vendor;
+            this.userData1 = userData1;
+            this.affiliateID = affiliateID;
+            this.expiryDate = expiryDate;
+            this.expiryDuration = expiryDuration;
+            this.maintenance = maintenance;
+            this.generic = generic;
+        }
+    }
+}

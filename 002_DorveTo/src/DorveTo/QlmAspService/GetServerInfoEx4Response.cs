@@ -1,0 +1,52 @@
+using System;
+namespace DorveTo.QlmAspService
+{
+	[System.Diagnostics.DebuggerStepThrough]
+	[System.CodeDom.Compiler.GeneratedCode("System.ServiceModel", "4.0.0.0")]
+	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
+	[System.ServiceModel.MessageContractAttribute(WrapperName="GetServerInfoEx4Response", WrapperNamespace="http://www.bramenex.net/qlmweb", IsWrapped=true)]
+	public class GetServerInfoEx4Response
+	{
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=0)]
+		public string dbVersion;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=1)]
+		public string productVersion;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=2)]
+		public System.DateTime dateLastProductUpdate;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=3)]
+		public System.DateTime dateLastAffiliatesUpdate;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=4)]
+		public string serverLicenseKey;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=5)]
+		public string portalLicenseKey;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=6)]
+		public string webServiceVersion;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=7)]
+		public string portalLicenseKeys;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=8)]
+		public System.DateTime dateLastCustomersUpdate;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=9)]
+		public System.DateTime dateLastOrganizationsUpdate;
+		[System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.bramenex.net/qlmweb", Order=10)]
+		public System.DateTime dateLastEmailTemplatesUpdate;
+
+		public GetServerInfoEx4Response()
+		{
+		}
+
+		public GetServerInfoEx4Response(string dbVersion, string productVersion, System.DateTime dateLastProductUpdate, System.DateTime dateLastAffiliatesUpdate, string serverLicenseKey, string portalLicenseKey, string webServiceVersion, string portalLicenseKeys, System.DateTime dateLastCustomersUpdate, System.DateTime dateLastOrganizationsUpdate, System.DateTime dateLastEmailTemplatesUpdate)
+		{
+			this.dbVersion = dbVersion;
+			this.productVersion = productVersion;
+			this.dateLastProductUpdate = dateLastProductUpdate;
+			this.dateLastAffiliatesUpdate = dateLastAffiliatesUpdate;
+			this.serverLicenseKey = serverLicenseKey;
+			this.portalLicenseKey = portalLicenseKey;
+			this.webServiceVersion = webServiceVersion;
+			this.portalLicenseKeys = portalLicenseKeys;
+			this.dateLastCustomersUpdate = dateLastCustomersUpdate;
+			this.dateLastOrganizationsUpdate = dateLastOrganizationsUpdate;
+			this.dateLastEmailTemplatesUpdate = dateLastEmailTemplatesUpdate;
+		}
+	}
+}

@@ -1,0 +1,27 @@
+namespace DorveTo.QlmAspService {
+    using System.CodeDom.Compiler;
+    using System.ServiceModel;
+    using System.ComponentModel;
+    
+    
+    [GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [MessageContractAttribute(WrapperName="GetVendorID", WrapperNamespace="http://www.interactive-studios.net/qlmweb", IsWrapped=true)]
+    public class GetVendorIDRequest {
+        
+        [MessageHeaderAttribute(Namespace="http://www.interactive-studios.net/qlmweb")]
+        public QlmSoapHeader QlmSoapHeader;
+        
+        [MessageBodyMemberAttribute(Namespace="http://www.interactive-studios.net/qlmweb", Order=0)]
+        public string user;
+        
+        public GetVendorIDRequest() {
+        }
+        
+        public GetVendorIDRequest(QlmSoapHeader QlmSoapHeader, string user) {
+            this.QlmSoapHeader = QlmSoapHeader;
+            this.user = user;
+        }
+    }
+}
