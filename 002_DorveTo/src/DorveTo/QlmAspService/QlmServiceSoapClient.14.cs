@@ -1,6 +1,4 @@
 namespace DorveTo.QlmAspService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class QlmServiceSoapClient : System.ServiceModel.ClientBase<QlmServiceSoap>, QlmServiceSoap {
         
         public string AnalyticsDeleteInstall(QlmSoapHeader QlmSoapHeader, string eInstallID) {

@@ -5,8 +5,6 @@ using System.ServiceModel;
 
 namespace DorveTo.QlmAspService
 {
-    [DebuggerStepThrough()]
-    [GeneratedCode("System.ServiceModel", "4.0.0.0")]
     public partial class QlmServiceSoapClient : ClientBase<QlmServiceSoap>, QlmServiceSoap
     {
         public string ActivateKeyForUserEx2(QlmSoapHeader QlmSoapHeader, string eActivationKey, string email, string pcid, string computerName, int productID, int majorVersion, int minorVersion, string qlmVersion, string userData1, string affiliateID, int computerType, bool privacyConsent)

@@ -3,6 +3,7 @@ namespace DorveTo.QlmAspService {
     using System;
     
     
+#if false // GetServerInfoRequest: the MessageContract copy in QlmAspService.4.cs is built
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -87,6 +88,7 @@ namespace DorveTo.QlmAspService {
             }
         }
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
@@ -187,6 +189,7 @@ namespace DorveTo.QlmAspService {
         dbOnly,
     }
     
+#if false // GetServerInfoExResponse: the MessageContract copy in QlmAspService.4.cs is built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -294,7 +297,9 @@ namespace DorveTo.QlmAspService {
             }
         }
     }
+#endif
     
+#if false // these 11 requests and 2 responses: their MessageContract copies in their own files are built
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -1367,6 +1372,7 @@ namespace DorveTo.QlmAspService {
             }
         }
     }
+#endif
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
@@ -1520,6 +1526,7 @@ namespace DorveTo.QlmAspService {
         }
     }
     
+#if false // QlmServiceSoap: the full contract in QlmServiceSoap.cs is built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="QlmLicenseServer", ConfigurationName="QlmAspService.QlmServiceSoap")]
     public interface QlmServiceSoap {
@@ -1574,9 +1581,8 @@ namespace DorveTo.QlmAspService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         ReleasePortalCALResponse ReleasePortalCAL(ReleasePortalCALRequest request);
     }
+#endif
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class QlmServiceSoapClient : System.ServiceModel.ClientBase<QlmServiceSoap>, QlmServiceSoap {
         
         public void GetServerInfoEx2(QlmAspService.QlmSoapHeader QlmSoapHeader, string eClientLicenseKey, ref string dbVersion, ref string productVersion, ref System.DateTime dateLastProductUpdate, ref System.DateTime dateLastAffiliatesUpdate, ref string serverLicenseKey, ref string portalLicenseKey, ref string webServiceVersion) {

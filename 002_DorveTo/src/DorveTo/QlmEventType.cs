@@ -1,0 +1,6 @@
+namespace DorveTo
+{
+    public enum QlmEventType
+    {
+    }
+}
