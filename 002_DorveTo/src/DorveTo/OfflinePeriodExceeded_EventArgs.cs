@@ -1,3 +1,5 @@
+using DorveTo.QlmAspService;
+
 namespace DorveTo
 {
     /// <summary>
@@ -28,6 +30,16 @@ namespace DorveTo
         {
             get { return _eServerErrorCode; }
             set { _eServerErrorCode = value; }
+        }
+
+        public void SetStatus(EServerErrorCode errorCode)
+        {
+            _eServerErrorCode = errorCode;
+        }
+
+        public void SetErrorMessage(string errorMessage)
+        {
+            _strErrorMessage = errorMessage;
         }
     }
 }

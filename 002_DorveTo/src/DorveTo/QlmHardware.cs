@@ -1829,6 +1829,44 @@ namespace DorveTo
         }
 
         /// <summary>
+        ///     Hashes the combined system identifier of the given bindings.
+        /// </summary>
+        /// <param name="combinedLicenseBinding">Bitmask of unique identifiers to be combined</param>
+        /// <param name="combinedInfo">The combined identifier that was hashed</param>
+        /// <returns>The SHA-256 hash of the combined identifier, in hex</returns>
+        public string MakeCombinedHash(ECombinedLicenseBinding combinedLicenseBinding, ref string combinedInfo)
+        {
+            combinedInfo = GetUniqueCombinedSystemIdentifier((int)combinedLicenseBinding);
+            using (var sha = System.Security.Cryptography.SHA256.Create())
+            {
+                var hash = sha.ComputeHash(Encoding.UTF8.GetBytes(combinedInfo));
+                return BitConverter.ToString(hash).Replace("-", string.Empty);
+            }
+        }
+
+        /// <summary>
+        ///     Gets the version of the operating system and its installation (product) id.
+        /// </summary>
+        /// <param name="installationID">The Windows product id, or empty where it cannot be read</param>
+        /// <returns>The operating system version</returns>
+        public string OperatingSystemVersion(ref string installationID)
+        {
+            installationID = string.Empty;
+            try
+            {
+                using (var key = Registry.LocalMachine.OpenSubKey(@"Software\Microsoft\Windows NT\CurrentVersion"))
+                {
+                    installationID = key?.GetValue("ProductId") as string ?? string.Empty;
+                }
+            }
+            catch
+            {
+            }
+
+            return AppInfo.GetOSVersion();
+        }
+
+        /// <summary>
         ///     Gets the unique system identifier.
         /// </summary>
         /// <returns></returns>

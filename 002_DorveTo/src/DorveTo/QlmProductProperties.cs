@@ -742,5 +742,23 @@ namespace DorveTo
         }
 
         #endregion Public properties
+
+        /// <summary>
+        /// Decodes a Base64 value; an empty or malformed one gives null.
+        /// </summary>
+        private byte[] SafeFromBase64String(string value)
+        {
+            try
+            {
+                if (!string.IsNullOrEmpty(value))
+                {
+                    return Convert.FromBase64String(value);
+                }
+            }
+            catch (FormatException)
+            {
+            }
+            return null;
+        }
     }
 }

@@ -41,6 +41,12 @@ namespace DorveTo
         }
 
 
+        public static string GetAttributeValue(System.Xml.XmlNode xmlNode, string strAttribute, string strDefault)
+        {
+            return GetStringAttribute(xmlNode, strAttribute, strDefault);
+        }
+
+
         public static bool GetBoolAttribute(System.Xml.XmlNode xmlNode, string strAttribute, bool bDefault)
         {
             string strValue = null;

@@ -46,6 +46,30 @@ namespace DorveTo {
             }
         }
         
+        internal static string DorveTo_DaysOfflineKey {
+            get {
+                return ResourceManager.GetString("DorveTo_DaysOfflineKey", resourceCulture);
+            }
+        }
+        
+        internal static string DorveTo_DaysOfflineStamp {
+            get {
+                return ResourceManager.GetString("DorveTo_DaysOfflineStamp", resourceCulture);
+            }
+        }
+        
+        internal static string DorveTo_DaysOfflineStorePointException {
+            get {
+                return ResourceManager.GetString("DorveTo_DaysOfflineStorePointException", resourceCulture);
+            }
+        }
+        
+        internal static string DorveTo_Error_Message {
+            get {
+                return ResourceManager.GetString("DorveTo_Error_Message", resourceCulture);
+            }
+        }
+        
         internal static string Error_AccessDenied_Path {
             get {
                 return ResourceManager.GetString("Error_AccessDenied_Path", resourceCulture);
@@ -115,6 +139,48 @@ namespace DorveTo {
         internal static string Error_UnknownError {
             get {
                 return ResourceManager.GetString("Error_UnknownError", resourceCulture);
+            }
+        }
+        
+        internal static string QlmLicensePropertyFormat {
+            get {
+                return ResourceManager.GetString("QlmLicensePropertyFormat", resourceCulture);
+            }
+        }
+        
+        internal static string QlmNewPropertyTitle {
+            get {
+                return ResourceManager.GetString("QlmNewPropertyTitle", resourceCulture);
+            }
+        }
+        
+        internal static string QlmPPEnforcementMismatchMessage {
+            get {
+                return ResourceManager.GetString("QlmPPEnforcementMismatchMessage", resourceCulture);
+            }
+        }
+        
+        internal static string QlmPROP_StrSet_Uuid {
+            get {
+                return ResourceManager.GetString("QlmPROP_StrSet_Uuid", resourceCulture);
+            }
+        }
+        
+        internal static string Res_6225 {
+            get {
+                return ResourceManager.GetString("Res_6225", resourceCulture);
+            }
+        }
+        
+        internal static string Res_9700 {
+            get {
+                return ResourceManager.GetString("Res_9700", resourceCulture);
+            }
+        }
+        
+        internal static string Res_ActivationErrorStart {
+            get {
+                return ResourceManager.GetString("Res_ActivationErrorStart", resourceCulture);
             }
         }
         
@@ -217,6 +283,18 @@ namespace DorveTo {
         internal static string Res_ExceptionContactingLicenseServer {
             get {
                 return ResourceManager.GetString("Res_ExceptionContactingLicenseServer", resourceCulture);
+            }
+        }
+        
+        internal static string Res_ExceptionDeletingIllegalComputer {
+            get {
+                return ResourceManager.GetString("Res_ExceptionDeletingIllegalComputer", resourceCulture);
+            }
+        }
+        
+        internal static string Res_ExceptionResolvingIllegalComputer {
+            get {
+                return ResourceManager.GetString("Res_ExceptionResolvingIllegalComputer", resourceCulture);
             }
         }
         
@@ -466,6 +544,18 @@ namespace DorveTo {
             }
         }
         
+        internal static string Res_LicenseRevoked {
+            get {
+                return ResourceManager.GetString("Res_LicenseRevoked", resourceCulture);
+            }
+        }
+        
+        internal static string Res_LicenseUnRevoke {
+            get {
+                return ResourceManager.GetString("Res_LicenseUnRevoke", resourceCulture);
+            }
+        }
+        
         internal static string Res_LicenseVersionInvalid {
             get {
                 return ResourceManager.GetString("Res_LicenseVersionInvalid", resourceCulture);
@@ -526,6 +616,12 @@ namespace DorveTo {
             }
         }
         
+        internal static string Res_UnhandledExceptionWhileProcessingLicense {
+            get {
+                return ResourceManager.GetString("Res_UnhandledExceptionWhileProcessingLicense", resourceCulture);
+            }
+        }
+        
         internal static string Res_ValidateOnServer_ActivationKeyRevoked {
             get {
                 return ResourceManager.GetString("Res_ValidateOnServer_ActivationKeyRevoked", resourceCulture);
@@ -550,6 +646,12 @@ namespace DorveTo {
             }
         }
         
+        internal static string Res_ValidateOnServer_ServerIsOutOfSync {
+            get {
+                return ResourceManager.GetString("Res_ValidateOnServer_ServerIsOutOfSync", resourceCulture);
+            }
+        }
+        
         internal static string Res_ValidateOnServer_Success {
             get {
                 return ResourceManager.GetString("Res_ValidateOnServer_Success", resourceCulture);
@@ -559,6 +661,18 @@ namespace DorveTo {
         internal static string Res_ValidateOnServer_TimeNotInSync {
             get {
                 return ResourceManager.GetString("Res_ValidateOnServer_TimeNotInSync", resourceCulture);
+            }
+        }
+        
+        internal static string Res_ValidateProductOnServer_MaxDaysOfflineExceeded {
+            get {
+                return ResourceManager.GetString("Res_ValidateProductOnServer_MaxDaysOfflineExceeded", resourceCulture);
+            }
+        }
+        
+        internal static string Res_ValidateProductOnServer_ServerNotAvailableConnection {
+            get {
+                return ResourceManager.GetString("Res_ValidateProductOnServer_ServerNotAvailableConnection", resourceCulture);
             }
         }
         

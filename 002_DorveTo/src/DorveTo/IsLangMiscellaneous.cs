@@ -1,0 +1,15 @@
+using System;
+
+namespace DorveTo
+{
+    /// <summary>
+    /// Text helpers of the legacy license client.
+    /// </summary>
+    public static class IsLangMiscellaneous
+    {
+        public static string GetExceptionText(Exception ex)
+        {
+            return Functions.GetExceptionMessages(ex);
+        }
+    }
+}

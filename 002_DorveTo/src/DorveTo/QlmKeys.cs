@@ -1,0 +1,13 @@
+namespace DorveTo
+{
+    /// <summary>
+    /// Fixed names used in the library's XML.
+    /// </summary>
+    public static class QlmKeys
+    {
+        /// <summary>
+        /// Root element of a serialized product property list, the one Deserialize reads.
+        /// </summary>
+        public const string Iso4PpsReportOptionEnd = "pps";
+    }
+}
