@@ -337,7 +337,7 @@ namespace DorveTo
             if (length >= 2)
             {
                 // Odd lengths drop the last character: a length of 5 gives a 2-byte array, and the
-                // loop stops once pos reaches 6.
+                // loop stops once the array is full.
                 binary = new byte[length / 2];
 
                 pos = 0;
@@ -354,7 +354,7 @@ namespace DorveTo
                         pos += 2;
                     }
                     i++;
-                    lrc = (pos < length);
+                    lrc = (i < binary.Length);
                 } while (lrc);
             }
             return binary;
