@@ -1,5 +1,5 @@
 /// <summary>
-/// Groups of the library's log.
+/// Event groups passed to Logger.WriteLog.
 /// </summary>
 internal static class LogGroup
 {

@@ -1,5 +1,5 @@
 /// <summary>
-/// Levels of the library's log.
+/// Levels passed to Logger.WriteLog.
 /// </summary>
 internal static class LogLevel
 {

@@ -6,7 +6,7 @@ namespace DorveTo
     /// <summary>
     /// Facts about the running application and its system.
     /// </summary>
-    public static class AppInfo
+    internal static class AppInfo
     {
         /// <summary>
         /// An id of the running program, the same on every run: the hash of its entry assembly's

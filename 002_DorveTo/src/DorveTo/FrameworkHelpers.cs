@@ -5,24 +5,24 @@ using System.Globalization;
 // imply.
 namespace DorveTo
 {
-    public static class MessageUtils
+    internal static class MessageUtils
     {
         public static string ConcatString(string first, string second) => string.Concat(first, second);
     }
 
-    public static class ExceptionUtils
+    internal static class ExceptionUtils
     {
         public static string ExceptionToString(Exception ex) => ex.ToString();
 
         public static string GetExceptionDetails(Exception ex) => ExceptionToString(ex);
     }
 
-    public static class QlmAppInfo
+    internal static class QlmAppInfo
     {
         public static IFormatProvider InvariantCulture => CultureInfo.InvariantCulture;
     }
 
-    public static class StringExtensions
+    internal static class StringExtensions
     {
         public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
     }

@@ -5,7 +5,7 @@ namespace DorveTo
     /// <summary>
     /// General helpers.
     /// </summary>
-    public static class Functions
+    internal static class Functions
     {
         /// <summary>
         /// The message of the exception followed by those of its inner exceptions, one per line.

@@ -5,7 +5,7 @@ namespace DorveTo
     /// <summary>
     /// Text helpers of the legacy license client.
     /// </summary>
-    public static class IsLangMiscellaneous
+    internal static class IsLangMiscellaneous
     {
         public static string GetExceptionText(Exception ex)
         {

@@ -5,7 +5,7 @@ namespace DorveTo
     /// <summary>
     /// Signature checks of the library's signed XML.
     /// </summary>
-    public static class QlmCrypto
+    internal static class QlmCrypto
     {
         /// <summary>
         /// Checks the enveloped XML signature of xml with the RSA public key (RSAKeyValue XML).

@@ -3,7 +3,7 @@ namespace DorveTo
     /// <summary>
     /// Fixed names used in the library's XML.
     /// </summary>
-    public static class QlmKeys
+    internal static class QlmKeys
     {
         /// <summary>
         /// Root element of a serialized product property list, the one Deserialize reads.

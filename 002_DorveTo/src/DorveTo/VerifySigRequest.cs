@@ -5,7 +5,7 @@ namespace DorveTo
     /// QlmCrypto.VerifyXmlSignature reads none: it checks the XML's signature with the public key
     /// it is given.
     /// </summary>
-    public class VerifySigRequest
+    internal class VerifySigRequest
     {
         public VerifySigRequest(bool option1, string option2, string option3, string option4, bool option5)
         {
