@@ -183,6 +183,23 @@ public class UtilsTests
     }
 
     [Fact]
+    public void ArgumentFragmentBuildingAndLoading()
+    {
+        var args = new IsXmlArgument();
+        args.AddElement("k", "v<");
+        args.AddFullElement("arg");
+        args.AddAttribute("skipped", (object)null);
+        args.AddAttribute("m", (object)1);
+        args.EndFullElement();
+        Assert.EndsWith("><k>v&lt;</k><arg m=\"1\" />", args.GetStringFragment());
+
+        Hashtable values = IsXmlArgument.Load("<?xml version='1.0'?><a x='1' y='2'/>");
+        Assert.Equal(2, values.Count);
+        Assert.Equal("2", values["y"]);
+        Assert.Empty(IsXmlArgument.Load("<a x='1'>"));
+    }
+
+    [Fact]
     public void SplitXmlFileWritesNumberedChunks()
     {
         string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N"));
