@@ -11,7 +11,7 @@ namespace IsLicenseNet
     /// Checks a key against a computer and returns whether it may be used there, with the reason in
     /// errMsg. The status flags it sets are what IsValid reads afterwards.
     /// </summary>
-    private bool ipt(LicenseEngineBase licEngine, string licenseKey, string computerID, 
+    internal bool ipt(LicenseEngineBase licEngine, string licenseKey, string computerID, 
       bool skipWrites, bool skipExpiryValidation, out string errMsg)
     {
       string initial;

@@ -338,6 +338,22 @@ public class LicenseEngineBase
     }
 
     /// <summary>
+    /// Decodes the key with the given encryption key.
+    /// </summary>
+    public bool DecryptLicenseKey(string licenseKey, string encryptionKey)
+    {
+        return Decode(licenseKey, encryptionKey);
+    }
+
+    /// <summary>
+    /// Sets the computer the key is checked against.
+    /// </summary>
+    public void SetComputerID(string computerID)
+    {
+        MachineID = computerID;
+    }
+
+    /// <summary>
     /// In the base class a license is never valid.
     /// </summary>
     public virtual bool IsValid()
