@@ -115,11 +115,15 @@ namespace DorveTo
                     }
                 }
             }
-            else if (File.Exists(GetKeysFilePath()))
+            else
             {
-                string[] keys = File.ReadAllLines(GetKeysFilePath());
-                activationKey = keys[0];
-                computerKey = keys[1];
+                string path = GetKeysFilePath();
+                if (File.Exists(path))
+                {
+                    string[] keys = File.ReadAllLines(path);
+                    activationKey = keys[0];
+                    computerKey = keys[1];
+                }
             }
         }
 
