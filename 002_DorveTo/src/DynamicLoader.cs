@@ -3,6 +3,7 @@ using Microsoft.Win32;
 using System.IO;
 using System.Reflection;
 using DorveTo;
+using QlmIO;
 
 internal partial class DynamicLoader
 {

@@ -122,7 +122,7 @@ namespace EvmeVia
 
             byte[] s;
             {
-                byte[] t = new byte[_keyLength];
+                byte[] t = new byte[_keyLength + 1];
                 Array.Copy(a, t, _keyLength);
                 BigInteger h = new BigInteger(t) >> 1;
 
@@ -144,9 +144,9 @@ namespace EvmeVia
         private bool IsPointOnSubgroup(EllipticCurvePoint a)
         {
             return a != EllipticCurve.TrivialPoint
-                && _curve.Contains(a)
-                && _curve.GroupOperation(a, 1) == a
-                && _curve.GroupOperation(a, _subgroupOrder) == EllipticCurve.TrivialPoint;
+                && _curve.CheckIsOnCurve(a)
+                && _curve.ScalarMultiply(a, 1) == a
+                && _curve.ScalarMultiply(a, _subgroupOrder) == EllipticCurve.TrivialPoint;
         }
 
         /// <summary>
@@ -176,7 +176,7 @@ namespace EvmeVia
                     throw new CryptographicException("state error detected", ex);
                 }
                 if (i >= TRIALITIES) break;
-                x = _curve.GroupOperation(_basePoint, a);
+                x = _curve.ScalarMultiply(_basePoint, a);
                 if (IsPointOnSubgroup(x)) break;
                 i++;
             }
@@ -191,7 +191,7 @@ namespace EvmeVia
             }
             try
             {
-                publicKey = x.ToByteArray(2 * _keyLength);
+                publicKey = x.Encode(2 * _keyLength);
             }
             catch (ArgumentOutOfRangeException ex)
             {
@@ -218,10 +218,10 @@ namespace EvmeVia
                 throw new FormatException("privateKey was invalid formatted.", ex);
             }
             if (!IsInSubgroupRange(a)) throw new FormatException("privateKey is out of bounds.");
-            EllipticCurvePoint x = _curve.GroupOperation(_basePoint, a);
+            EllipticCurvePoint x = _curve.ScalarMultiply(_basePoint, a);
             if (!IsPointOnSubgroup(x)) throw new FormatException("public key is out of bounds.");
 
-            byte[] publicKey = x.ToByteArray(_keyLength * 2);
+            byte[] publicKey = x.Encode(_keyLength * 2);
             return publicKey;
         }
 
@@ -246,7 +246,7 @@ namespace EvmeVia
             }
             bool isValid;
             {
-                isValid = x == _curve.GroupOperation(_basePoint, a);
+                isValid = x == _curve.ScalarMultiply(_basePoint, a);
             }
             if (!isValid) throw new FormatException("key pair is invalid formatted.");
         }
@@ -316,10 +316,10 @@ namespace EvmeVia
             {
                 c = new BigInteger(m);
                 t = Hash(m);
-                u = _curve.GroupOperation(_basePoint, t);
+                u = _curve.ScalarMultiply(_basePoint, t);
                 s = u.X;
                 s = (s + c) % _subgroupOrder;
-                w = (t - a * s) % _subgroupOrder;
+                w = FiniteFieldMath.TrueMod(t - a * s, _subgroupOrder);
 
                 sig = new byte[_signatureLength];
                 r = s.ToByteArray(_keyLength);
@@ -358,8 +358,8 @@ namespace EvmeVia
             byte[] f, e;
             {
                 u = new BigInteger(m);
-                f = new byte[_keyLength];
-                e = new byte[_keyLength];
+                f = new byte[_keyLength + 1];
+                e = new byte[_keyLength + 1];
                 Buffer.BlockCopy(signature, 0, f, 0, _keyLength);
                 Buffer.BlockCopy(signature, _keyLength, e, 0, _keyLength);
                 s = new BigInteger(f);
@@ -368,8 +368,8 @@ namespace EvmeVia
                 {
                     return isvalid;
                 }
-                v = _curve.GroupOperation(_basePoint, t);
-                w = _curve.GroupOperation(r, s);
+                v = _curve.ScalarMultiply(_basePoint, t);
+                w = _curve.ScalarMultiply(r, s);
                 p = _curve.Add(v, w);
                 isvalid = s == (p.X + u) % _subgroupOrder;
             }

@@ -132,13 +132,13 @@ namespace EvmeVia
             switch (keyLength)
             {
                 case 5:
-                    algorithm = Curve5Factory.Create();
+                    algorithm = CreateAlgorithmForKeyLength5();
                     break;
                 case 10:
-                    algorithm = Curve10Factory.Create();
+                    algorithm = CreateAlgorithmForKeyLength10();
                     break;
                 case 16:
-                    algorithm = Curve16Factory.Create();
+                    algorithm = CreateAlgorithmForKeyLength16();
                     break;
             }
 

@@ -30,7 +30,7 @@ namespace QlmIO
                     // Parents are created first through recursion, so each ancestor exists before
                     // its child is created. For a path three levels deep, three nested calls each
                     // add two log lines.
-                    FolderTreeCreator.Create(parentFolder, ref logMessage);
+                    CreateFolderTree(parentFolder, ref logMessage);
                 }
                 // The second line for a folder comes after all its ancestors' lines, so in this
                 // half of the log folders appear from the root downward.
@@ -48,6 +48,22 @@ namespace QlmIO
         {
             string home = PathBuilder.Build(StringResources.LookupString(22487));
             return home;
+        }
+
+        /// <summary>
+        /// Gets the full path of a file or folder.
+        /// </summary>
+        public static string GetPath(string path)
+        {
+            return Path.GetFullPath(path);
+        }
+
+        /// <summary>
+        /// Combines a folder and a name into a path.
+        /// </summary>
+        public static string Combine(string path1, string path2)
+        {
+            return Path.Combine(path1, path2);
         }
     }
 }

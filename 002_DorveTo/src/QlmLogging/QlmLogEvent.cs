@@ -82,7 +82,7 @@ public class QlmLogEvent : IDisposable
                         {
                             try
                             {
-                                streamQlmLog = DorveTo.EncodingTool.StreamWriter(DorveTo.QlmPath.GetPath(QlmLogFile), true);
+                                streamQlmLog = DorveTo.EncodingTool.StreamWriter(QlmIO.QlmPath.GetPath(QlmLogFile), true);
                                 // Each line reaches the file as it is written, so a crash loses
                                 // nothing already logged.
                                 streamQlmLog.AutoFlush = true;

@@ -314,7 +314,7 @@ namespace ZallaTra
             for (cnt = 0; cnt < iWhereEntry; cnt++)
             {
                 z = (FieldEntry)m_arWhereSqlStatementBuilderEntry[cnt];
-                sbD.emAppend(z.FieldName);
+                sbD.emAppend(z.FieldName).emAppend(z.ComparisonOperator);
 
                 if (z.SqlType2 == SqlType.SqlNVarChar)
                 {

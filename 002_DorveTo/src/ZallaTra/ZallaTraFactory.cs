@@ -77,7 +77,7 @@ namespace ZallaTra
         /// Sql = Microsoft SQL server syntax
         /// MsAccess = Microsoft Access Sql
         /// </summary>
-        public enum SqlSyntax { Sql = 0, MsAccess = 1 };
+        public enum SqlSyntax { Sql = 0, MsAccess = 1, SqlServer = Sql };
 
         /// <summary>
         /// Syntax is set independently of the engine, so each must be initialized.

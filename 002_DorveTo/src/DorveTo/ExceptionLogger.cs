@@ -1,0 +1,12 @@
+using System;
+
+namespace DorveTo
+{
+    internal static class ExceptionLogger
+    {
+        public static string ToString(Exception ex)
+        {
+            return ex.ToString();
+        }
+    }
+}

@@ -1,0 +1,49 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Reflection;
+using System.Text;
+using Microsoft.Win32;
+
+namespace DorveTo
+{
+    internal static class EncodingTool
+    {
+        public static StreamWriter StreamWriter(string path, bool append) { return new StreamWriter(path, append); }
+    }
+
+    internal static class ArchitectureReader
+    {
+        public static Version GetVersion(AssemblyName name) { return name.Version; }
+    }
+
+    internal static class AssemblyInfoProvider
+    {
+        public static AssemblyName GetAssemblyName(Assembly assembly) { return assembly.GetName(); }
+    }
+
+    internal static class QlmRegistry
+    {
+        public static string GetValue(RegistryKey root, string subKey, string valueName) { return Registry.GetValue(root.Name + "\\" + subKey, valueName, null) as string; }
+    }
+
+    internal static class QlmFile
+    {
+        public static Stream Create(string path) { return File.Create(path); }
+
+        public static bool Exists(string path) { return File.Exists(path); }
+
+        public static string ReadAllText(string path) { return File.ReadAllText(path); }
+
+        public static void CreateAndOverwriteTextForUnicode(string path, string contents) { File.WriteAllText(path, contents, Encoding.Unicode); }
+
+        public static void Delete(string path) { File.Delete(path); }
+    }
+
+    internal static class QlmDirectory
+    {
+        public static bool Exists(string path) { return Directory.Exists(path); }
+
+        public static void CreateDirectory(string path) { Directory.CreateDirectory(path); }
+    }
+}

@@ -1,0 +1,29 @@
+using System;
+using System.Diagnostics;
+
+namespace DorveTo
+{
+    internal static class QlmUtils
+    {
+        /// <summary>
+        /// Pointer size in bytes: 8 in a 64-bit process, 4 in a 32-bit one.
+        /// </summary>
+        public static int GetDotNetProcessType()
+        {
+            return IntPtr.Size;
+        }
+
+        public static Process GetInstallInfo()
+        {
+            return Process.GetCurrentProcess();
+        }
+
+        /// <summary>
+        /// The install key under which a host records its install folder is named after the process.
+        /// </summary>
+        public static string GetInstallKeyName(Process process)
+        {
+            return process.ProcessName;
+        }
+    }
+}

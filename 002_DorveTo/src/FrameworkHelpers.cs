@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using System.Security;
+using System.Text;
+
+internal static class CountFormatter
+{
+    public static string Format(string format, string arg0) { return string.Format(format, arg0); }
+
+    public static string jin(string format, string arg0) { return string.Format(format, arg0); }
+}
+
+internal static class ErrorMessageFormatter
+{
+    public static string jrl(string format, string arg0, string arg1) { return string.Format(format, arg0, arg1); }
+}
+
+internal static class ConcatenateText
+{
+    public static string Concat(string str0, string str1) { return string.Concat(str0, str1); }
+}
+
+internal static class PathBuilder
+{
+    public static string Build(string path) { return Environment.ExpandEnvironmentVariables(path); }
+}
+
+internal static class StringEmptyCheck
+{
+    public static bool IsNullOrEmptyTrimmed(string value) { return string.IsNullOrWhiteSpace(value); }
+}
+
+internal static class KeyCombiner
+{
+    public static string Combine(string str0, string str1, string str2) { return string.Concat(str0, str1, str2); }
+
+    public static string Replace(string value, string oldValue, string newValue) { return value.Replace(oldValue, newValue); }
+}
+
+internal static class KeyPartOneSource
+{
+    public static SecureString GetPart() { return FirstSecretBuilder.BuildFirstSecret(); }
+}
+
+internal static class KeyPartTwoSource
+{
+    public static SecureString GetPart() { return SecondSecretBuilder.BuildSecondSecret(); }
+}
+
+internal static class KeyPartThreeSource
+{
+    public static SecureString GetPart() { return ThirdSecretBuilder.BuildThirdSecret(); }
+}
+
+internal static class ByteArrayConverter
+{
+    public static string Convert(SecureString value) { return SecretProvider.ConvertToString(value); }
+}
+
+internal static class EncodingProvider
+{
+    public static Encoding GetEncoding() { return Encoding.UTF8; }
+}
+
+internal static class SecureStringFactory
+{
+    public static SecureString Create() { return new SecureString(); }
+}
+
+internal static class SecureStringAppender
+{
+    public static void Append(SecureString value, char c) { value.AppendChar(c); }
+}
+
+internal static class SecureStringMarshaller
+{
+    public static IntPtr ToUnmanaged(SecureString value) { return Marshal.SecureStringToGlobalAllocUnicode(value); }
+}
+
+internal static class UnmanagedStringReader
+{
+    public static string Read(IntPtr ptr) { return Marshal.PtrToStringUni(ptr); }
+}
+
+internal static class UnmanagedMemoryReleaser
+{
+    public static void Release(IntPtr ptr) { Marshal.ZeroFreeGlobalAllocUnicode(ptr); }
+}

@@ -1,0 +1,24 @@
+using System.Diagnostics;
+using QlmLogging;
+
+/// <summary>
+/// Writes to the library's file log (QlmLogEvent); nothing is written while QlmLogEvent.QlmLogFile
+/// is empty. Levels are EventLogEntryType values: 1 error, 2 warning, 4 information.
+/// </summary>
+internal static class Logger
+{
+    public static void Write(int level, int eventId, string module, string message)
+    {
+        QlmLogEvent.LogEvent((EventLogEntryType)level, eventId, module, message);
+    }
+
+    public static void WriteLog(int level, int group, string module, string message)
+    {
+        Write(level, group, module, message);
+    }
+
+    public static void Catalog(int level, int eventId, string module, string message)
+    {
+        Write(level, eventId, module, message);
+    }
+}
