@@ -74,9 +74,9 @@ internal class LockFile : IDisposable
                 {
                     using (StreamReader sr = File.OpenText(sLockFile))
                     {
-                        // Only the text before the first '@' counts as owner, and it keeps the
-                        // space written before the '@', so the compare sees "name " not "name".
-                        string sOwner = sr.ReadLine().Split(delimit)[0];
+                        // Only the text before the first '@' counts as owner, without the space
+                        // written before the '@'.
+                        string sOwner = sr.ReadLine().Split(delimit)[0].Trim();
                         // Case-insensitive, so owner names differing only in case match.
                         if (0 == string.Compare(sOwner, sNodeName, true))
                         {

@@ -1,0 +1,54 @@
+using ZallaTra;
+using Xunit;
+using SqlType = ZallaTra.IsSqlStatementBuilder.SqlType;
+
+public class DatabaseTests
+{
+    static IsSqlStatementBuilder Builder(ZallaTraFactory.SqlSyntax syntax)
+    {
+        var builder = new IsSqlStatementBuilder(syntax);
+        builder.AddEntry("Name", "O'Hara", SqlType.SqlNVarChar, true);
+        builder.AddEntry("Seats", "5", SqlType.SqlInt, true);
+        builder.AddWhereEntry("Id", "7", "", SqlType.SqlInt);
+        return builder;
+    }
+
+    [Fact]
+    public void StatementsCarryTheEntries()
+    {
+        var builder = Builder(ZallaTraFactory.SqlSyntax.SqlServer);
+        Assert.Equal("UPDATE Users SET Name= N'O''Hara' , Seats= '5' WHERE Id= '7'", builder.GetUpdateSql("Users"));
+        Assert.Equal("DELETE FROM Users  WHERE Id='7' ", builder.GetDeleteSql("Users"));
+        Assert.Equal("Id='7'", builder.GetWhereClause());
+        Assert.EndsWith("Name , Seats) VALUES (N'O''Hara' , '5') ", builder.GetInsertSql("Users"));
+    }
+
+    [Fact]
+    public void AccessSyntaxHasNoUnicodePrefix()
+    {
+        Assert.Equal("UPDATE Users SET Name= 'O''Hara' , Seats= '5' WHERE Id= '7'", Builder(ZallaTraFactory.SqlSyntax.MsAccess).GetUpdateSql("Users"));
+    }
+
+    [Fact]
+    public void EntriesAreSkippedOrCutByTheirRules()
+    {
+        var builder = new IsSqlStatementBuilder(ZallaTraFactory.SqlSyntax.Sql);
+        builder.DoNotSet = "<keep>";
+        builder.AddEntry("Blank", "  ", SqlType.SqlNVarChar, true);
+        builder.AddEntry("Kept", "<keep>", SqlType.SqlNVarChar, false);
+        builder.AddEntry("Missing", null, SqlType.SqlNVarChar, false);
+        builder.AddEntry("Code", "ABCDEFG", SqlType.SqlNVarChar, false, 3);
+        builder.AddEntry("Note", "", SqlType.SqlNVarChar, false);
+        builder.AddWhereEntry("Empty", "", "", SqlType.SqlInt);
+        Assert.Equal("UPDATE T SET Code= N'ABC' , Note= N''", builder.GetUpdateSql("T"));
+    }
+
+    [Fact]
+    public void WhereEntriesAreJoinedWithTheirOperator()
+    {
+        var builder = new IsSqlStatementBuilder(ZallaTraFactory.SqlSyntax.Sql);
+        builder.AddWhereEntry("A", "1", "", SqlType.SqlInt, ">");
+        builder.AddWhereEntry("B", "x", "", SqlType.SqlNVarChar);
+        Assert.Equal("A>'1'AND AND B=N'x'", builder.GetWhereClause());
+    }
+}
