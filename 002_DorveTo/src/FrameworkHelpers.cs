@@ -4,6 +4,32 @@ using System.Runtime.InteropServices;
 using System.Security;
 using System.Text;
 
+internal static class CharGetter
+{
+    public static char GetChar(string text, int index)
+    {
+        return text[index];
+    }
+}
+
+internal static class StringEmptyCheck
+{
+    public static bool IsNullOrEmpty(string text)
+    {
+        return string.IsNullOrEmpty(text);
+    }
+
+    public static bool IsNullOrEmptyTrimmed(string value) { return string.IsNullOrWhiteSpace(value); }
+}
+
+internal static class DefaultComputerId
+{
+    public static string GetComputerId()
+    {
+        return Environment.MachineName;
+    }
+}
+
 internal static class CountFormatter
 {
     public static string Format(string format, string arg0) { return string.Format(format, arg0); }
@@ -24,11 +50,6 @@ internal static class ConcatenateText
 internal static class PathBuilder
 {
     public static string Build(string path) { return Environment.ExpandEnvironmentVariables(path); }
-}
-
-internal static class StringEmptyCheck
-{
-    public static bool IsNullOrEmptyTrimmed(string value) { return string.IsNullOrWhiteSpace(value); }
 }
 
 internal static class KeyCombiner

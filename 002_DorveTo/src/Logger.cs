@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using QlmLogging;
 
@@ -20,5 +21,15 @@ internal static class Logger
     public static void Catalog(int level, int eventId, string module, string message)
     {
         Write(level, eventId, module, message);
+    }
+
+    public static void LogException(Exception ex, string context)
+    {
+        Write((int)EventLogEntryType.Error, 0, context, ex.ToString());
+    }
+
+    public static void AppendDebug(string message)
+    {
+        Debug.WriteLine(message);
     }
 }
