@@ -1,23 +1,35 @@
 using System;
 using System.Diagnostics;
+using QlmLogging;
 
 /// <summary>
-/// The library's log.
+/// Writes to the library's file log (QlmLogEvent); nothing is written while QlmLogEvent.QlmLogFile
+/// is empty. Levels are EventLogEntryType values: 1 error, 2 warning, 4 information.
 /// </summary>
 internal static class Logger
 {
-    public static void AppendDebug(string message)
+    public static void Write(int level, int eventId, string module, string message)
     {
-        Debug.WriteLine(message);
+        QlmLogEvent.LogEvent((EventLogEntryType)level, eventId, module, message);
+    }
+
+    public static void WriteLog(int level, int group, string module, string message)
+    {
+        Write(level, group, module, message);
+    }
+
+    public static void Catalog(int level, int eventId, string module, string message)
+    {
+        Write(level, eventId, module, message);
     }
 
     public static void LogException(Exception ex, string context)
     {
-        Trace.WriteLine(string.Concat(context, ": ", ex.ToString()));
+        Write((int)EventLogEntryType.Error, 0, context, ex.ToString());
     }
 
-    public static void WriteLog(int level, int group, string source, string message)
+    public static void AppendDebug(string message)
     {
-        Trace.WriteLine(string.Format("[{0}/{1}] {2}: {3}", level, group, source, message));
+        Debug.WriteLine(message);
     }
 }
