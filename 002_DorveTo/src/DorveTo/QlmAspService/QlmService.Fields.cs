@@ -1,6 +1,7 @@
 namespace DorveTo.QlmAspService {
     
     
+    [System.Web.Services.WebServiceBindingAttribute(Name="QlmServiceSoap", Namespace="http://www.licensing.example/qlmweb")]
     public partial class QlmService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private QlmSoapHeader qlmSoapHeaderValueField;

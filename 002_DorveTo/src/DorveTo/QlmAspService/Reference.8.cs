@@ -91,11 +91,10 @@ namespace DorveTo.QlmAspService {
 #endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="QlmLicenseServer")]
-    public partial class QlmSoapHeader : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class QlmSoapHeader : System.Web.Services.Protocols.SoapHeader, System.ComponentModel.INotifyPropertyChanged {
         
         private PushModeType pushModeField;
         
