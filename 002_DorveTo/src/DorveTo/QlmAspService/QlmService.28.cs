@@ -725,7 +725,7 @@ namespace DorveTo.QlmAspService
 	[System.ComponentModel.DesignerCategoryAttribute("code")]
 	[System.Xml.Serialization.XmlTypeAttribute(Namespace = "http://www.licensing-vendor.example/qlmweb")]
 	[System.SerializableAttribute()]
-	public class QlmArgument
+	public partial class QlmArgument
 	{
 		private string nameField;
 
