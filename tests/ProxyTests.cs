@@ -83,22 +83,27 @@ public class ProxyTests
         Assert.Equal(ns + "/ActivateKeyEx|session-1|KEY-1|host-1|7", response);
     }
 
-    // The same operation through the WCF client: QlmServiceSoap's action, the MessageContract
-    // request (header and body members in the request's namespace), the generated response.
-    [Fact]
-    public void WcfActivateKeyExCrossesTheWire()
+    // Through the WCF client: QlmServiceSoap's action, the MessageContract request (header and
+    // body members in the request's namespace) and the response: one generated
+    // (ActivateKeyExResponse), one of Reference.8.cs (ActivatePortalLicenseKeyResponse).
+    [Theory]
+    [InlineData("ActivateKeyEx", "http://www.license-vendor.example/qlmweb", "response")]
+    [InlineData("ActivatePortalLicenseKey", "http://www.licensing-vendor.example/qlmweb", "result")]
+    public void WcfCallCrossesTheWire(string operation, string ns, string resultElement)
     {
-        const string ns = "http://www.license-vendor.example/qlmweb";
         string url = ServeOnce((action, req) =>
         {
-            XElement op = req.Descendants(XName.Get("ActivateKeyEx", ns)).Single();
-            string answer = action + "|" + Value(req, "sessionID") + "|" + op.Element(XName.Get("eActivationKey", ns)).Value + "|" + op.Element(XName.Get("productID", ns)).Value;
-            return Tuple.Create(200, Envelope("<ActivateKeyExResponse xmlns=\"" + ns + "\"><response>" + answer + "</response></ActivateKeyExResponse>"));
+            XElement op = req.Descendants(XName.Get(operation, ns)).Single();
+            string answer = action + "|" + Value(req, "sessionID") + "|" + op.Elements().First().Value;
+            return Tuple.Create(200, Envelope("<" + operation + "Response xmlns=\"" + ns + "\"><" + resultElement + ">" + answer + "</" + resultElement + "></" + operation + "Response>"));
         });
         var client = new QlmServiceSoapClient(new BasicHttpBinding(), new EndpointAddress(url));
+        var header = new QlmSoapHeader { sessionID = "session-2" };
 
-        string response = client.ActivateKeyEx(new QlmSoapHeader { sessionID = "session-2" }, "KEY-2", "pc-2", "host-2", 9, 1, 0, "6.0", "", "");
+        string response = operation == "ActivateKeyEx"
+            ? client.ActivateKeyEx(header, "KEY-2", "pc-2", "host-2", 9, 1, 0, "6.0", "", "")
+            : client.ActivatePortalLicenseKey(header, "KEY-2");
 
-        Assert.Equal("http://www.licensing.example/qlmweb/ActivateKeyEx|session-2|KEY-2|9", response);
+        Assert.Equal("http://www.licensing.example/qlmweb/" + operation + "|session-2|KEY-2", response);
     }
 }

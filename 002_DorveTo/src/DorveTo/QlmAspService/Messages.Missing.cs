@@ -2023,6 +2023,7 @@ namespace DorveTo.QlmAspService {
         [System.Runtime.Serialization.OptionalFieldAttribute()]
         private string resultField;
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;

@@ -1377,6 +1377,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ValidateExtensionLicenseResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ValidateExtensionLicenseResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ValidateExtensionLicenseResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1396,6 +1397,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1410,6 +1412,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ActivatePortalLicenseKeyResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ActivatePortalLicenseKeyResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ActivatePortalLicenseKeyResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1429,6 +1432,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1443,6 +1447,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ReleasePortalLicenseKeyResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReleasePortalLicenseKeyResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ReleasePortalLicenseKeyResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1462,6 +1467,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1476,6 +1482,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ActivatePortalCALsResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ActivatePortalCALsResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ActivatePortalCALsResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1495,6 +1502,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1509,6 +1517,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ReleasePortalCALResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReleasePortalCALResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ReleasePortalCALResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
