@@ -91,11 +91,10 @@ namespace DorveTo.QlmAspService {
 #endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="QlmLicenseServer")]
-    public partial class QlmSoapHeader : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class QlmSoapHeader : System.Web.Services.Protocols.SoapHeader, System.ComponentModel.INotifyPropertyChanged {
         
         private PushModeType pushModeField;
         
@@ -1378,6 +1377,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ValidateExtensionLicenseResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ValidateExtensionLicenseResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ValidateExtensionLicenseResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1397,6 +1397,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1411,6 +1412,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ActivatePortalLicenseKeyResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ActivatePortalLicenseKeyResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ActivatePortalLicenseKeyResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1430,6 +1432,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1444,6 +1447,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ReleasePortalLicenseKeyResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReleasePortalLicenseKeyResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ReleasePortalLicenseKeyResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1463,6 +1467,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1477,6 +1482,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ActivatePortalCALsResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ActivatePortalCALsResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ActivatePortalCALsResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1496,6 +1502,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1510,6 +1517,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ReleasePortalCALResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReleasePortalCALResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ReleasePortalCALResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
