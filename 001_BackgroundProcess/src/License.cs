@@ -116,7 +116,7 @@ namespace BackgroundProcess
 
                 mIdentifier = aComputerId;
 
-                mLicense.ActivateLicense(mWebServiceURL, aActivationKey, aComputerId, aComputerId, "5.0.00", "", ref sCompKey);
+                mLicense.ActivateLicense(mWebServiceURL, aActivationKey, aComputerId, aComputerId, "5.0.00", "", out sCompKey);
 
                 // Check if the returned string is XHtml format containing the computer key
 
@@ -140,7 +140,7 @@ namespace BackgroundProcess
 
                 // Failed, try old url
 
-                mLicense.ActivateLicense(mOldWebServiceURL, aActivationKey, aComputerId, aComputerId, "5.0.00", "", ref sCompKey);
+                mLicense.ActivateLicense(mOldWebServiceURL, aActivationKey, aComputerId, aComputerId, "5.0.00", "", out sCompKey);
 
                 // Check if the returned string is XHtml format containing the computer key
 

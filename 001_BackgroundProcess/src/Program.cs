@@ -244,7 +244,7 @@ namespace BackgroundProcess
         {
             Console.WriteLine("HandleLicenseUpdate");
 
-            if (aValues[2].Substring(0, 1) == "A")
+            if (aValues[2].StartsWith("A"))
             {
                 HandleLicenseUpdateActivationKey(aArgs, aValues);
             }

@@ -35,6 +35,8 @@ internal static class CountFormatter
     public static string Format(string format, string arg0) { return string.Format(format, arg0); }
 
     public static string jin(string format, string arg0) { return string.Format(format, arg0); }
+
+    public static string GetStr(string format, object arg0) { return string.Format(format, arg0); }
 }
 
 internal static class ErrorMessageFormatter
@@ -107,4 +109,9 @@ internal static class UnmanagedStringReader
 internal static class UnmanagedMemoryReleaser
 {
     public static void Release(IntPtr ptr) { Marshal.ZeroFreeGlobalAllocUnicode(ptr); }
+}
+
+internal static class ConfigSource
+{
+    public static System.Collections.Generic.Dictionary<string, string> GetDefault() { return new System.Collections.Generic.Dictionary<string, string>(); }
 }

@@ -18,6 +18,16 @@ internal static class Logger
         Write(level, group, module, message);
     }
 
+    public static void Log(int level, int eventId, string module, string message)
+    {
+        Write(level, eventId, module, message);
+    }
+
+    public static void WriteEventLog(EventLogEntryType type, int eventId, string module, string message)
+    {
+        Write((int)type, eventId, module, message);
+    }
+
     public static void Catalog(int level, int eventId, string module, string message)
     {
         Write(level, eventId, module, message);

@@ -8,5 +8,10 @@ namespace DorveTo
         {
             return ex.ToString();
         }
+
+        public static string GetErrorAsString(Exception ex)
+        {
+            return ToString(ex);
+        }
     }
 }

@@ -71,4 +71,24 @@ namespace DorveTo
 
         public static void CreateDirectory(string path) { Directory.CreateDirectory(path); }
     }
+
+    internal static class QlmDateTime
+    {
+        public static DateTime DtNowUtc() { return DateTime.UtcNow; }
+    }
+
+    internal static class CacheKeyFormatter
+    {
+        public static string GetLower(string value) { return value.ToLower(); }
+    }
+
+    internal static class ValueExtractor
+    {
+        public static string GetStr(string value, string oldValue, string newValue) { return value.Replace(oldValue, newValue); }
+    }
+
+    internal static class StaticHolder195
+    {
+        public static SoapHeaderExtension GetSoapExtension() { return new SoapHeaderExtension(); }
+    }
 }

@@ -58,11 +58,16 @@ namespace DorveTo
         public string KeysRegistryPath { get; set; }
 
         /// <summary>
-        /// Defines the product keys are validated for. An empty encryption key keeps the one set through EncryptionKey.
+        /// Defines the product keys are validated for and the license server is asked about; the
+        /// persistence key is the product's GUID. An empty encryption key keeps the one set through EncryptionKey.
         /// </summary>
         public void DefineProduct(int productID, string productName, int majorVersion, int minorVersion, string encryptionKey, string persistenceKey)
         {
             this.productName = productName;
+            ProductID = productID;
+            MajorVersion = majorVersion;
+            MinorVersion = minorVersion;
+            GUID = persistenceKey;
             netLicenseMgr.DefineProduct(productID, productName, majorVersion, minorVersion, string.IsNullOrEmpty(encryptionKey) ? EncryptionKey : encryptionKey, persistenceKey);
         }
 

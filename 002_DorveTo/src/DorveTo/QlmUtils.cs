@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Web.Services.Configuration;
 
 namespace DorveTo
 {
@@ -24,6 +25,11 @@ namespace DorveTo
         public static string GetInstallKeyName(Process process)
         {
             return process.ProcessName;
+        }
+
+        public static SoapExtensionTypeElement GetSoapSoapExtensionElement(Type type, int priority, PriorityGroup group)
+        {
+            return new SoapExtensionTypeElement(type, priority, group);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace DorveTo
 	using System.Collections.Generic;
 
 	[Serializable]
-	public class QlmWebServiceUtils
+	public partial class QlmWebServiceUtils
 	{
 		public QlmWebServiceUtils()
 		{

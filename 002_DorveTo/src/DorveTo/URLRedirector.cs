@@ -8,7 +8,7 @@ using DorveTo.Precompiled;
 namespace DorveTo
 {
     [Serializable]
-    public class URLRedirector
+    public partial class URLRedirector
     {
         // Dictionary of active URLS
         private static readonly ConcurrentDictionary<string, string> cacheActiveUrls = new ConcurrentDictionary<string, string>();

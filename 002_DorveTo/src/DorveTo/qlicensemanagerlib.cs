@@ -231,7 +231,7 @@ namespace DorveTo
         #endregion
     }
 
-    public class QlmSoapHeader : SoapHeader
+    public partial class QlmSoapHeader : SoapHeader
     {
         #region Private Fields
         /// <summary>

@@ -1,0 +1,25 @@
+namespace DorveTo
+{
+    /// <summary>
+    /// Names in the license server's XML responses and in the error responses the library builds
+    /// in their place; the library's response readers look for the same names.
+    /// </summary>
+    internal static class QlmConstants
+    {
+        /// <summary>The root of a license response.</summary>
+        public const string ST_ELicenseResponse = "QlmLicense";
+
+        public const string ST_ErrorMessage = "errorMsg";
+
+        public const string ST_ErrorCode = "error";
+
+        /// <summary>The status of the failed web request, in error responses built by the library.</summary>
+        public const string ST_WebErrorCode = "webError";
+
+        /// <summary>Put before the web service URL at the end of an error message.</summary>
+        public const string ST_WebService = " Web service: ";
+
+        /// <summary>The computer key an activation returns.</summary>
+        public const string ST_ComputerKey = "pckey";
+    }
+}
