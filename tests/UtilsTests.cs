@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
+using System.Threading;
 using System.Threading.Tasks;
 using System.Xml;
 using DorveTo;
@@ -19,6 +20,12 @@ public class UtilsTests
     // Serves one request on 127.0.0.1 with the given body and returns the URL it listens on.
     private static string ServeOnce(string body)
     {
+        Task served;
+        return ServeOnce(body, out served);
+    }
+
+    private static string ServeOnce(string body, out Task served)
+    {
         var probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
         int port = ((IPEndPoint)probe.LocalEndpoint).Port;
@@ -27,13 +34,15 @@ public class UtilsTests
         string url = "http://127.0.0.1:" + port + "/";
         listener.Prefixes.Add(url);
         listener.Start();
-        Task.Run(() =>
+        served = Task.Run(() =>
         {
             var ctx = listener.GetContext();
             byte[] bytes = Encoding.UTF8.GetBytes(body);
             ctx.Response.ContentLength64 = bytes.Length;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
             ctx.Response.Close();
+            // Stopping at once can reset the connection before the client has read the answer.
+            Thread.Sleep(500);
             listener.Stop();
         });
         return url;
@@ -240,7 +249,8 @@ public class UtilsTests
     [Fact]
     public void LegacyUrlClientAndKeyExtraction()
     {
-        string url = ServeOnce("<ROOT><ERR_MSG>KEY-1</ERR_MSG><USER_NAME>Ann</USER_NAME><ERRORS>e1</ERRORS></ROOT>");
+        Task served;
+        string url = ServeOnce("<ROOT><ERR_MSG>KEY-1</ERR_MSG><USER_NAME>Ann</USER_NAME><ERRORS>e1</ERRORS></ROOT>", out served);
         string error;
         string reply = IsLicense.GetResponseFromURL(url, out error);
         Assert.Equal(string.Empty, error);
@@ -251,6 +261,7 @@ public class UtilsTests
         Assert.Equal("Ann", name);
         Assert.Equal("e1\r\n", errors);
 
+        served.Wait();
         Assert.Equal(string.Empty, IsLicense.GetResponseFromURL(url, out error));
         Assert.NotEqual(string.Empty, error);
     }
