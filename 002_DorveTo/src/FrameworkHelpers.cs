@@ -28,6 +28,8 @@ internal static class DefaultComputerId
     {
         return Environment.MachineName;
     }
+
+    public static string GetComputerName() { return Environment.MachineName; }
 }
 
 internal static class CountFormatter
@@ -79,6 +81,8 @@ internal static class KeyPartThreeSource
 internal static class ByteArrayConverter
 {
     public static string Convert(SecureString value) { return SecretProvider.ConvertToString(value); }
+
+    public static string ToText(byte[] value) { return System.Convert.ToBase64String(value); }
 }
 
 internal static class EncodingProvider

@@ -30,6 +30,8 @@ namespace DorveTo
     internal static class StringExtensions
     {
         public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+
+        public static string Base64Decode(this string value) => Encoding.UTF8.GetString(Convert.FromBase64String(value));
     }
 
     internal static class EncodingTool
@@ -90,5 +92,48 @@ namespace DorveTo
     internal static class StaticHolder195
     {
         public static SoapHeaderExtension GetSoapExtension() { return new SoapHeaderExtension(); }
+    }
+
+    internal static class API
+    {
+        public static string QlmExceptionMessage(Exception ex) { return ex.Message; }
+    }
+
+    internal static class StringUtil
+    {
+        public static bool IsEmpty(string value) { return string.IsNullOrEmpty(value); }
+
+        public static bool NotEmpty(string value) { return !string.IsNullOrEmpty(value); }
+    }
+
+    internal static class XmlUtil
+    {
+        public static System.Xml.XmlDocument NewXmlDocument() { return new System.Xml.XmlDocument { XmlResolver = null }; }
+
+        public static string Doc2Str(System.Xml.XmlDocument doc) { return doc.OuterXml; }
+
+        public static string XMLEncode(string value) { return System.Security.SecurityElement.Escape(value); }
+    }
+
+    internal static class QlmStringUtils
+    {
+        public const string CRLF = "\r\n";
+
+        public static void AppendToCollection(System.Collections.Specialized.StringCollection collection, string[] values) { collection.AddRange(values); }
+    }
+
+    internal static class InstanceFactory
+    {
+        public static ILicenseInfo CreateLicenseInfo() { return new LicenseInfo(); }
+    }
+
+    internal static class EventLogUtils
+    {
+        public static void LogException(string details) { Logger.WriteEventLog(EventLogEntryType.Error, 0, QlmLicense.THIS_MODULE, details); }
+    }
+
+    internal static class QlmSettings
+    {
+        public static string GetLicenseServerUrl(QlmLicense license) { return license.DefaultWebServiceUrl; }
     }
 }

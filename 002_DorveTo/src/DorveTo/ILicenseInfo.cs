@@ -1,3 +1,5 @@
+using System;
+
 namespace DorveTo
 {
     /// <summary>
@@ -16,6 +18,25 @@ namespace DorveTo
         string ActivationKey { get; set; }
 
         string ComputerKey { get; set; }
+
+        /// <summary>The error code the license server returned.</summary>
+        DorveTo.QlmAspService.EServerErrorCode ServerErrorCode { get; set; }
+
+        /// <summary>The license status as the server words it.</summary>
+        string LicenseStatusString { get; set; }
+
+        DateTime ExpiryDate { get; set; }
+
+        int Duration { get; set; }
+
+        /// <summary>An expiry date the server holds and the computer key does not yet; MinValue when none.</summary>
+        DateTime NewExpiryDate { get; set; }
+
+        /// <summary>Features the server holds and the computer key does not yet; empty when none.</summary>
+        string NewFeatures { get; set; }
+
+        /// <summary>A number of floating seats the server holds and the computer key does not yet; -1 when none.</summary>
+        int NewFloatingSeats { get; set; }
 
         /// <summary>
         /// Reads the license file's fields and works out LicenseStatus for the given computer.

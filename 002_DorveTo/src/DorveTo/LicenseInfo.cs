@@ -45,6 +45,20 @@ namespace DorveTo
             set { computerKey = value; }
         }
 
+        public DorveTo.QlmAspService.EServerErrorCode ServerErrorCode { get; set; }
+
+        public string LicenseStatusString { get; set; }
+
+        public DateTime ExpiryDate { get; set; }
+
+        public int Duration { get; set; }
+
+        public DateTime NewExpiryDate { get; set; } = DateTime.MinValue;
+
+        public string NewFeatures { get; set; } = string.Empty;
+
+        public int NewFloatingSeats { get; set; } = -1;
+
         /// <summary>
         /// The file names the keys, the computer it was issued for, its license model (Perpetual,
         /// Subscription or Trial; Perpetual when absent) and, for the timed models, its expiry

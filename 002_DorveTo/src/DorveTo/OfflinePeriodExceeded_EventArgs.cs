@@ -10,6 +10,7 @@ namespace DorveTo
         private string _strErrorMessage;
         private int _iOfflinePeriod;
         private EServerErrorCode _eServerErrorCode;
+        private string _strPurchaseData;
 
         /// Error message sent back by server
         public string ErrorMessage
@@ -40,6 +41,17 @@ namespace DorveTo
         public void SetErrorMessage(string errorMessage)
         {
             _strErrorMessage = errorMessage;
+        }
+
+        /// The activation key to renew
+        public string PurchaseData
+        {
+            get { return _strPurchaseData; }
+        }
+
+        public void SetPurchaseData(string purchaseData)
+        {
+            _strPurchaseData = purchaseData;
         }
     }
 }

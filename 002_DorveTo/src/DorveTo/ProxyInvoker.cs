@@ -97,7 +97,7 @@ namespace DorveTo
         /// authentication, the license's web service credentials. A failed connection is raised
         /// as the WebException the callers turn into an error response; a SOAP fault is not.
         /// </summary>
-        private static string CallBasicHttp(QlmLicense license, string url, Func<QlmServiceSoapClient, DorveTo.QlmAspService.QlmSoapHeader, string> call)
+        internal static string CallBasicHttp(QlmLicense license, string url, Func<QlmServiceSoapClient, DorveTo.QlmAspService.QlmSoapHeader, string> call)
         {
             BasicHttpBinding binding = new BasicHttpBinding(url.StartsWith(Uri.UriSchemeHttps, StringComparison.OrdinalIgnoreCase) ? BasicHttpSecurityMode.Transport : BasicHttpSecurityMode.None);
             if (license.wsUtils.Timeout != -1)

@@ -19,6 +19,12 @@ namespace DorveTo
         /// <summary>Put before the web service URL at the end of an error message.</summary>
         public const string ST_WebService = " Web service: ";
 
+        /// <summary>The root of an error response about a call that is not a license request.</summary>
+        public const string ST_EQuickMetaResponse = "QuickMetaResponse";
+
+        /// <summary>Starts the error response of a request the license server could not take.</summary>
+        public const string ST_InvalidServer = "The license server could not be reached or is invalid. ";
+
         /// <summary>The computer key an activation returns.</summary>
         public const string ST_ComputerKey = "pckey";
     }

@@ -12,9 +12,10 @@ using Microsoft.Win32;
 using Newtonsoft.Json.Linq;
 using QLM;
 using QLM.Internal;
-using DorveTo.QlmUtils;
+using static DorveTo.QlmUtils;
 using DorveTo.Utils;
-using QlmWebService;
+using DorveTo.QlmWebService;
+using DorveTo.QlmAspService;
 using static DorveTo.QlmWebServiceClient;
 using static DorveTo.QlmXmlUtils;
 
@@ -448,7 +449,7 @@ namespace DorveTo
             return (retVal);
         }
 
-        private void ValidateSdkLicense(QLM.Internal.LicenseCheck licenseCheck, ref string errorMsg)
+        internal void ValidateSdkLicense(QLM.Internal.LicenseCheck licenseCheck, ref string errorMsg)
         {
             bool isKeyAttrOutOfSync = false;
             bool okToList = false;

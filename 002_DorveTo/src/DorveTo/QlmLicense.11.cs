@@ -200,11 +200,11 @@ namespace DorveTo
 		/// <param name="msg">message to be logged in the Windows event log</param>
 		public static void LogEvent(int eType, int eventID, string module, string msg)
 		{
-			// The int is cast to QlmLogging.EventLogEntryType without a range check.
-			QlmLogging.LogEvent((QlmLogging.EventLogEntryType)eType, eventID, module, msg);
+			// The int is cast to EventLogEntryType without a range check.
+			QlmLogging.QlmLogEvent.LogEvent((EventLogEntryType)eType, eventID, module, msg);
 		}
 
-		public static void LogEvent_Old(QlmLogging.EventLogEntryType eType, int eventID, string module, string msg)
+		public static void LogEvent_Old(EventLogEntryType eType, int eventID, string module, string msg)
 		{
 			//eType: EventLogEntryType
 			//eventID: application defined ID

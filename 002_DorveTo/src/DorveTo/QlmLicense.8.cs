@@ -19,6 +19,7 @@ using System.Web;
 using System.Net.NetworkInformation;
 using System.Net.Http.Headers;
 using System.Net.Http;
+using DorveTo.QlmAspService;
 
 #endregion
 

@@ -6,6 +6,7 @@ using System.IO;
 using System.Net;
 using System.Text;
 using System.Xml;
+using DorveTo.QlmAspService;
 
 namespace DorveTo
 {

@@ -20,6 +20,7 @@ namespace DorveTo
         // Makes every call to the license server fail as if there were no network.
         internal bool simulateNoConnectivity;
         private string computerID;
+        private string defaultWebServiceUrl;
 
         public int ProductID { get; set; }
 
@@ -66,7 +67,11 @@ namespace DorveTo
         /// <summary>
         /// The license server's URL, used by every call given an empty URL.
         /// </summary>
-        public string DefaultWebServiceUrl { get; set; }
+        public string DefaultWebServiceUrl
+        {
+            get { return defaultWebServiceUrl; }
+            set { defaultWebServiceUrl = value; }
+        }
 
         /// <summary>
         /// The key requests to the license server are encrypted with.
@@ -170,6 +175,13 @@ namespace DorveTo
                 XmlDocument doc = new XmlDocument();
                 doc.XmlResolver = null;
                 doc.LoadXml(response ?? string.Empty);
+
+                XmlNode codeNode = doc.SelectSingleNode("//" + QlmConstants.ST_ErrorCode);
+                QlmAspService.EServerErrorCode serverErrorCode;
+                if (codeNode != null && Enum.TryParse(codeNode.InnerText, out serverErrorCode))
+                {
+                    licenseInfo.ServerErrorCode = serverErrorCode;
+                }
 
                 XmlNode node = doc.SelectSingleNode("//" + QlmConstants.ST_ErrorMessage);
                 if (node == null || node.InnerText.Length == 0)

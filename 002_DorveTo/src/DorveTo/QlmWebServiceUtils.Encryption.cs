@@ -19,5 +19,28 @@ namespace DorveTo
 		{
 			return communicationEncryptionKey;
 		}
+
+		/// <summary>
+		/// The computer key of the license the next request is made for.
+		/// </summary>
+		internal string ComputerKey { get; set; }
+
+		internal string EncryptPassword(string password, string encryptionKey, Encoding encoding)
+		{
+			return EncryptSymmetric(password, encryptionKey, encoding);
+		}
+
+		/// <summary>
+		/// The key a single field of a request is encrypted with: the communication key.
+		/// </summary>
+		internal string GenerateToken()
+		{
+			return ReadQlmPassword();
+		}
+
+		internal string GetAESEncryptionKey()
+		{
+			return ReadQlmPassword();
+		}
 	}
 }

@@ -27,6 +27,7 @@ namespace IsLicenseNet
 		private ELicenseType licenseType;
 		private DateTime expiryDate;
 		private int daysLeft = -1;
+		private int numberOfLicenses;
 		private int[] features;
 		private int[] featuresToEnable;
 
@@ -55,6 +56,39 @@ namespace IsLicenseNet
 			get
 			{
 				return this.daysLeft;
+			}
+		}
+
+		public int NumberOfLicenses
+		{
+			get
+			{
+				return this.numberOfLicenses;
+			}
+		}
+
+		public DateTime ExpirationDate
+		{
+			get
+			{
+				return this.expiryDate;
+			}
+		}
+
+		/// <summary>
+		/// Forgets the results of the latest validation: status, type, expiry, days left, number of
+		/// licenses and features.
+		/// </summary>
+		public void ClearValidationResults()
+		{
+			this.status = 0;
+			this.licenseType = default(ELicenseType);
+			this.expiryDate = DateTime.MinValue;
+			this.daysLeft = -1;
+			this.numberOfLicenses = 0;
+			if (this.features != null)
+			{
+				Array.Clear(this.features, 0, this.features.Length);
 			}
 		}
 
@@ -95,10 +129,12 @@ namespace IsLicenseNet
 		}
 
 		/// <summary>
-		/// Takes the feature sets of the key the engine decrypted (zeros when it decrypted none).
+		/// Takes the number of licenses and the feature sets of the key the engine decrypted (zeros
+		/// when it decrypted none).
 		/// </summary>
 		internal void CopyResults(LicenseEngineBase licEngine)
 		{
+			this.numberOfLicenses = licEngine.NumberOfLicenses;
 			for (int featureSet = 0; featureSet < this.features.Length; featureSet++)
 			{
 				this.features[featureSet] = licEngine.Features(featureSet);

@@ -6,6 +6,8 @@ using System.Text;
 using System.Threading;
 using Microsoft.Win32;
 using DorveTo;
+using EServerErrorCode = DorveTo.QlmAspService.EServerErrorCode;
+using IDashboardLicenseInfo = DorveTo.IDashboardInfo;
 
 namespace QLM.Internal
 {
@@ -1035,7 +1037,7 @@ namespace QLM.Internal
                 }
 
                 // Check to see if the server has updated the license online
-                if (_serverErrorCode == EServerErrorCode.None)
+                if (_serverErrorCode == EServerErrorCode.NoError)
                 {
                     // The server reports pending changes through a new expiry date, new features
                     // or a changed floating seat count (-1 meaning unchanged). Any of these
@@ -1928,7 +1930,7 @@ namespace QLM.Internal
                     }
                     // Pending server changes ask for activation only if no activation was already
                     // requested.
-                    if (_serverErrorCode == EServerErrorCode.None && !requiresActivation)
+                    if (_serverErrorCode == EServerErrorCode.NoError && !requiresActivation)
                     {
                         requiresActivation = (licenseInfo.NewExpiryDate != DateTime.MinValue) || (!string.IsNullOrEmpty(licenseInfo.NewFeatures)) || (licenseInfo.NewFloatingSeats != -1);
                     }
@@ -2126,7 +2128,7 @@ namespace QLM.Internal
                         returnMsg = _serverErrorMessage;
                         retVal = false;
                     }
-                    if (_serverErrorCode == EServerErrorCode.None)
+                    if (_serverErrorCode == EServerErrorCode.NoError)
                     {
                         needsReactivation |= (serverInfo.NewExpiryDate != DateTime.MinValue) || (!string.IsNullOrEmpty(serverInfo.NewFeatures)) || (serverInfo.NewFloatingSeats != -1);
                     }
@@ -2406,7 +2408,7 @@ namespace QLM.Internal
                             errorMsg = _serverErrorMessage;
                             retVal = false;
                         }
-                        if (_serverErrorCode == EServerErrorCode.None)
+                        if (_serverErrorCode == EServerErrorCode.NoError)
                         {
                             // requiresActivation accumulates over all keys. Once set by one key,
                             // every later key that passes the server check is also added to
@@ -2526,7 +2528,7 @@ namespace QLM.Internal
             bool retVal = false;
             // Any pending server error skips usage reporting but reports success, so the timer
             // does not act on a failed reporting call.
-            if (_serverErrorCode != EServerErrorCode.None)
+            if (_serverErrorCode != EServerErrorCode.NoError)
             {
                 return true;
             }
@@ -2559,7 +2561,7 @@ namespace QLM.Internal
         public bool AnalyticsUpdateLastAccessedDate()
         {
             bool retVal = false;
-            if (_serverErrorCode != EServerErrorCode.None)
+            if (_serverErrorCode != EServerErrorCode.NoError)
             {
                 return true;
             }

@@ -1,0 +1,15 @@
+using System.Text;
+
+namespace DorveTo
+{
+    internal static class RequestEncryptor
+    {
+        /// <summary>
+        /// A field of a request, encrypted with the key given.
+        /// </summary>
+        public static string EncryptField(QlmWebServiceUtils wsUtils, string value, string key, Encoding encoding)
+        {
+            return wsUtils.EncryptSymmetric(value, key, encoding);
+        }
+    }
+}
