@@ -106,10 +106,15 @@ namespace DorveTo
         }
 
         /// <summary>
-        /// Sends the usage report runtime as an update of the installation record.
+        /// Sends the usage report runtime with the installation record: a new record while no
+        /// install ID is stored, an update of it otherwise.
         /// </summary>
         public bool DoDocumentUsage(string runtime, string webServiceUrl, string installID, string computerName, string computerID, string activationKey, string computerKey, bool isTrial, int productID, int majorVersion, int minorVersion, string customData1, string customData2, string customData3)
         {
+            if (string.IsNullOrEmpty(installID))
+            {
+                return Call(webServiceUrl, service => service.AnalyticsAddInstallEx(Encrypt(runtime), GetOperatingSystem(), computerName, computerID, activationKey, computerKey, isTrial, license.ProductName, majorVersion, minorVersion, customData1, customData2, customData3)) != null;
+            }
             return Call(webServiceUrl, service => service.AnalyticsUpdateInstallEx(Encrypt(installID), runtime, GetOperatingSystem(), computerName, computerID, activationKey, computerKey, isTrial, license.ProductName, majorVersion, minorVersion, customData1, customData2, customData3)) != null;
         }
 

@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using DorveTo;
+using EServerErrorCode = DorveTo.QlmAspService.EServerErrorCode;
+using IsLicenseNet;
+using QLM.Internal;
+using Microsoft.Win32;
+using Xunit;
+
+// Server-side validation, days offline, the offline-period timer, checkout, archive, analytics,
+// running instances and key deletion, on a license set up as License.cs sets it up, against a
+// listener that refuses every request. Mono reads HOME once per process, so the registry of the
+// test process is the user's: each test's product has a name of its own, and its key is deleted.
+public class ServerValidationTests : IDisposable
+{
+    private readonly List<QlmLicense> licenses = new List<QlmLicense>();
+
+    private QlmLicense NewLicense()
+    {
+        QlmLicense license = GateSetup.NewLicense();
+        licenses.Add(license);
+        return license;
+    }
+
+    public void Dispose()
+    {
+        foreach (QlmLicense license in licenses)
+        {
+            string path = @"Software\" + license.ProductName;
+            using (RegistryKey key = Registry.CurrentUser.OpenSubKey(path))
+                if (key == null)
+                    continue;
+            Registry.CurrentUser.DeleteSubKeyTree(path);
+        }
+    }
+
+    // An activation key of the tests' product, made by the library's own CreateLicenseKeyEx4.
+    private static string ActivationKey()
+    {
+        var manager = new LicenceManager();
+        manager.DefineProduct(61, "Gate Test", 1, 0, GateSetup.Secret, "{gate-test}");
+        return manager.CreateLicenseKeyEx4(DateTime.MinValue, -1, 1, ELicenseType.Activation, null, new[] { 1, 0, 0, 0 });
+    }
+
+    private static bool Validate(QlmLicense license, string url, string activationKey, out EServerErrorCode code, out string message)
+    {
+        ILicenseInfo li = new LicenseInfo();
+        return license.ValidateLicenseOnServerEx2(url, activationKey, string.Empty, "PC-1", "PC-1", false, ref li, out code, out message);
+    }
+
+    [Fact]
+    public void UnreachableServerPassesWithinTheOfflineLimitAndFailsBeyondIt()
+    {
+        var seen = new List<string>();
+        string url, message;
+        EServerErrorCode code;
+        QlmLicense license = NewLicense();
+        using (GateSetup.Refuse(seen, out url))
+        {
+            Assert.True(Validate(license, url, ActivationKey(), out code, out message));
+            Assert.Equal(EServerErrorCode.NoError, code);
+            Assert.Contains("not enabled", message);
+
+            license.ValidateOnServer = true;
+            Assert.False(Validate(license, url, string.Empty, out code, out message));
+            Assert.Equal(Resources.Res_ValidateOnServer_NoActivationKey, message);
+            Assert.False(Validate(license, url, "NOT-A-KEY", out code, out message));
+            Assert.Equal(EServerErrorCode.License_NotValid, code);
+            Assert.Empty(seen);
+
+            Assert.True(Validate(license, url, ActivationKey(), out code, out message));
+            Assert.Equal(EServerErrorCode.ConnectionToServer_Failed, code);
+
+            license.MaxDaysOffline = 0;
+            Assert.False(Validate(license, url, ActivationKey(), out code, out message));
+            Assert.Equal(EServerErrorCode.ConnectionToServer_MaxDaysOfflineExceeded, code);
+        }
+        Assert.Contains(seen, action => action.EndsWith("/Ping"));
+    }
+
+    [Fact]
+    public void DaysOfflineAreStoredInTheRegistry()
+    {
+        QlmLicense license = NewLicense();
+        license.StoreDaysOffline(3);
+        Assert.Equal(3, license.DaysOffline);
+    }
+
+    [Fact]
+    public void TimerFiresTheOfflinePeriodEventWithTheKeyToRenew()
+    {
+        var seen = new List<string>();
+        string url;
+        string key = ActivationKey();
+        QlmLicense license = NewLicense();
+        var events = new List<OfflinePeriodExceeded_EventArgs>();
+        try
+        {
+            license.StoreKeys(key, "COMPUTER-KEY");
+            license.ComputerID = "PC-1";
+            license.ValidateOnServer = true;
+            license.MaxDaysOffline = 0;
+            license.OfflinePeriodExceededAction = EOfflinePeriodExceededAction.FireEvent;
+            license.offlinePeriodExceededDelegate = (sender, e) => events.Add(e);
+            using (GateSetup.Refuse(seen, out url))
+            {
+                license.DefaultWebServiceUrl = url;
+                license.QlmTimerEvent(null);
+            }
+        }
+        finally
+        {
+            license.DeleteKeys();
+        }
+        OfflinePeriodExceeded_EventArgs fired = events.Single();
+        Assert.Equal(EServerErrorCode.ConnectionToServer_MaxDaysOfflineExceeded, fired.ErrorCode);
+        Assert.Equal(key, fired.PurchaseData);
+    }
+
+    [Fact]
+    public void ServerCallsReturnTheRefusalAsAnErrorResponse()
+    {
+        var seen = new List<string>();
+        string url, response, error;
+        QlmLicense license = NewLicense();
+        using (GateSetup.Refuse(seen, out url))
+        {
+            license.ArchiveLicenses(url, "KEY-1;KEY-2", false, false, 0, DateTime.MinValue, DateTime.MaxValue, true, out response);
+            Assert.Equal("ProtocolError", XDocument.Parse(response).Root.Element("webError").Value);
+
+            Assert.False(license.CheckOutForOfflineUsage(url, "KEY-1", "PC-1", DateTime.Today.AddDays(7), out error));
+            Assert.EndsWith(url, error);
+
+            Assert.False(license.SetServerProperty(url, "category", "name", "value"));
+        }
+        Assert.Equal(new[] { "ArchiveLicenses", "CheckOut", "SetServerProperty" }, seen.Select(action => action.Substring(action.LastIndexOf('/') + 1)).ToArray());
+    }
+
+    [Fact]
+    public void UsageTheServerRefusesIsKeptForTheNextPublication()
+    {
+        var seen = new List<string>();
+        string url, result = string.Empty;
+        QlmLicense license = NewLicense();
+        license.PublishAnalytics = true;
+        using (GateSetup.Refuse(seen, out url))
+        {
+            license.DefaultWebServiceUrl = url;
+            license.PublishAnalyticsToServer("KEY-1", "COMPUTER-KEY", "PC-1", null, null, null);
+            Assert.NotEqual(string.Empty, license.Analytics.GetUnpublishedUsage(ref result));
+
+            license.UnpublishAnalyticsFromServer();
+        }
+        Assert.Equal(string.Empty, license.Analytics.GetUnpublishedUsage(ref result));
+        Assert.Contains(seen, action => action.EndsWith("/AnalyticsAddInstallEx"));
+    }
+
+    [Fact]
+    public void RunningInstancesIncludeThisProcess()
+    {
+        Process[] instances = NewLicense().GetRunningInstances();
+        Assert.Contains(instances, process => process.Id == Process.GetCurrentProcess().Id);
+    }
+
+    [Theory]
+    [InlineData(EStoreKeysTo.EFile)]
+    [InlineData(EStoreKeysTo.ERegistry)]
+    public void KeysAreDeletedFromEachStore(EStoreKeysTo store)
+    {
+        QlmLicense license = NewLicense();
+        string activationKey = string.Empty, computerKey = string.Empty;
+        license.StoreKeysLocation = store;
+        license.StoreKeys("KEY-1", "COMPUTER-KEY");
+
+        license.DeleteComputerKeys();
+        license.ReadKeys(ref activationKey, ref computerKey);
+        Assert.Equal(new[] { "KEY-1", string.Empty }, new[] { activationKey, computerKey });
+
+        license.DeleteAllKeys();
+        license.ReadKeys(ref activationKey, ref computerKey);
+        Assert.Equal(new[] { string.Empty, string.Empty }, new[] { activationKey, computerKey });
+        Assert.Equal(store, license.StoreKeysLocation);
+    }
+}
