@@ -70,6 +70,7 @@ public class LicenseCheckTests
 
             Assert.False(license.ValidateLicense(url, false, out message));
             Assert.Equal(ex.Message, message);
+            Assert.Throws<QlmException>(() => license.CheckLicense(url, true, out message));
 
             // A public call that passes through the check ends there too.
             Assert.Null(new QLM.Internal.LicenseCheck().GetProductProperty("A-KEY", "category", "property"));

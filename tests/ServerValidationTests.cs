@@ -136,8 +136,14 @@ public class ServerValidationTests : IDisposable
             Assert.EndsWith(url, error);
 
             Assert.False(license.SetServerProperty(url, "category", "name", "value"));
+
+            string token;
+            EServerErrorCode code;
+            Assert.False(license.Login(url, "user", "password", out error));
+            Assert.False(license.MobileAppLogin(url, "user", "password", "device-1", "Device", false, out token, out error, out code));
+            Assert.Equal(EServerErrorCode.ConnectionToServer_Error, code);
         }
-        Assert.Equal(new[] { "ArchiveLicenses", "CheckOut", "SetServerProperty" }, seen.Select(action => action.Substring(action.LastIndexOf('/') + 1)).ToArray());
+        Assert.Equal(new[] { "ArchiveLicenses", "CheckOut", "SetServerProperty", "Login", "MobileAppLogin" }, seen.Select(action => action.Substring(action.LastIndexOf('/') + 1)).ToArray());
     }
 
     [Fact]
