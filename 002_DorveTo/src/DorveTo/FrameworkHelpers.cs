@@ -91,4 +91,85 @@ namespace DorveTo
     {
         public static SoapHeaderExtension GetSoapExtension() { return new SoapHeaderExtension(); }
     }
+
+    internal static class RM
+    {
+        public static string GetString(string name) { return Resources.ResourceManager.GetString(name); }
+    }
+
+    internal static class PQData
+    {
+        public static System.Data.DataSet ReadXmlData(string xml) { return QlmXmlUtils.LoadDataSetFromXml(xml); }
+    }
+
+    internal static class j
+    {
+        internal delegate string DynamicStringResolver(int id);
+    }
+
+    internal static class f
+    {
+        internal static class TypeRegistrar
+        {
+            public static void cpl(Type type) { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle); }
+        }
+    }
+
+    internal static class o
+    {
+        internal static class RegistryHelper
+        {
+            public static string cpa(RegistryKey root, string subKey, string valueName) { return QlmRegistry.GetValue(root, subKey, valueName); }
+        }
+    }
+
+    internal static class it
+    {
+        public static void jmn(QlmLicense license, ref string activationKey, ref string computerKey) { license.ReadKeys(ref activationKey, ref computerKey); }
+    }
+
+    internal static class mh
+    {
+        public static string jtf(QlmLicense license, string licenseKey, string computerID) { return license.ValidateLicenseEx(licenseKey, computerID); }
+    }
+
+    internal static class jz
+    {
+        public static ELicenseStatus joz(QlmLicense license) { return license.GetStatus(); }
+    }
+
+    internal static class mv
+    {
+        public static int juf(QlmLicense license) { return license.DaysLeft; }
+    }
+
+    internal static class my
+    {
+        public static ELicenseType jul(QlmLicense license) { return license.LicenseType; }
+    }
+
+    internal static class os
+    {
+        public static int jxr(QlmLicense license) { return license.MajorVersion; }
+    }
+
+    internal static class ot
+    {
+        public static int jxt(QlmLicense license) { return license.MinorVersion; }
+    }
+
+    internal static class kq
+    {
+        public static void jqh(QlmLicense license) { license.DeleteKeys(); }
+    }
+
+    internal static class InstanceHolder047
+    {
+        public static Version lfn(int major, int minor) { return new Version(major, minor); }
+    }
+
+    internal static class InstanceHolder048
+    {
+        public static bool lfp(Version version, Version other) { return version <= other; }
+    }
 }

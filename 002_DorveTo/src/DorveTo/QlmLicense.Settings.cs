@@ -131,6 +131,14 @@ namespace DorveTo
         }
 
         /// <summary>
+        /// Writes an event to the library's log: level 1 error, 2 warning, 4 information.
+        /// </summary>
+        public static void LogEvent(int level, int eventId, string module, string message)
+        {
+            Logger.Write(level, eventId, module, message);
+        }
+
+        /// <summary>
         /// The URL names an ASP.NET web service (.asmx).
         /// </summary>
         public bool IsAspNet(string webServiceUrl)

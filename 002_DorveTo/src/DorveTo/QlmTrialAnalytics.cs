@@ -110,13 +110,13 @@ namespace DorveTo
                     {
                         return -1;
                     }
-                    if ((NumTrialsAfterPurchase) == 0)
+                    if ((NumConvertedTrials) == 0)
                     {
                         return 0;
                     }
 
                     // Ratio in the range 0 to 1, not a percentage, e.g. 3 of 12 gives 0.25.
-                    result = ((double)NumTrialsAfterPurchase / (double)NumTrials);
+                    result = ((double)NumConvertedTrials / (double)NumTrials);
                 }
                 catch
                 {
@@ -269,7 +269,7 @@ namespace DorveTo
                     // chosen trial and purchase rows.
                     QlmTrialInfo trialInfo = new QlmTrialInfo(new QlmLicense(trial2), trialCreationDate, purchaseCreationDate);
                     trialConversions.Add(trialInfo);
-                    int dtPeriod = trialInfo.ConversionPeriodDays;
+                    int dtPeriod = trialInfo.ConversionPeriod;
                     // -1 is treated as an unusable period: the conversion is still counted and
                     // listed, but it adds nothing to the total period or the max and min.
                     if (dtPeriod == -1)
@@ -474,8 +474,8 @@ namespace DorveTo
                 _reportStr += String.Format(RM.GetString("AnalyticsTrialErrors"), _numErrors);
                 foreach (QlmTrialInfo tmpTrial in trialConversions)
                 {
-                    TimeSpan conversionTime = tmpTrial.PurchaseDate - tmpTrial.CreationDate;
-                    DateTime trialCreateDate = tmpTrial.CreationDate;
+                    TimeSpan conversionTime = tmpTrial.PurchaseDate - tmpTrial.TrialDate;
+                    DateTime trialCreateDate = tmpTrial.TrialDate;
                     DateTime trialPurchaseDate = tmpTrial.PurchaseDate;
                     _reportStr += String.Format(RM.GetString("AnalyticsTrialConversion"), tmpTrial.License.ToString(), trialCreateDate.ToString(), trialPurchaseDate.ToString(), conversionTime.TotalDays);
                 }

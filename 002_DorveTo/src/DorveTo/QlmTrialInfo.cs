@@ -24,6 +24,11 @@ namespace DorveTo
         private IQlmCustomerInfo customerInfo;
 
         /// <summary>
+        /// Reference to the license purchased
+        /// </summary>
+        private QlmLicense license;
+
+        /// <summary>
         /// Constructor inits all members passed in by the caller
         /// </summary>
         /// <param name="customerInfo"></param>
@@ -34,6 +39,27 @@ namespace DorveTo
             this.customerInfo = customerInfo;
             this.trialDate = trialDate;
             this.purchaseDate = purchaseDate;
+        }
+
+        /// <summary>
+        /// Constructor for a trial converted into the purchase of a license
+        /// </summary>
+        /// <param name="license"></param>
+        /// <param name="trialDate"></param>
+        /// <param name="purchaseDate"></param>
+        public QlmTrialInfo(QlmLicense license, DateTime trialDate, DateTime purchaseDate)
+        {
+            this.license = license;
+            this.trialDate = trialDate;
+            this.purchaseDate = purchaseDate;
+        }
+
+        /// <summary>
+        /// Get the license purchased
+        /// </summary>
+        public QlmLicense License
+        {
+            get { return license; }
         }
 
         /// <summary>

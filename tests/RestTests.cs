@@ -1,0 +1,100 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Net;
+using System.Reflection;
+using System.Security;
+using System.Text;
+using System.Threading.Tasks;
+using DorveTo;
+using Xunit;
+
+// The trial-conversion analytics over license records a listener on 127.0.0.1 serves, and the
+// native library loader's search and extraction under Mono (hidden names are their "S" tokens).
+public class RestTests
+{
+    // Answers each POST with the status and body given, keeping the last one's body in sent[0];
+    // the redirect probe is refused.
+    private static HttpListener Listen(int status, string body, string[] sent, out string url)
+    {
+        int port = MonoProcess.FreePort();
+        var listener = new HttpListener();
+        listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
+        listener.Start();
+        Task.Run(() =>
+        {
+            while (listener.IsListening)
+            {
+                HttpListenerContext ctx = listener.GetContext();
+                bool post = ctx.Request.HttpMethod == "POST";
+                if (post)
+                    sent[0] = new StreamReader(ctx.Request.InputStream).ReadToEnd();
+                byte[] bytes = Encoding.UTF8.GetBytes(post ? body : "refused");
+                ctx.Response.StatusCode = post ? status : 403;
+                ctx.Response.ContentType = "text/xml; charset=utf-8";
+                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                ctx.Response.Close();
+            }
+        });
+        url = "http://127.0.0.1:" + port + "/qlm/QlmService.asmx";
+        return listener;
+    }
+
+    // License records as the server sorts them: by user, then creation date.
+    private static string LicenseRecords()
+    {
+        var table = new DataTable("Licenses");
+        table.Columns.Add("RegisteredUser", typeof(string));
+        table.Columns.Add("LicenseEvent", typeof(string));
+        table.Columns.Add("LicenseCreationDate", typeof(DateTime));
+        table.Columns.Add("OrganizationId", typeof(int));
+        Action<string, string, string> add = (user, e, date) => table.Rows.Add(user, e, date == null ? (object)DBNull.Value : DateTime.Parse(date), DBNull.Value);
+        add("ann", "TrialLicenseCreate", "2024-01-01");   // converted after 10 days
+        add("ann", "LicenseCreate", "2024-01-11");
+        add("bob", "TrialLicenseCreate", "2024-01-05");   // never purchased
+        add("cid", "LicenseCreate", "2024-01-07");        // purchased without a trial
+        add("dan", "LicenseCreate", "2024-01-02");        // trial after the purchase
+        add("dan", "TrialLicenseCreate", "2024-02-01");
+        add("eve", "TrialLicenseCreate", null);           // no date: an error
+        add("fay", "TrialLicenseCreate", "2024-03-01");   // converted after 4 days
+        add("fay", "LicenseCreate", "2024-03-05");
+        var set = new DataSet("DocumentElement");
+        set.Tables.Add(table);
+        var xml = new StringWriter();
+        set.WriteXml(xml, XmlWriteMode.WriteSchema);
+        return xml.ToString();
+    }
+
+    [Fact]
+    public void TrialAnalyticsCountConversionsFromTheServersRecords()
+    {
+        string url;
+        var sent = new string[1];
+        var analytics = new QlmTrialAnalytics();
+        using (Listen(200, "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
+            + "<GetDataSetEx2Response xmlns=\"http://www.vendor.example/qlmweb\"><result>&lt;QlmLicense/&gt;</result><dataSet>" + SecurityElement.Escape(LicenseRecords()) + "</dataSet></GetDataSetEx2Response>"
+            + "</soap:Body></soap:Envelope>", sent, out url))
+            analytics.Load(new QlmLicense { DefaultWebServiceUrl = url }, "ProductID=7");
+
+        Assert.Contains("<filter>(LicenseEvent&lt;&gt;'CouponCreate') and ProductID=7 ORDER BY ", sent[0]);
+        Assert.Equal(new[] { 4, 4, 2, 1, 2, 1, 1 }, new[] { analytics.NumTrials, analytics.NumPurchases, analytics.NumConvertedTrials, analytics.NumUnconvertedTrials,
+            analytics.NumPurchasesWithoutTrial, analytics.NumTrialsAfterPurchase, analytics.NumErrors });
+        Assert.Equal(0.5, analytics.ConversionRate);
+        Assert.Equal(new[] { 7, 10 }, new[] { analytics.AverageConversionPeriod, analytics.MaxConversionPeriod });
+        Assert.Equal(new[] { 4, 1, 3 }, new[] { analytics.ConvertedTrials.Rows.Count, analytics.UnConvertedTrials.Rows.Count, analytics.PurchasesWithoutTrial.Rows.Count });
+        Assert.Contains("ann, LicenseCreate, ", analytics.AnalysisReport);
+    }
+
+    [Fact]
+    public void TrialAnalyticsOfARefusingServerHaveNoTrialsAndNoRate()
+    {
+        string url;
+        var analytics = new QlmTrialAnalytics();
+        using (Listen(403, "refused", new string[1], out url))
+            Assert.Null(analytics.Load(new QlmLicense { DefaultWebServiceUrl = url }, null));
+
+        Assert.Equal(0, analytics.NumTrials + analytics.NumPurchases + analytics.NumErrors);
+        Assert.Equal(-1, analytics.ConversionRate);
+        Assert.Null(analytics.AnalysisReport);
+    }
+}
