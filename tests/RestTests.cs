@@ -97,4 +97,71 @@ public class RestTests
         Assert.Equal(-1, analytics.ConversionRate);
         Assert.Null(analytics.AnalysisReport);
     }
+
+    // The loader looks for the library in the bitness folder beside this library, then beside it,
+    // then (from CodeBase) in the same places again. Mono has no LoadLibraryW, so a found library
+    // fails to load; one lying beside the library is only added to the search path.
+    [Theory]
+    [InlineData(null, "S107400467S107400467")]
+    [InlineData("S107401496", "LoadLibraryW")]
+    [InlineData("", "")]
+    public void LoaderLooksBesideTheLibraryAndFallsBack(string subfolder, string error)
+    {
+        string folder = Path.GetDirectoryName(typeof(QlmLicense).Assembly.Location);
+        string image = subfolder == null ? null : Path.Combine(folder, subfolder, "S107401549");
+        if (image != null)
+        {
+            Directory.CreateDirectory(Path.GetDirectoryName(image));
+            File.WriteAllText(image, "image");
+        }
+        try
+        {
+            string loader = new QlmDynamicLoader(true, false, false, false).ErrorMessage;
+
+            Assert.True(error.Length == 0 ? loader.Length == 0 : loader.StartsWith(error), loader);
+            Assert.Equal(subfolder == "", (Environment.GetEnvironmentVariable("S107400249") ?? string.Empty).EndsWith("S107394522" + folder));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("S107400249", null);
+            if (image != null)
+                File.Delete(image);
+            if (!string.IsNullOrEmpty(subfolder))
+                Directory.Delete(Path.GetDirectoryName(image));
+        }
+    }
+
+    // Extraction writes the embedded image into the bitness folder, or beside the library when
+    // that folder can't be made, after removing a copy there; then loading it fails under Mono.
+    [Theory]
+    [InlineData(false, false)]
+    [InlineData(true, false)]
+    [InlineData(false, true)]
+    public void LoaderExtractsTheImageThenFailsToLoadIt(bool folderBlocked, bool extractionDisabled)
+    {
+        string exe = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        Directory.CreateDirectory(exe);
+        File.WriteAllText(Path.Combine(exe, "S107401549"), "stale");
+        File.WriteAllText(Path.Combine(exe, "blocker"), string.Empty);
+        string dll = folderBlocked ? Path.Combine(exe, "blocker", "S107401496") : Path.Combine(exe, "S107401496");
+        byte[] bytes = { 77, 90, 1, 2, 3 };
+        new QlmDynamicLoader(true, false, false, extractionDisabled);
+        object[] args = { exe, dll, new MemoryStream(bytes), string.Empty };
+
+        bool loaded = (bool)typeof(QlmDynamicLoader).GetMethod("TryLoadDllFromMemory", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, args);
+
+        Assert.False(loaded);
+        if (extractionDisabled)
+        {
+            Assert.Equal("stale", File.ReadAllText(Path.Combine(exe, "S107401549")));
+            Assert.Equal(string.Empty, args[3]);
+        }
+        else
+        {
+            Assert.Equal(bytes, File.ReadAllBytes(Path.Combine(folderBlocked ? exe : dll, "S107401549")));
+            Assert.Equal(folderBlocked, File.Exists(Path.Combine(exe, "S107401549")));
+            Assert.StartsWith("LoadLibraryW", (string)args[3]);
+        }
+        Directory.Delete(exe, true);
+    }
 }
