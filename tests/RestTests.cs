@@ -7,12 +7,74 @@ using System.Security;
 using System.Text;
 using System.Threading.Tasks;
 using DorveTo;
+using IsLicenseNet;
 using Xunit;
 
-// The trial-conversion analytics over license records a listener on 127.0.0.1 serves, and the
-// native library loader's search and extraction under Mono (hidden names are their "S" tokens).
+// The floating-license validator over a QlmLicense for a product the tests define (61, version
+// 2.0, keys made by the engine's CreateLicenseKeyEx4), the trial-conversion analytics over license
+// records a listener on 127.0.0.1 serves, and the native library loader's search and extraction
+// under Mono (hidden names are their "S" tokens).
 public class RestTests
 {
+    private const string Secret = "rest-test-secret";
+
+    private static string CreateKey(int productID, int majorVersion, ELicenseType type, string computerID, int expiryDays)
+    {
+        var manager = new LicenceManager();
+        manager.DefineProduct(productID, "Rest Test", majorVersion, 0, Secret, "persist");
+        return manager.CreateLicenseKeyEx4(expiryDays == 0 ? DateTime.MinValue : DateTime.Today.AddDays(expiryDays), -1, 1, type, computerID, new[] { 1, 0, 0, 0 });
+    }
+
+    private static QlmLicense NewLicense()
+    {
+        var license = new QlmLicense { EncryptionKey = Secret };
+        license.DefineProduct(61, "Rest Test", 2, 0, string.Empty, "persist");
+        return license;
+    }
+
+    // The validator's verdict, evaluation state and activation flag, as License.cs reads them.
+    [Theory]
+    [InlineData(61, 2, ELicenseType.PermanentActivation, 0, "PC-1", 0, "True False False -1 False")]
+    [InlineData(61, 2, ELicenseType.PermanentActivation, 10, "PC-1", 0, "True True False 10 False")]
+    [InlineData(61, 2, ELicenseType.PermanentActivation, -1, "PC-1", 0, "False True True -1 False")]
+    [InlineData(61, 2, ELicenseType.Activation, 0, null, 0, "True False False -1 True")]
+    [InlineData(62, 2, ELicenseType.PermanentActivation, 0, "PC-1", 0, "False False False -1 False")]
+    [InlineData(61, 2, ELicenseType.PermanentActivation, 0, "PC-2", 0, "False False False -1 False")]
+    [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 0, "False False False -1 False")]
+    [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 1, "True False False -1 False")]
+    [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 2, "True False False -1 False")]
+    [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 3, "False False False -1 False")]
+    [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 4, "False False False -1 False")]
+    public void FloatingValidatorJudgesKeys(int productID, int majorVersion, ELicenseType type, int expiryDays, string keyComputer, int handling, string expected)
+    {
+        // handling: 0 Standard, 1 any version, AllowOlderVersion with 2.5 (2), 1.5 (3) or no version (4)
+        // set: the product's version (2.0) must not be newer than the one set.
+        var validator = handling < 2 ? new QlmFloatingLicenseValidator(NewLicense(), handling == 1)
+            : new QlmFloatingLicenseValidator(NewLicense(), QlmFloatingLicenseValidator.VersionHandling.AllowOlderVersion, handling == 2 ? 2 : handling == 3 ? 1 : -1, 5);
+        bool needsActivation = false;
+        string message = null;
+
+        bool valid = validator.ValidateLicense(null, CreateKey(productID, majorVersion, type, keyComputer, expiryDays), "PC-1", ref needsActivation, ref message);
+
+        Assert.Equal(expected, string.Join(" ", valid, validator.IsEvaluation, validator.EvaluationExpired, validator.EvaluationRemainingDays, needsActivation));
+    }
+
+    [Fact]
+    public void FloatingValidatorReadsStoredKeysAtStartupAndDeletesThem()
+    {
+        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".keys");
+        QlmLicense license = NewLicense();
+        license.StoreKeysLocation = EStoreKeysTo.EFile;
+        license.KeysFilePath = path;
+        license.StoreKeys("ACT-1", CreateKey(61, 2, ELicenseType.PermanentActivation, "PC-1", 0));
+        bool needsActivation = false;
+        string message = "unchanged";
+
+        Assert.True(new QlmFloatingLicenseValidator(license).ValidateLicenseAtStartup("PC-1", ref needsActivation, ref message));
+        new QlmFloatingLicenseValidator(license).DeleteKeys();
+        Assert.False(new QlmFloatingLicenseValidator(license).ValidateLicenseAtStartup("PC-1", ref needsActivation, ref message));
+        Assert.False(File.Exists(path));
+    }
     // Answers each POST with the status and body given, keeping the last one's body in sent[0];
     // the redirect probe is refused.
     private static HttpListener Listen(int status, string body, string[] sent, out string url)
