@@ -49,7 +49,6 @@ public class ProxyTests
             ctx.Response.ContentLength64 = bytes.Length;
             ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
             ctx.Response.Close();
-            listener.Stop();
         });
         return url;
     }
