@@ -12,7 +12,7 @@ namespace DorveTo
     /// usage reports sent to it. The install ID and a report the server did not take are kept in
     /// the registry under the license's keys (HKEY_CURRENT_USER).
     /// </summary>
-    public class QlmAnalytics
+    public partial class QlmAnalytics
     {
         private const string InstallIDValueName = "InstallID";
         private const string UnpublishedUsageValueName = "UnpublishedUsage";
