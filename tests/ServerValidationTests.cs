@@ -165,13 +165,6 @@ public class ServerValidationTests : IDisposable
         Assert.Contains(seen, action => action.EndsWith("/AnalyticsAddInstallEx"));
     }
 
-    [Fact]
-    public void RunningInstancesIncludeThisProcess()
-    {
-        Process[] instances = NewLicense().GetRunningInstances();
-        Assert.Contains(instances, process => process.Id == Process.GetCurrentProcess().Id);
-    }
-
     [Theory]
     [InlineData(EStoreKeysTo.EFile)]
     [InlineData(EStoreKeysTo.ERegistry)]
@@ -190,5 +183,21 @@ public class ServerValidationTests : IDisposable
         license.ReadKeys(ref activationKey, ref computerKey);
         Assert.Equal(new[] { string.Empty, string.Empty }, new[] { activationKey, computerKey });
         Assert.Equal(store, license.StoreKeysLocation);
+    }
+}
+
+// GetRunningInstances gives up on the first process that ends while it reads the list, so this
+// runs apart from the tests that start and stop programs.
+[CollectionDefinition("Running instances", DisableParallelization = true)]
+public class RunningInstancesCollection { }
+
+[Collection("Running instances")]
+public class RunningInstancesTests
+{
+    [Fact]
+    public void RunningInstancesIncludeThisProcess()
+    {
+        Process[] instances = GateSetup.NewLicense().GetRunningInstances();
+        Assert.Contains(instances, process => process.Id == Process.GetCurrentProcess().Id);
     }
 }
