@@ -44,6 +44,8 @@ internal static class CountFormatter
 internal static class ErrorMessageFormatter
 {
     public static string jrl(string format, string arg0, string arg1) { return string.Format(format, arg0, arg1); }
+
+    public static string Format(string format, string arg0, string arg1) { return string.Format(format, arg0, arg1); }
 }
 
 internal static class ConcatenateText
@@ -54,6 +56,8 @@ internal static class ConcatenateText
 internal static class PathBuilder
 {
     public static string Build(string path) { return Environment.ExpandEnvironmentVariables(path); }
+
+    public static string FixPath(string path) { return Environment.ExpandEnvironmentVariables(path); }
 }
 
 internal static class KeyCombiner

@@ -33,6 +33,11 @@ internal static class Logger
         Write(level, eventId, module, message);
     }
 
+    public static void LogError(int level, int eventId, string module, string message)
+    {
+        Write(level, eventId, module, message);
+    }
+
     public static void LogException(Exception ex, string context)
     {
         Write((int)EventLogEntryType.Error, 0, context, ex.ToString());

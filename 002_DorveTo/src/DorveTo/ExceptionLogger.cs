@@ -13,5 +13,14 @@ namespace DorveTo
         {
             return ToString(ex);
         }
+
+        /// <summary>
+        /// Writes the exception to the library's file log and returns its text.
+        /// </summary>
+        public static string LogException(Exception ex)
+        {
+            Logger.LogException(ex, ex.Source);
+            return ToString(ex);
+        }
     }
 }

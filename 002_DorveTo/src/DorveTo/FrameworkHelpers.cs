@@ -42,11 +42,15 @@ namespace DorveTo
     internal static class ArchitectureReader
     {
         public static Version GetVersion(AssemblyName name) { return name.Version; }
+
+        public static Version Read(AssemblyName name) { return name.Version; }
     }
 
     internal static class AssemblyInfoProvider
     {
         public static AssemblyName GetAssemblyName(Assembly assembly) { return assembly.GetName(); }
+
+        public static AssemblyName GetName(Assembly assembly) { return assembly.GetName(); }
     }
 
     internal static class QlmRegistry
@@ -135,5 +139,35 @@ namespace DorveTo
     internal static class QlmSettings
     {
         public static string GetLicenseServerUrl(QlmLicense license) { return license.DefaultWebServiceUrl; }
+    }
+
+    internal static class AssemblyNameFormatter
+    {
+        public static string GetLocation(Assembly assembly) { return assembly.Location; }
+    }
+
+    internal static class EncodingSelector
+    {
+        public static Encoding GetEncoding(bool emitIdentifier) { return new UTF8Encoding(emitIdentifier); }
+    }
+
+    internal static class XmlTextEncoder
+    {
+        public static string Encode(string text) { return System.Security.SecurityElement.Escape(text); }
+    }
+
+    internal static class SoapExceptionCodeReader
+    {
+        public static int GetErrorCode(System.Web.Services.Protocols.SoapException ex) { return ex.HResult; }
+    }
+
+    internal static class LicenseInfoFactory
+    {
+        public static ILicenseInfo Create() { return InstanceFactory.CreateLicenseInfo(); }
+    }
+
+    internal static class ActivationKeyNormalizer
+    {
+        public static string Normalize(string activationKey) { return activationKey.Trim(); }
     }
 }

@@ -38,6 +38,16 @@ namespace DorveTo
         /// <summary>A number of floating seats the server holds and the computer key does not yet; -1 when none.</summary>
         int NewFloatingSeats { get; set; }
 
+        /// <summary>Where the floating license server of a floating license is.</summary>
+        string FloatingLicenseServerLocation { get; set; }
+
+        /// <summary>The newest version of a product, where to download it, and its notes.</summary>
+        string LatestVersion { get; set; }
+
+        string DownloadUrl { get; set; }
+
+        string Notes { get; set; }
+
         /// <summary>
         /// Reads the license file's fields and works out LicenseStatus for the given computer.
         /// </summary>

@@ -14,6 +14,10 @@ namespace DorveTo
         private int licenseStatus;
         private string activationKey = string.Empty;
         private string computerKey = string.Empty;
+        private string floatingLicenseServerLocation = string.Empty;
+        private string latestVersion = string.Empty;
+        private string downloadUrl = string.Empty;
+        private string notes = string.Empty;
 
         public string Status
         {
@@ -58,6 +62,30 @@ namespace DorveTo
         public string NewFeatures { get; set; } = string.Empty;
 
         public int NewFloatingSeats { get; set; } = -1;
+
+        public string FloatingLicenseServerLocation
+        {
+            get { return floatingLicenseServerLocation; }
+            set { floatingLicenseServerLocation = value; }
+        }
+
+        public string LatestVersion
+        {
+            get { return latestVersion; }
+            set { latestVersion = value; }
+        }
+
+        public string DownloadUrl
+        {
+            get { return downloadUrl; }
+            set { downloadUrl = value; }
+        }
+
+        public string Notes
+        {
+            get { return notes; }
+            set { notes = value; }
+        }
 
         /// <summary>
         /// The file names the keys, the computer it was issued for, its license model (Perpetual,

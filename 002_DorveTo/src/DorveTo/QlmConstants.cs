@@ -27,5 +27,18 @@ namespace DorveTo
 
         /// <summary>The computer key an activation returns.</summary>
         public const string ST_ComputerKey = "pckey";
+
+        /// <summary>The status a response reports, e.g. the version a license is eligible for.</summary>
+        public const string ST_Status = "status";
+
+        /// <summary>Where a floating license's server is.</summary>
+        public const string ST_FloatingLicenseLocation = "floatingLicenseLocation";
+
+        /// <summary>The newest version of a product, where to download it, and its notes.</summary>
+        public const string ST_LatestVersion = "version";
+
+        public const string ST_DownloadUrl = "url";
+
+        public const string ST_Notes = "notes";
     }
 }

@@ -135,7 +135,7 @@ namespace DorveTo
 
                     webServiceUrl = qlmService.Url;
 
-                    response = qlmService.DownloadProducts(encryptedVersion, out serverDate, out errorMessage);
+                    response = qlmService.DownloadProducts(encryptedVersion, ref serverDate, ref errorMessage);
                 }
             }
             catch (WebException webEx)
@@ -296,7 +296,7 @@ namespace DorveTo
 
                     webServiceUrl = qlmService.Url;
 
-                    response = qlmService.DownloadAffiliates(encryptedVersion, out lastAffiliateUpdate, out errorMessage);
+                    response = qlmService.DownloadAffiliates(encryptedVersion, ref lastAffiliateUpdate, ref errorMessage);
                 }                
             }
             catch (WebException webEx)
@@ -342,7 +342,7 @@ namespace DorveTo
 
                     webServiceUrl = qlmService.Url;
 
-                    response = qlmService.GetUserGroup(encryptedUserGroup, out errorMessage);
+                    response = qlmService.GetUserGroup(encryptedUserGroup, ref errorMessage);
                 }
                 
             }
@@ -390,7 +390,7 @@ namespace DorveTo
 
                     try
                     {
-                        response = qlmService.DownloadComputerProperties(encryptedActivationKey, out errorMessage);
+                        response = qlmService.DownloadComputerProperties(encryptedActivationKey, ref errorMessage);
                     }
                     catch (SoapException ex) when (SoapExceptionCodeReader.GetErrorCode( ex) == -2146233087)
                     {

@@ -81,7 +81,7 @@ namespace DorveTo
                 // If the URL matches neither service kind, nothing is sent and response stays
                 // empty.
                 if (this.IsSoapExtensionsWebService(webServiceUrl))
-                    response = QlmService.DownloadOrganizations(this, this.GetWebServiceUrl(webServiceUrl), organizations, ref lastUpdate, out localXml);
+                    response = QlmLicenseWebServiceExtensions.DownloadOrganizations(this, this.GetWebServiceUrl(webServiceUrl), organizations, ref lastUpdate, out localXml);
                 else if (this.IsWebServicesWebService(webServiceUrl))
                 {
                     QlmService qlmService = CreateQlmServiceObject(webServiceUrl, GetClientVersion(), this.enableSoapExtension);
@@ -126,7 +126,7 @@ namespace DorveTo
                 string organizations = RequestEncryptor.Encrypt(this.wsUtils, filter, this.wsUtils.EncryptionKey, this.encryptionEncoding);
 
                 if (this.IsSoapExtensionsWebService(webServiceUrl))
-                    response = QlmService.GetOrganizations(this, this.GetWebServiceUrl(webServiceUrl), organizations, out localXml);
+                    response = QlmLicenseWebServiceExtensions.GetOrganizations(this, this.GetWebServiceUrl(webServiceUrl), organizations, out localXml);
                 else if (this.IsWebServicesWebService(webServiceUrl))
                 {
                     QlmService qlmService = CreateQlmServiceObject(webServiceUrl, GetClientVersion(), this.enableSoapExtension);
@@ -164,7 +164,7 @@ namespace DorveTo
                 input = RequestEncryptor.Encrypt(this.wsUtils, organization, this.wsUtils.EncryptionKey, this.encryptionEncoding);
 
                 if (this.IsSoapExtensionsWebService(webServiceUrl))
-                    localOutput = QlmService.UpdateCustomersOrganizationByDomain(this, this.GetWebServiceUrl(webServiceUrl), input);
+                    localOutput = QlmLicenseWebServiceExtensions.UpdateCustomersOrganizationByDomain(this, this.GetWebServiceUrl(webServiceUrl), input);
                 else if (this.IsWebServicesWebService(webServiceUrl))
                 {
                     QlmService qlmService = CreateQlmServiceObject(webServiceUrl, GetClientVersion(), this.enableSoapExtension);
@@ -174,7 +174,7 @@ namespace DorveTo
                 }
 
                 // Extract status & append message to output
-                ILicenseInfo licenseInfo = new QlmLicenseInfo();
+                ILicenseInfo licenseInfo = new LicenseInfo();
                 returnValue = QlmErrorsAndWarnings.ParseStatus(this, localOutput, ref licenseInfo, ref output);
             }
             catch (WebException e)
@@ -204,7 +204,7 @@ namespace DorveTo
                 input = RequestEncryptor.Encrypt(this.wsUtils, organization, this.wsUtils.EncryptionKey, this.encryptionEncoding);
 
                 if (this.IsSoapExtensionsWebService(webServiceUrl))
-                    localOutput = QlmService.UpdateCustomerOrganization(this, this.GetWebServiceUrl(webServiceUrl), input, customerEmail);
+                    localOutput = QlmLicenseWebServiceExtensions.UpdateCustomerOrganization(this, this.GetWebServiceUrl(webServiceUrl), input, customerEmail);
                 else if (this.IsWebServicesWebService(webServiceUrl))
                 {
                     QlmService qlmService = CreateQlmServiceObject(webServiceUrl, GetClientVersion(), this.enableSoapExtension);
@@ -214,7 +214,7 @@ namespace DorveTo
                 }
 
                 // Extract status & append message to output
-                ILicenseInfo licenseInfo = new QlmLicenseInfo();
+                ILicenseInfo licenseInfo = new LicenseInfo();
                 returnValue = QlmErrorsAndWarnings.ParseStatus(this, localOutput, ref licenseInfo, ref output);
             }
             catch (WebException e)
@@ -244,7 +244,7 @@ namespace DorveTo
                 input = RequestEncryptor.Encrypt(this.wsUtils, organization, this.wsUtils.EncryptionKey, this.encryptionEncoding);
 
                 if (this.IsSoapExtensionsWebService(webServiceUrl))
-                    localOutput = QlmService.UpdateOrganizationContacts(this, this.GetWebServiceUrl(webServiceUrl), input, primaryContactID, secondaryContactID);
+                    localOutput = QlmLicenseWebServiceExtensions.UpdateOrganizationContacts(this, this.GetWebServiceUrl(webServiceUrl), input, primaryContactID, secondaryContactID);
                 else if (this.IsWebServicesWebService(webServiceUrl))
                 {
                     QlmService qlmService = CreateQlmServiceObject(webServiceUrl, GetClientVersion(), this.enableSoapExtension);
@@ -254,7 +254,7 @@ namespace DorveTo
                 }
 
                 // Extract status & append message to output
-                ILicenseInfo licenseInfo = new QlmLicenseInfo();
+                ILicenseInfo licenseInfo = new LicenseInfo();
                 returnValue = QlmErrorsAndWarnings.ParseStatus(this, localOutput, ref licenseInfo, ref output);
             }
             catch (WebException e)
@@ -282,7 +282,7 @@ namespace DorveTo
                 string input = RequestEncryptor.Encrypt(this.wsUtils, queriesXml, this.wsUtils.EncryptionKey, this.encryptionEncoding);
 
                 if (this.IsSoapExtensionsWebService(webServiceUrl))
-                    response = QlmService.UploadQueries(this, this.GetWebServiceUrl(webServiceUrl), input);
+                    response = QlmLicenseWebServiceExtensions.UploadQueries(this, this.GetWebServiceUrl(webServiceUrl), input);
                 else if (this.IsWebServicesWebService(webServiceUrl))
                 {
                     QlmService qlmService = CreateQlmServiceObject(webServiceUrl, GetClientVersion(), this.enableSoapExtension);
@@ -297,7 +297,7 @@ namespace DorveTo
             }
 
             // Extract status & append message to output
-            ILicenseInfo licenseInfo = new QlmLicenseInfo();
+            ILicenseInfo licenseInfo = new LicenseInfo();
             string output = String.Empty;
             return QlmErrorsAndWarnings.ParseStatus(this, response, ref licenseInfo, ref output);
         }
@@ -322,7 +322,7 @@ namespace DorveTo
                 string queries = RequestEncryptor.Encrypt(this.wsUtils, StringResources.LookupString(60804), this.wsUtils.EncryptionKey, this.encryptionEncoding);
 
                 if (this.IsSoapExtensionsWebService(webServiceUrl))
-                    response = QlmService.DownloadQueries(this, this.GetWebServiceUrl(webServiceUrl), queries, ref lastQueriesUpdate, out localXml);
+                    response = QlmLicenseWebServiceExtensions.DownloadQueries(this, this.GetWebServiceUrl(webServiceUrl), queries, ref lastQueriesUpdate, out localXml);
                 else if (this.IsWebServicesWebService(webServiceUrl))
                 {
                     QlmService qlmService = CreateQlmServiceObject(webServiceUrl, GetClientVersion(), this.enableSoapExtension);
@@ -368,7 +368,7 @@ namespace DorveTo
                 string vendors = RequestEncryptor.Encrypt(this.wsUtils, StringResources.LookupString(54234), this.wsUtils.EncryptionKey, this.encryptionEncoding);
 
                 if (this.IsSoapExtensionsWebService(webServiceUrl))
-                    response = QlmService.DownloadVendors(this, this.GetWebServiceUrl(webServiceUrl), vendors, ref lastVendorUpdate, out localXml);
+                    response = QlmLicenseWebServiceExtensions.DownloadVendors(this, this.GetWebServiceUrl(webServiceUrl), vendors, ref lastVendorUpdate, out localXml);
                 else if (this.IsWebServicesWebService(webServiceUrl))
                 {
                     QlmService qlmService = CreateQlmServiceObject(webServiceUrl, GetClientVersion(), this.enableSoapExtension);
@@ -413,7 +413,7 @@ namespace DorveTo
                     // The SOAP-extensions path returns raw XML that must be parsed into the three
                     // numbers. The web-services path below gets productID as the return value and
                     // major and minor as out values.
-                    localXml = QlmService.GetProductByVendorProductId(this, this.GetWebServiceUrl(webServiceUrl), vendorProductId);
+                    localXml = QlmLicenseWebServiceExtensions.GetProductByVendorProductId(this, this.GetWebServiceUrl(webServiceUrl), vendorProductId);
                     QlmXmlUtils.GetProductByVendorProductIdResponse(localXml, out productID, out major, out minor, out xml);
                 }
                 else if (this.IsWebServicesWebService(webServiceUrl))

@@ -494,7 +494,7 @@ namespace DorveTo
                     {
                         // On a SOAP fault this drops to UpdateLicenseInfoEx, which returns no
                         // separate error description.
-                        response = service.UpdateLicenseInfoEx2(encActivationKey, licenseData, tableName, filter, Version, out internalErrorMessageDescription);
+                        response = service.UpdateLicenseInfoEx2(encActivationKey, licenseData, tableName, filter, Version, ref internalErrorMessageDescription);
                     }
                     catch (System.Web.Services.Protocols.SoapException)
                     {

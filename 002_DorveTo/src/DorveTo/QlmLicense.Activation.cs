@@ -39,7 +39,11 @@ namespace DorveTo
         /// <summary>
         /// The RSA public key (RSAKeyValue XML) the activated license file's signature is checked with.
         /// </summary>
-        public string RsaPublicKey { get; set; }
+        public string RsaPublicKey
+        {
+            get { return wsUtils.PublicKey; }
+            set { wsUtils.PublicKey = value; }
+        }
 
         /// <summary>
         /// The activated license file. A name without a folder is kept in the library's folder;

@@ -182,10 +182,14 @@ namespace DorveTo
         /// </summary>
         private string GetKeysFilePath()
         {
-            string folder = StoreKeysLocation == EStoreKeysTo.EFileCommonData
+            return Path.Combine(GetKeysFolder(StoreKeysLocation), string.IsNullOrEmpty(KeysFilePath) ? productName + ".keys" : KeysFilePath);
+        }
+
+        private static string GetKeysFolder(EStoreKeysTo store)
+        {
+            return store == EStoreKeysTo.EFileCommonData
                 ? Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData)
                 : Path.GetDirectoryName(typeof(QlmLicense).Assembly.Location);
-            return Path.Combine(folder, string.IsNullOrEmpty(KeysFilePath) ? productName + ".keys" : KeysFilePath);
         }
     }
 }

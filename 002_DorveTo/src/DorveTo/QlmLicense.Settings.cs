@@ -22,11 +22,23 @@ namespace DorveTo
         private string computerID;
         private string defaultWebServiceUrl;
 
-        public int ProductID { get; set; }
+        public int ProductID
+        {
+            get { return wsUtils.ProductID; }
+            set { wsUtils.ProductID = value; }
+        }
 
-        public int MajorVersion { get; set; }
+        public int MajorVersion
+        {
+            get { return wsUtils.MajorVersion; }
+            set { wsUtils.MajorVersion = value; }
+        }
 
-        public int MinorVersion { get; set; }
+        public int MinorVersion
+        {
+            get { return wsUtils.MinorVersion; }
+            set { wsUtils.MinorVersion = value; }
+        }
 
         public string ProductName
         {
@@ -164,9 +176,9 @@ namespace DorveTo
 
         /// <summary>
         /// Reads a license server response, or an error response the library built in its place.
-        /// True when it holds no error message; the computer key it returns is then in
-        /// licenseInfo. Otherwise errorMessage and licenseInfo.ErrorMessage hold the error and
-        /// licenseInfo.Status is ReturnStatus.Error.
+        /// True when it holds no error message; the computer key, status, floating license
+        /// location and latest version it returns are then in licenseInfo. Otherwise errorMessage
+        /// and licenseInfo.ErrorMessage hold the error and licenseInfo.Status is ReturnStatus.Error.
         /// </summary>
         public bool ParseResults(string response, ref ILicenseInfo licenseInfo, ref string errorMessage)
         {
@@ -191,6 +203,11 @@ namespace DorveTo
                     {
                         licenseInfo.ComputerKey = node.InnerText;
                     }
+                    licenseInfo.Status = ReadResponseValue(doc, QlmConstants.ST_Status, licenseInfo.Status);
+                    licenseInfo.FloatingLicenseServerLocation = ReadResponseValue(doc, QlmConstants.ST_FloatingLicenseLocation, licenseInfo.FloatingLicenseServerLocation);
+                    licenseInfo.LatestVersion = ReadResponseValue(doc, QlmConstants.ST_LatestVersion, licenseInfo.LatestVersion);
+                    licenseInfo.DownloadUrl = ReadResponseValue(doc, QlmConstants.ST_DownloadUrl, licenseInfo.DownloadUrl);
+                    licenseInfo.Notes = ReadResponseValue(doc, QlmConstants.ST_Notes, licenseInfo.Notes);
                     return true;
                 }
                 errorMessage = node.InnerText;
@@ -203,6 +220,15 @@ namespace DorveTo
             licenseInfo.Status = ReturnStatus.Error;
             licenseInfo.ErrorMessage = errorMessage;
             return false;
+        }
+
+        /// <summary>
+        /// The text of the response's element of that name; the value given when it has none.
+        /// </summary>
+        private static string ReadResponseValue(XmlDocument doc, string name, string value)
+        {
+            XmlNode node = doc.SelectSingleNode("//" + name);
+            return node == null ? value : node.InnerText;
         }
     }
 }

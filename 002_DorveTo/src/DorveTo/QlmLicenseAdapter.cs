@@ -21,15 +21,16 @@ namespace DorveTo
         }
 
         /// <summary>
-        /// A license response holding the message, the exception's details and web status when
-        /// there is one, and the URL; its error code is 100.
+        /// A license response holding the message, the exception's details and, for a
+        /// WebException, its status, and the URL; its error code is 100.
         /// </summary>
-        public static string ReturnWebServiceException(QlmLicense license, string message, WebException ex, string webServiceUrl)
+        public static string ReturnWebServiceException(QlmLicense license, string message, Exception ex, string webServiceUrl)
         {
+            WebException webEx = ex as WebException;
             string text = message;
             if (ex != null)
             {
-                text += ExceptionUtils.GetExceptionDetails(ex) + Environment.NewLine + ex.Status + Environment.NewLine;
+                text += ExceptionUtils.GetExceptionDetails(ex) + Environment.NewLine + (webEx != null ? webEx.Status + Environment.NewLine : string.Empty);
             }
             text += QlmConstants.ST_WebService + webServiceUrl;
             Logger.WriteLog(1, 0, QlmLicense.THIS_MODULE, text);
@@ -40,9 +41,9 @@ namespace DorveTo
             doc.AppendChild(root);
             root.AppendChild(doc.CreateElement(QlmConstants.ST_ErrorMessage)).InnerText = text;
             root.AppendChild(doc.CreateElement(QlmConstants.ST_ErrorCode)).InnerText = "100";
-            if (ex != null)
+            if (webEx != null)
             {
-                root.AppendChild(doc.CreateElement(QlmConstants.ST_WebErrorCode)).InnerText = ex.Status.ToString();
+                root.AppendChild(doc.CreateElement(QlmConstants.ST_WebErrorCode)).InnerText = webEx.Status.ToString();
             }
             return doc.OuterXml;
         }

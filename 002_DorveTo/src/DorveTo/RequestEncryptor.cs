@@ -11,5 +11,15 @@ namespace DorveTo
         {
             return wsUtils.EncryptSymmetric(value, key, encoding);
         }
+
+        public static string QlmEncrypt(QlmWebServiceUtils wsUtils, string value, string key, Encoding encoding)
+        {
+            return EncryptField(wsUtils, value, key, encoding);
+        }
+
+        public static string Encrypt(QlmWebServiceUtils wsUtils, string value, string key, Encoding encoding)
+        {
+            return EncryptField(wsUtils, value, key, encoding);
+        }
     }
 }
