@@ -8,5 +8,13 @@ namespace DorveTo
         {
             return ex.ToString();
         }
+
+        /// <summary>
+        /// Writes the exception to the library's file log, under the exception's source.
+        /// </summary>
+        public static void LogEvent(Exception ex)
+        {
+            Logger.LogException(ex, ex.Source);
+        }
     }
 }

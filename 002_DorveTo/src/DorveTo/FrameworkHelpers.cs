@@ -71,4 +71,9 @@ namespace DorveTo
 
         public static void CreateDirectory(string path) { Directory.CreateDirectory(path); }
     }
+
+    internal static class XmlHelper
+    {
+        public static string GetXmlNodeValue(System.Xml.XmlNode node) { return node.InnerText; }
+    }
 }

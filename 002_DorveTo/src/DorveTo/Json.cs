@@ -6,8 +6,7 @@ using System.Security.Cryptography;
 using System.Management;
 using System.Net.NetworkInformation;
 
-namespace DorveTo
-{
+using DorveTo;
     internal static partial class Json
     {
         internal sealed partial class ActivationClient : ConverterBase
@@ -109,4 +108,3 @@ namespace DorveTo
             private static String EncodeField(String s) { return StaticHolder326.rfm(s ?? String.Empty); }
         }
     }
-}
