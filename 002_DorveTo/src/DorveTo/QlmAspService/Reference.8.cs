@@ -3,6 +3,7 @@ namespace DorveTo.QlmAspService {
     using System;
     
     
+#if false // GetServerInfoRequest: the MessageContract copy in QlmAspService.4.cs is built
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -87,13 +88,13 @@ namespace DorveTo.QlmAspService {
             }
         }
     }
+#endif
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
-    [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="QlmLicenseServer")]
-    public partial class QlmSoapHeader : object, System.ComponentModel.INotifyPropertyChanged {
+    public partial class QlmSoapHeader : System.Web.Services.Protocols.SoapHeader, System.ComponentModel.INotifyPropertyChanged {
         
         private PushModeType pushModeField;
         
@@ -187,6 +188,7 @@ namespace DorveTo.QlmAspService {
         dbOnly,
     }
     
+#if false // GetServerInfoExResponse: the MessageContract copy in QlmAspService.4.cs is built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -294,7 +296,9 @@ namespace DorveTo.QlmAspService {
             }
         }
     }
+#endif
     
+#if false // these 11 requests and 2 responses: their MessageContract copies in their own files are built
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -1367,11 +1371,13 @@ namespace DorveTo.QlmAspService {
             }
         }
     }
+#endif
     
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ValidateExtensionLicenseResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ValidateExtensionLicenseResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ValidateExtensionLicenseResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1391,6 +1397,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1405,6 +1412,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ActivatePortalLicenseKeyResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ActivatePortalLicenseKeyResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ActivatePortalLicenseKeyResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1424,6 +1432,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1438,6 +1447,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ReleasePortalLicenseKeyResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReleasePortalLicenseKeyResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ReleasePortalLicenseKeyResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1457,6 +1467,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1471,6 +1482,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ActivatePortalCALsResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ActivatePortalCALsResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ActivatePortalCALsResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1490,6 +1502,7 @@ namespace DorveTo.QlmAspService {
         }
         
         [System.Runtime.Serialization.DataMemberAttribute()]
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.licensing-vendor.example/qlmweb", Order=0)]
         public string result {
             get {
                 return this.resultField;
@@ -1504,6 +1517,7 @@ namespace DorveTo.QlmAspService {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
     [System.Runtime.Serialization.DataContractAttribute(Name="ReleasePortalCALResponse", Namespace="QlmLicenseServer")]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ReleasePortalCALResponse", WrapperNamespace="http://www.licensing-vendor.example/qlmweb", IsWrapped=true)]
     public partial class ReleasePortalCALResponse : object, System.Runtime.Serialization.IExtensibleDataObject {
         
         [System.NonSerializedAttribute()]
@@ -1520,6 +1534,7 @@ namespace DorveTo.QlmAspService {
         }
     }
     
+#if false // QlmServiceSoap: the full contract in QlmServiceSoap.cs is built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="QlmLicenseServer", ConfigurationName="QlmAspService.QlmServiceSoap")]
     public interface QlmServiceSoap {
@@ -1574,9 +1589,8 @@ namespace DorveTo.QlmAspService {
         [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
         ReleasePortalCALResponse ReleasePortalCAL(ReleasePortalCALRequest request);
     }
+#endif
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public partial class QlmServiceSoapClient : System.ServiceModel.ClientBase<QlmServiceSoap>, QlmServiceSoap {
         
         public void GetServerInfoEx2(QlmAspService.QlmSoapHeader QlmSoapHeader, string eClientLicenseKey, ref string dbVersion, ref string productVersion, ref System.DateTime dateLastProductUpdate, ref System.DateTime dateLastAffiliatesUpdate, ref string serverLicenseKey, ref string portalLicenseKey, ref string webServiceVersion) {
