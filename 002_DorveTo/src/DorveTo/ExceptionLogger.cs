@@ -9,6 +9,11 @@ namespace DorveTo
             return ex.ToString();
         }
 
+        public static string GetErrorAsString(Exception ex)
+        {
+            return ToString(ex);
+        }
+
         /// <summary>
         /// Writes the exception to the library's file log, under the exception's source.
         /// </summary>

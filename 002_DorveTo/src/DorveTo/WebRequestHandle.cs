@@ -1,12 +1,12 @@
 using System;
 using System.Net;
 
-namespace DorveTo.Precompiled
+namespace DorveTo
 {
     /// <summary>
-    /// A web client whose requests end after Timeout milliseconds.
+    /// A web client whose requests give up after Timeout milliseconds.
     /// </summary>
-    public class WebRequestHandle : WebClient
+    internal class WebRequestHandle : WebClient
     {
         public int Timeout { get; set; } = 100000;
 
