@@ -25,15 +25,15 @@ internal static partial class Json
                     // shared fields.
                     if (state != 0 && state != 1)
                     {
-                        string path = string.IsNullOrEmpty(Name) ? License.RequestPath() : Name;
+                        string path = string.IsNullOrEmpty(Name) ? License.DefaultWebServiceUrl : Name;
                         string url = path == null ? null : StaticHolder385.Invoke(path);
                         if (string.IsNullOrEmpty(url))
                             throw new Exception(StringResources.LookupString(32528));
                         try
                         {
-                            // Any failure while applying the template is ignored and the
-                            // unformatted address is kept.
-                            url = StaticHolder428.Invoke(License.UrlTemplate(), url, License.UrlParameter());
+                            // Any failure while applying the license's communication settings
+                            // (proxy, redirect, DR site) is ignored and the address is kept.
+                            url = License.wsUtils.InitializeCommunicationNetCore(url, License.GUID);
                         }
                         catch
                         {
@@ -211,17 +211,17 @@ internal static partial class Json
             webRequest.ContentType = ContentType;
             // A zero or negative license timeout falls back to 100000 ms, which matches the
             // HttpWebRequest default.
-            webRequest.Timeout = License.Timeout() > 0 ? License.Timeout() : 100000;
+            webRequest.Timeout = License.wsUtils.Timeout > 0 ? License.wsUtils.Timeout : 100000;
             webRequest.CachePolicy = CacheHelper.GetWebRequestCachePolicy(webRequest);
             try
             {
                 // A proxy is set only when override is on and a host is given; any failure
                 // building it clears the proxy so the request goes direct.
-                if (License.ProxyOverride() && !string.IsNullOrEmpty(License.ProxyHost()))
+                if (License.UseProxyHost && !string.IsNullOrEmpty(License.ProxyHost))
                 {
-                    WebProxy webProxy = new WebProxy(License.ProxyHost(), License.ProxyPort());
-                    if (!string.IsNullOrEmpty(License.ProxyUser()))
-                        webProxy.Credentials = new NetworkCredential(License.ProxyUser(), License.ProxyPassword() ?? string.Empty, License.ProxyDomain() ?? string.Empty);
+                    WebProxy webProxy = new WebProxy(License.ProxyHost, License.ProxyPort);
+                    if (!string.IsNullOrEmpty(License.ProxyUser))
+                        webProxy.Credentials = new NetworkCredential(License.ProxyUser, License.ProxyPassword ?? string.Empty, License.ProxyDomain ?? string.Empty);
                     webRequest.Proxy = webProxy;
                 }
             }
@@ -233,8 +233,7 @@ internal static partial class Json
             {
                 // Credential setup errors are swallowed so a bad credential setting does not stop
                 // the request.
-                if (License.WebProxy() != null && !string.IsNullOrEmpty(License.WebProxy().Address))
-                    webRequest.Credentials = new NetworkCredential(License.WebProxy().Address, License.WebProxy().Username ?? string.Empty, License.WebProxy().Password ?? string.Empty);
+                webRequest.Credentials = License.wsUtils.GetNetCoreCredentials();
             }
             catch { }
             if (Headers != null)
@@ -314,15 +313,15 @@ internal static partial class Json
             if (CancelToken.IsCancellationRequested) CancelToken.ThrowIfCancellationRequested();
             HttpWebRequest webRequest = (HttpWebRequest)WebRequest.Create(Url);
             webRequest.Method = StringResources.LookupString(25592);
-            webRequest.Timeout = License.Timeout() > 0 ? License.Timeout() : 100000;
+            webRequest.Timeout = License.wsUtils.Timeout > 0 ? License.wsUtils.Timeout : 100000;
             webRequest.CachePolicy = CacheHelper.GetWebRequestCachePolicy(webRequest);
             try
             {
-                if (License.ProxyOverride() && !string.IsNullOrEmpty(License.ProxyHost()))
+                if (License.UseProxyHost && !string.IsNullOrEmpty(License.ProxyHost))
                 {
-                    WebProxy webProxy = new WebProxy(License.ProxyHost(), License.ProxyPort());
-                    if (!string.IsNullOrEmpty(License.ProxyUser()))
-                        webProxy.Credentials = new NetworkCredential(License.ProxyUser(), License.ProxyPassword() ?? string.Empty, License.ProxyDomain() ?? string.Empty);
+                    WebProxy webProxy = new WebProxy(License.ProxyHost, License.ProxyPort);
+                    if (!string.IsNullOrEmpty(License.ProxyUser))
+                        webProxy.Credentials = new NetworkCredential(License.ProxyUser, License.ProxyPassword ?? string.Empty, License.ProxyDomain ?? string.Empty);
                     webRequest.Proxy = webProxy;
                 }
             }
@@ -332,8 +331,7 @@ internal static partial class Json
             }
             try
             {
-                if (License.WebProxy() != null && !string.IsNullOrEmpty(License.WebProxy().Address))
-                    webRequest.Credentials = new NetworkCredential(License.WebProxy().Address, License.WebProxy().Username ?? string.Empty, License.WebProxy().Password ?? string.Empty);
+                webRequest.Credentials = License.wsUtils.GetNetCoreCredentials();
             }
             catch { }
             if (Headers != null)

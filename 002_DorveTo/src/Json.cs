@@ -64,7 +64,7 @@ internal static partial class Json
                     // each item trimmed, so "1, ,2" for int[] gives {1, 2}; an unparsable item
                     // throws.
                     string[] parts = text.Split(new char[]{','}, StringSplitOptions.RemoveEmptyEntries);
-                    string[] items = parts.Select(part => part.Trim()).ToArray();
+                    string[] items = parts.Select(part => part.Trim()).Where(part => part.Length > 0).ToArray();
                     Array array = Array.CreateInstance(elementType, items.Length);
                     for (int index = 0; index < items.Length; index++)
                     {
@@ -174,7 +174,7 @@ internal static partial class Json
                     CancelToken.ThrowIfCancellationRequested();
                 }
 
-                QlmService service;
+                DorveTo.QlmAspService.QlmService service;
                 object target;
                 Type serviceType;
                 List<MethodInfo> methods;

@@ -30,6 +30,8 @@ namespace DorveTo
     internal static class StringExtensions
     {
         public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+
+        public static byte[] QlmFromBase64String(this string value) => Convert.FromBase64String(value);
     }
 
     internal static class EncodingTool
