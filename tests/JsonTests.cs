@@ -86,4 +86,44 @@ public class JsonTests
             Assert.EndsWith("CreateActivationKeyEx2", requests.Last().Split('\n')[0]);
         }
     }
+
+    [Fact]
+    public void RestCallGoesThroughTheLicensesProxyHost()
+    {
+        var proxy = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
+        proxy.Start();
+        var requestLines = new System.Collections.Concurrent.ConcurrentQueue<string>();
+        System.Threading.Tasks.Task.Run(() =>
+        {
+            try
+            {
+                while (true)
+                {
+                    using (var client = proxy.AcceptTcpClient())
+                    using (var stream = client.GetStream())
+                    {
+                        var reader = new System.IO.StreamReader(stream);
+                        requestLines.Enqueue(reader.ReadLine());
+                        while (!string.IsNullOrEmpty(reader.ReadLine())) { }
+                        byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 403 Forbidden\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
+                        stream.Write(answer, 0, answer.Length);
+                    }
+                }
+            }
+            catch (Exception) { }
+        });
+        try
+        {
+            QlmLicense license = NewLicense();
+            license.UseProxyHost = true;
+            license.ProxyHost = "127.0.0.1";
+            license.ProxyPort = ((IPEndPoint)proxy.LocalEndpoint).Port;
+            Assert.Throws<WebException>(() => license.CreateActivationKey("http://licensing.invalid/api/", "e@x", 43, 1, 0, null, 1, false, "5.0", "v", "u", "a"));
+            Assert.Contains(requestLines, line => line.Contains(" http://licensing.invalid/api/") && line.Contains("CreateActivationKeyEx2"));
+        }
+        finally
+        {
+            proxy.Stop();
+        }
+    }
 }
