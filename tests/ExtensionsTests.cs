@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Net;
-using System.Net.Sockets;
 using System.ServiceModel;
 using System.Text;
 using System.Threading.Tasks;
@@ -16,19 +15,22 @@ public class ExtensionsTests
     // Answers each request with status/body; every request body received is kept, in order.
     internal sealed class RefusingListener : IDisposable
     {
-        private readonly HttpListener listener = new HttpListener();
+        private HttpListener listener;
         public readonly System.Collections.Concurrent.ConcurrentQueue<string> Requests = new System.Collections.Concurrent.ConcurrentQueue<string>();
         public readonly string Url;
 
         public RefusingListener(int status = 403, string body = "refused\n", string contentType = "text/plain")
         {
-            var probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
-            Url = "http://127.0.0.1:" + port + "/";
-            listener.Prefixes.Add(Url);
-            listener.Start();
+            // A port below the ephemeral range, so that no port another test probed for and no
+            // client connection is reused.
+            var random = new Random();
+            while (listener == null)
+            {
+                Url = "http://127.0.0.1:" + random.Next(20000, 32000) + "/";
+                listener = new HttpListener();
+                listener.Prefixes.Add(Url);
+                try { listener.Start(); } catch (Exception) { listener.Close(); listener = null; }
+            }
             Task.Run(() =>
             {
                 while (listener.IsListening)
@@ -39,6 +41,8 @@ public class ExtensionsTests
                         Requests.Enqueue(ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + "\n" + reader.ReadToEnd());
                     byte[] bytes = Encoding.UTF8.GetBytes(body);
                     ctx.Response.StatusCode = status;
+                    // No connection is left in the client's pool for a later listener on the same port.
+                    ctx.Response.KeepAlive = false;
                     ctx.Response.ContentType = contentType;
                     ctx.Response.ContentLength64 = bytes.Length;
                     ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
