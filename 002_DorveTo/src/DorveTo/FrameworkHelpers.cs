@@ -32,6 +32,7 @@ namespace DorveTo
         public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
 
         public static byte[] QlmFromBase64String(this string value) => Convert.FromBase64String(value);
+        public static string Base64Decode(this string value) => Encoding.UTF8.GetString(Convert.FromBase64String(value));
     }
 
     internal static class EncodingTool
@@ -92,5 +93,134 @@ namespace DorveTo
     internal static class StaticHolder195
     {
         public static SoapHeaderExtension GetSoapExtension() { return new SoapHeaderExtension(); }
+    }
+
+    internal static class RM
+    {
+        public static string GetString(string name) { return Resources.ResourceManager.GetString(name); }
+    }
+
+    internal static class PQData
+    {
+        public static System.Data.DataSet ReadXmlData(string xml) { return QlmXmlUtils.LoadDataSetFromXml(xml); }
+    }
+
+    internal static class j
+    {
+        internal delegate string DynamicStringResolver(int id);
+    }
+
+    internal static class f
+    {
+        internal static class TypeRegistrar
+        {
+            public static void cpl(Type type) { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle); }
+        }
+    }
+
+    internal static class o
+    {
+        internal static class RegistryHelper
+        {
+            public static string cpa(RegistryKey root, string subKey, string valueName) { return QlmRegistry.GetValue(root, subKey, valueName); }
+        }
+    }
+
+    internal static class it
+    {
+        public static void jmn(QlmLicense license, ref string activationKey, ref string computerKey) { license.ReadKeys(ref activationKey, ref computerKey); }
+    }
+
+    internal static class mh
+    {
+        public static string jtf(QlmLicense license, string licenseKey, string computerID) { return license.ValidateLicenseEx(licenseKey, computerID); }
+    }
+
+    internal static class jz
+    {
+        public static ELicenseStatus joz(QlmLicense license) { return license.GetStatus(); }
+    }
+
+    internal static class mv
+    {
+        public static int juf(QlmLicense license) { return license.DaysLeft; }
+    }
+
+    internal static class my
+    {
+        public static ELicenseType jul(QlmLicense license) { return license.LicenseType; }
+    }
+
+    internal static class mz
+    {
+        public static bool jun(QlmLicense license, ELicenseType licenseType) { return license.IsActivationLicense(licenseType); }
+    }
+
+    internal static class os
+    {
+        public static int jxr(QlmLicense license) { return license.MajorVersion; }
+    }
+
+    internal static class ot
+    {
+        public static int jxt(QlmLicense license) { return license.MinorVersion; }
+    }
+
+    internal static class kq
+    {
+        public static void jqh(QlmLicense license) { license.DeleteKeys(); }
+    }
+
+    internal static class InstanceHolder047
+    {
+        public static Version lfn(int major, int minor) { return new Version(major, minor); }
+    }
+
+    internal static class InstanceHolder048
+    {
+        public static bool lfp(Version version, Version other) { return version <= other; }
+    }
+
+    internal static class API
+    {
+        public static string QlmExceptionMessage(Exception ex) { return ex.Message; }
+    }
+
+    internal static class StringUtil
+    {
+        public static bool IsEmpty(string value) { return string.IsNullOrEmpty(value); }
+
+        public static bool NotEmpty(string value) { return !string.IsNullOrEmpty(value); }
+    }
+
+    internal static class XmlUtil
+    {
+        public static System.Xml.XmlDocument NewXmlDocument() { return new System.Xml.XmlDocument { XmlResolver = null }; }
+
+        public static string Doc2Str(System.Xml.XmlDocument doc) { return doc.OuterXml; }
+
+        public static string XMLEncode(string value) { return System.Security.SecurityElement.Escape(value); }
+    }
+
+    internal static class QlmStringUtils
+    {
+        public const string CRLF = "\r\n";
+
+        public static void AppendToCollection(System.Collections.Specialized.StringCollection collection, string[] values) { collection.AddRange(values); }
+    }
+
+    internal static class InstanceFactory
+    {
+        public static ILicenseInfo CreateLicenseInfo() { return new LicenseInfo(); }
+    }
+
+    internal static class EventLogUtils
+    {
+        public static void LogException(string details) { Logger.WriteEventLog(EventLogEntryType.Error, 0, QlmLicense.THIS_MODULE, details); }
+    }
+
+    internal static class QlmSettings
+    {
+        public static string GetLicenseServerUrl(QlmLicense license) { return license.DefaultWebServiceUrl; }
     }
 }
