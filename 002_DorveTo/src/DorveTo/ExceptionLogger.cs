@@ -15,11 +15,19 @@ namespace DorveTo
         }
 
         /// <summary>
+        /// Writes the exception to the library's file log, under the exception's source.
+        /// </summary>
+        public static void LogEvent(Exception ex)
+        {
+            Logger.LogException(ex, ex.Source);
+        }
+
+        /// <summary>
         /// Writes the exception to the library's file log and returns its text.
         /// </summary>
         public static string LogException(Exception ex)
         {
-            Logger.LogException(ex, ex.Source);
+            LogEvent(ex);
             return ToString(ex);
         }
     }
