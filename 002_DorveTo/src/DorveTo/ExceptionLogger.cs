@@ -4,6 +4,11 @@ namespace DorveTo
 {
     internal static class ExceptionLogger
     {
+        public static string FormatException(Exception ex)
+        {
+            return ToString(ex);
+        }
+
         public static string ToString(Exception ex)
         {
             return ex.ToString();

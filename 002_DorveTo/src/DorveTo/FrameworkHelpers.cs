@@ -223,4 +223,9 @@ namespace DorveTo
     {
         public static string GetLicenseServerUrl(QlmLicense license) { return license.DefaultWebServiceUrl; }
     }
+
+    internal static class LicenseInfoFactory
+    {
+        public static ILicenseInfo Create() { return InstanceFactory.CreateLicenseInfo(); }
+    }
 }

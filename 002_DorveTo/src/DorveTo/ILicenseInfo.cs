@@ -38,6 +38,12 @@ namespace DorveTo
         /// <summary>A number of floating seats the server holds and the computer key does not yet; -1 when none.</summary>
         int NewFloatingSeats { get; set; }
 
+        /// <summary>The organization a response names; -1 when it names none.</summary>
+        int OrganizationID { get; set; }
+
+        /// <summary>The date and time the server reported; MinValue when it reported none.</summary>
+        DateTime ServerDate { get; set; }
+
         /// <summary>
         /// Reads the license file's fields and works out LicenseStatus for the given computer.
         /// </summary>

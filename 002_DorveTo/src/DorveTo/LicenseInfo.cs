@@ -7,7 +7,7 @@ namespace DorveTo
     /// <summary>
     /// What the library reads from a license server's response or from a signed license file.
     /// </summary>
-    public class LicenseInfo : ILicenseInfo
+    public partial class LicenseInfo : ILicenseInfo
     {
         private string status = ReturnStatus.NotSet;
         private string errorMessage = string.Empty;

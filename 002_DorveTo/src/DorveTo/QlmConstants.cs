@@ -27,5 +27,11 @@ namespace DorveTo
 
         /// <summary>The computer key an activation returns.</summary>
         public const string ST_ComputerKey = "pckey";
+
+        /// <summary>The organization a response names.</summary>
+        public const string ST_OrganizationID = "organizationID";
+
+        /// <summary>The date and time the server reports.</summary>
+        public const string ST_ServerDate = "serverDate";
     }
 }

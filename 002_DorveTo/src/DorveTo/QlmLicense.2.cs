@@ -54,7 +54,7 @@ namespace DorveTo
 				{
 					// A null serializer preference becomes an empty string for the mobile call.
 					// The SOAP call passes the value as returned.
-					response = MobileActivateLicenseByBasicAuthentication( QlmLicenseManager.GetMobileServiceUrl( this, webServiceUrl ), username, encPassword, computerID, computerName, MajorVersion, MinorVersion, BuildVersion, qlmVersion, userData1, affiliateID, 0, ServiceCache.GetJsonSerializerPreference( this ) ?? string.Empty, incrementActivationCount );
+					response = MobileActivateLicenseByBasicAuthentication( QlmLicenseManager.GetMobileServiceUrl( this, webServiceUrl ), username, encPassword, computerID, computerName, ProductID, MajorVersion, MinorVersion, qlmVersion, userData1, affiliateID, 0, ServiceCache.GetJsonSerializerPreference( this ) ?? string.Empty, incrementActivationCount );
 				}
 				else
 				{
@@ -65,7 +65,7 @@ namespace DorveTo
 						// the WebException message names the endpoint that was actually called
 						// rather than the one passed in.
 						webServiceUrl = s.Url;
-						response = s.ActivateLicenseByBasicAuthentication( username, encPassword, computerID, computerName, MajorVersion, MinorVersion, BuildVersion, QlmVersion, userData1, affiliateID, (int)computerType, ServiceCache.GetJsonSerializerPreference( this ), incrementActivationCount );
+						response = s.ActivateLicenseByBasicAuthentication( username, encPassword, computerID, computerName, ProductID, MajorVersion, MinorVersion, QlmVersion, userData1, affiliateID, (int)computerType, ServiceCache.GetJsonSerializerPreference( this ), incrementActivationCount );
 					}
 				}
 			}
@@ -586,9 +586,8 @@ namespace DorveTo
 						QlmLicenseManager.GetMobileServiceUrl( this, webServiceUrl ),
 						activationKey, computerKey, computerID,
 						computerName, qlmVersion,
-						userData1, affiliateID, email, MajorVersion,
+						userData1, affiliateID, email, ProductID, MajorVersion,
 						MinorVersion,
-						BuildVersion,
 						true,
 						true
 						);
@@ -607,9 +606,8 @@ namespace DorveTo
 					response = obj.ActivateLicenseOnServerEx(
 							activationKey, computerKey, computerID,
 							computerName, qlmVersion,
-							userData1, affiliateID, email, MajorVersion,
+							userData1, affiliateID, email, ProductID, MajorVersion,
 							MinorVersion,
-							BuildVersion,
 							true,
 							true
 							);
@@ -673,9 +671,8 @@ namespace DorveTo
 						QlmLicenseManager.GetMobileServiceUrl( this, webServiceUrl ),
 						activationKey, computerKey, computerID,
 						computerName, qlmVersion,
-						userData1, aLogUserData1, affiliateID, email, MajorVersion,
+						userData1, aLogUserData1, affiliateID, email, ProductID, MajorVersion,
 						MinorVersion,
-						BuildVersion,
 						true,
 						true
 						);
@@ -692,9 +689,8 @@ namespace DorveTo
 					response = obj.ActivateLicenseOnServerEx2(
 							activationKey, computerKey, computerID,
 							computerName, qlmVersion,
-							userData1, aLogUserData1, affiliateID, email, MajorVersion,
+							userData1, aLogUserData1, affiliateID, email, ProductID, MajorVersion,
 							MinorVersion,
-							BuildVersion,
 							true,
 							true
 							);

@@ -106,7 +106,7 @@ namespace DorveTo
                 string decOut = string.Empty;
                 // Success is decided only by ParseResults. The parsed license info and decrypted
                 // output are discarded.
-                if (this.ParseResults(response, out licInfo, out decOut))
+                if (this.ParseResults(response, ref licInfo, ref decOut))
                 {
                     retVal = true;
                 }
@@ -165,7 +165,7 @@ namespace DorveTo
 
                 ILicenseInfo licInfo = new LicenseInfo();
                 string decOut = string.Empty;
-                if (this.ParseResults(response, out licInfo, out decOut))
+                if (this.ParseResults(response, ref licInfo, ref decOut))
                 {
                     retVal = true;
                 }
@@ -431,7 +431,7 @@ namespace DorveTo
                 ILicenseInfo licInfo = new LicenseInfo();
                 // Only a WebException is caught around parsing. Any other exception reaches the
                 // caller.
-                if (this.ParseResults(response, out licInfo, out decOut))
+                if (this.ParseResults(response, ref licInfo, ref decOut))
                 {
                     // -1 means the response carried no organization ID. Otherwise the caller's
                     // orgInfo is updated in place with the ID assigned by the server, and only
@@ -494,7 +494,7 @@ namespace DorveTo
             {
                 string decOut = string.Empty;
                 ILicenseInfo licInfo = new LicenseInfo();
-                if (this.ParseResults(response, out licInfo, out decOut))
+                if (this.ParseResults(response, ref licInfo, ref decOut))
                 {
                     retVal = true;
                 }
@@ -550,7 +550,7 @@ namespace DorveTo
             {
                 string decOut = string.Empty;
                 ILicenseInfo licInfo = new LicenseInfo();
-                if (this.ParseResults(response, out licInfo, out decOut))
+                if (this.ParseResults(response, ref licInfo, ref decOut))
                 {
                     retVal = true;
                 }
@@ -596,7 +596,8 @@ namespace DorveTo
                     // The newer interface returns early with its own parsed result and skips the
                     // conversion below.
                     var xmlDoc = QlmLicenseWebServiceExtensions.GetOrganization(this, GetWebServiceUrl(webServiceUrl), orgID, encName);
-                    return QlmLicenseWebServiceExtensions.ParseOrganizationResponse(xmlDoc);
+                    QlmLicenseWebServiceExtensions.ParseOrganizationResponse(xmlDoc, out orgInfo, out err);
+                    return orgInfo;
                 }
                 else if (IsAspNet(webServiceUrl))
                 {

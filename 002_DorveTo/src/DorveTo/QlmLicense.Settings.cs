@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Xml;
 
@@ -164,9 +165,9 @@ namespace DorveTo
 
         /// <summary>
         /// Reads a license server response, or an error response the library built in its place.
-        /// True when it holds no error message; the computer key it returns is then in
-        /// licenseInfo. Otherwise errorMessage and licenseInfo.ErrorMessage hold the error and
-        /// licenseInfo.Status is ReturnStatus.Error.
+        /// True when it holds no error message; the computer key, organization and server date it
+        /// returns are then in licenseInfo. Otherwise errorMessage and licenseInfo.ErrorMessage
+        /// hold the error and licenseInfo.Status is ReturnStatus.Error.
         /// </summary>
         public bool ParseResults(string response, ref ILicenseInfo licenseInfo, ref string errorMessage)
         {
@@ -190,6 +191,20 @@ namespace DorveTo
                     if (node != null)
                     {
                         licenseInfo.ComputerKey = node.InnerText;
+                    }
+
+                    node = doc.SelectSingleNode("//" + QlmConstants.ST_OrganizationID);
+                    int organizationID;
+                    if (node != null && int.TryParse(node.InnerText, NumberStyles.Integer, CultureInfo.InvariantCulture, out organizationID))
+                    {
+                        licenseInfo.OrganizationID = organizationID;
+                    }
+
+                    node = doc.SelectSingleNode("//" + QlmConstants.ST_ServerDate);
+                    DateTime serverDate;
+                    if (node != null && DateTime.TryParseExact(node.InnerText, RETURN_DATE_FORMAT, CultureInfo.InvariantCulture, DateTimeStyles.None, out serverDate))
+                    {
+                        licenseInfo.ServerDate = serverDate;
                     }
                     return true;
                 }

@@ -5,6 +5,7 @@ using System.Web.Services;
 using System.Security.Cryptography;
 using System.Linq;
 using System.Net;
+using DorveTo.QlmAspService;
 
 namespace DorveTo
 {
@@ -73,10 +74,10 @@ namespace DorveTo
             QlmAspService.QlmArguments args = new QlmAspService.QlmArguments();
             // The array is sized to Count, so an empty argument list becomes a zero-length array,
             // not null.
-            args.Args = new QlmAspService.QlmArgument[qlmArguments.Count];
+            args.ArgumentList = new QlmAspService.QlmArgument[qlmArguments.Count];
             for (int i = 0; i < qlmArguments.Count; i++)
             {
-                args.Args[i] = new QlmAspService.QlmArgument()
+                args.ArgumentList[i] = new QlmAspService.QlmArgument()
                 {
                     Name = qlmArguments.GetArgumentName(i),
                     Value = qlmArguments.GetArgumentValue(i),
@@ -344,8 +345,8 @@ namespace DorveTo
             IsLicenseKeyValid(webServiceUrl, activationKey, out var response);
             ILicenseInfo License = LicenseInfoFactory.Create();
             this.DeserializeValidationResponse(response, ref License, ref errorMessage);
-            // The status code is taken from UserDefinedID, whether or not the status is Error.
-            eStatus = License.UserDefinedID;
+            // The status code is taken from ServerErrorCode, whether or not the status is Error.
+            eStatus = License.ServerErrorCode;
             if (License.Status == ReturnStatus.Error)
                 return true;
             return false;

@@ -4,10 +4,10 @@ using DorveTo.QlmAspService;
 namespace DorveTo
 {
     /// <summary>
-    /// QlmLicense.GetProductProperties (QlmLicense.6.cs) and ReleaseLicense (QlmLicense.2.cs)
-    /// for QLM.Internal.LicenseCheck while those pieces are not in the build: .6 runs the
-    /// library's own license check of QlmLicense.10.cs, which needs LicenseCheck. Once a piece is
-    /// in, its instance method is called instead of these, and they go.
+    /// QlmLicense.GetProductProperties (QlmLicense.6.cs) for QLM.Internal.LicenseCheck while that
+    /// piece is not in the build: .6 runs the library's own license check of QlmLicense.10.cs,
+    /// which needs LicenseCheck. Once the piece is in, its instance method is called instead of
+    /// this, and it goes.
     /// </summary>
     internal static class QlmLicenseGateBridge
     {
@@ -29,23 +29,6 @@ namespace DorveTo
                 response = ex.Message;
             }
             return productProperties;
-        }
-
-        public static void ReleaseLicense(this QlmLicense license, string webServiceUrl, string activationKey, string computerID, out string response)
-        {
-            response = string.Empty;
-            try
-            {
-                if (license.IsAspNet(webServiceUrl))
-                {
-                    QlmService service = BaseQlmService.CreateService(license, webServiceUrl, license.userNamePasswordValidator, license.enableSoapExtension);
-                    response = service.ReleaseKeyEx("ActivationKey", license.wsUtils.EncryptSymmetric(activationKey, license.wsUtils.ReadQlmPassword(), license.encryptionEncoding), computerID, string.Empty);
-                }
-            }
-            catch (WebException ex)
-            {
-                response = ex.Message;
-            }
         }
     }
 }

@@ -9,7 +9,7 @@ using System.Data;
 
 namespace DorveTo
 {
-    public class QlmXmlUtils
+    public partial class QlmXmlUtils
     {
         const string strSrcFile = "QlmXmlUtils";
 

@@ -1,0 +1,34 @@
+using System.Collections.Generic;
+
+namespace DorveTo
+{
+    /// <summary>
+    /// The arguments in the order given, each with the way the server is to take its value
+    /// (QlmAspService.QlmArgument.PassingMode).
+    /// </summary>
+    public partial class QlmArguments
+    {
+        private readonly List<QlmArgument> arguments = new List<QlmArgument>();
+        private readonly List<int> passingModes = new List<int>();
+
+        public int Count
+        {
+            get { return arguments.Count; }
+        }
+
+        public string GetArgumentName(int index)
+        {
+            return arguments[index].Name;
+        }
+
+        public string GetArgumentValue(int index)
+        {
+            return arguments[index].Value;
+        }
+
+        public int GetPassingMode(int index)
+        {
+            return passingModes[index];
+        }
+    }
+}
