@@ -48,6 +48,12 @@ namespace DorveTo
 
         string Notes { get; set; }
 
+        /// <summary>The organization a response names; -1 when it names none.</summary>
+        int OrganizationID { get; set; }
+
+        /// <summary>The date and time the server reported; MinValue when it reported none.</summary>
+        DateTime ServerDate { get; set; }
+
         /// <summary>
         /// Reads the license file's fields and works out LicenseStatus for the given computer.
         /// </summary>

@@ -40,5 +40,11 @@ namespace DorveTo
         public const string ST_DownloadUrl = "url";
 
         public const string ST_Notes = "notes";
+
+        /// <summary>The organization a response names.</summary>
+        public const string ST_OrganizationID = "organizationID";
+
+        /// <summary>The date and time the server reports.</summary>
+        public const string ST_ServerDate = "serverDate";
     }
 }

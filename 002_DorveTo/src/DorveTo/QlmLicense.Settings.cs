@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Xml;
 
@@ -179,6 +180,9 @@ namespace DorveTo
         /// True when it holds no error message; the computer key, status, floating license
         /// location and latest version it returns are then in licenseInfo. Otherwise errorMessage
         /// and licenseInfo.ErrorMessage hold the error and licenseInfo.Status is ReturnStatus.Error.
+        /// True when it holds no error message; the computer key, organization and server date it
+        /// returns are then in licenseInfo. Otherwise errorMessage and licenseInfo.ErrorMessage
+        /// hold the error and licenseInfo.Status is ReturnStatus.Error.
         /// </summary>
         public bool ParseResults(string response, ref ILicenseInfo licenseInfo, ref string errorMessage)
         {
@@ -208,6 +212,20 @@ namespace DorveTo
                     licenseInfo.LatestVersion = ReadResponseValue(doc, QlmConstants.ST_LatestVersion, licenseInfo.LatestVersion);
                     licenseInfo.DownloadUrl = ReadResponseValue(doc, QlmConstants.ST_DownloadUrl, licenseInfo.DownloadUrl);
                     licenseInfo.Notes = ReadResponseValue(doc, QlmConstants.ST_Notes, licenseInfo.Notes);
+
+                    node = doc.SelectSingleNode("//" + QlmConstants.ST_OrganizationID);
+                    int organizationID;
+                    if (node != null && int.TryParse(node.InnerText, NumberStyles.Integer, CultureInfo.InvariantCulture, out organizationID))
+                    {
+                        licenseInfo.OrganizationID = organizationID;
+                    }
+
+                    node = doc.SelectSingleNode("//" + QlmConstants.ST_ServerDate);
+                    DateTime serverDate;
+                    if (node != null && DateTime.TryParseExact(node.InnerText, RETURN_DATE_FORMAT, CultureInfo.InvariantCulture, DateTimeStyles.None, out serverDate))
+                    {
+                        licenseInfo.ServerDate = serverDate;
+                    }
                     return true;
                 }
                 errorMessage = node.InnerText;
