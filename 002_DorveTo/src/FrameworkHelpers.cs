@@ -160,6 +160,8 @@ internal static class StringContainsChecker
 internal static class ArchitectureFormatter
 {
     public static string jiv(object value) { return value.ToString(); }
+
+    public static string Format(object value) { return value.ToString(); }
 }
 
 internal static class AppPathProvider

@@ -1059,5 +1059,13 @@ namespace DorveTo
             }
             return dataSet;
         }
+
+        /// <summary>
+        /// The product id and version a GetProductByVendorProductId reply names.
+        /// </summary>
+        public static bool GetProductByVendorProductIdResponse(string response, out int productID, out int majorVersion, out int minorVersion, out string result)
+        {
+            return QlmLicenseWebServiceExtensions.ParseProductInfoResponse(response, out productID, out majorVersion, out minorVersion, out result);
+        }
     }
 }
