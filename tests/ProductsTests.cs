@@ -155,8 +155,8 @@ public class ProductsTests
         using (Listen(seen, Refuse, out url))
         {
             QlmLicense license = NewLicense();
-            Assert.ThrowsAny<Exception>(() => license.GetProductProperties(url, "AK", out response));
-            Assert.ThrowsAny<Exception>(() => license.DownloadProductPropertiesFromServer(url, "AK", out error));
+            Assert.Throws<QlmException>(() => license.GetProductProperties(url, "AK", out response));
+            Assert.Throws<QlmException>(() => license.DownloadProductPropertiesFromServer(url, "AK", out error));
             Assert.Equal("-2", license.GetLatestVersion(url, -1, -1, -1, out downloadUrl, out notes, out response));
             Assert.StartsWith(DorveTo.Resources.Res_UnhandledExceptionWhileProcessingLicense, response);
         }

@@ -59,12 +59,12 @@ namespace DorveTo
             return IsAspNet(webServiceUrl);
         }
 
-        internal bool IsSoapExtensionsWebService(string webServiceUrl)
+        private bool IsSoapExtensionsWebService(string webServiceUrl)
         {
             return UseNetCoreServer(webServiceUrl);
         }
 
-        internal bool IsWebServicesWebService(string webServiceUrl)
+        private bool IsWebServicesWebService(string webServiceUrl)
         {
             return IsAspNet(webServiceUrl);
         }
@@ -145,7 +145,7 @@ namespace DorveTo
             return Resources.Res_ExceptionContactingLicenseServer;
         }
 
-        internal string HandleWebException(string message, WebException ex, string webServiceUrl)
+        private string HandleWebException(string message, WebException ex, string webServiceUrl)
         {
             return ConstructErrorResponse(message, ex, webServiceUrl);
         }
