@@ -286,8 +286,8 @@ namespace DorveTo
 
                 if (useRestApi( webServiceUrl))
                 {
-                    // REST passes lastAffiliateUpdate by ref, while SOAP overwrites it through an
-                    // out parameter, so after a SOAP call it always holds the server's value.
+                    // Both REST and SOAP pass lastAffiliateUpdate by ref, so after a reply it holds
+                    // the server's value.
                     response = restPostRequestAffiliates( getRestEndpoint( webServiceUrl), encryptedVersion, ref lastAffiliateUpdate, out errorMessage);
                 }
                 else if (isQlmWebService( webServiceUrl))
