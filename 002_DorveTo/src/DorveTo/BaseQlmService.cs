@@ -37,14 +37,11 @@ namespace DorveTo
         /// </summary>
         public static QlmService CreateService(QlmLicense license, string webServiceUrl, WebServiceCredentials credentials, bool enableSoapExtension)
         {
-            QlmService service = new QlmService();
-            service.Url = string.IsNullOrEmpty(webServiceUrl) ? license.DefaultWebServiceUrl : webServiceUrl;
             if (credentials != null)
             {
                 license.wsUtils.WSCredentials = credentials;
             }
-            license.wsUtils.InitializeCommunicationAspNet(service, license.GUID, enableSoapExtension);
-            return service;
+            return license.CreateAspServiceConnection(webServiceUrl, license.GUID, enableSoapExtension);
         }
 
         /// <summary>

@@ -261,7 +261,7 @@ namespace DorveTo
         /// </summary>
         private QlmService GetAspInstance(string webServiceUrl, IWebProxy webProxy, bool enableSoapExtension)
         {
-            return BaseQlmService.CreateService(this, webServiceUrl, userNamePasswordValidator, enableSoapExtension);
+            return CreateAspServiceConnection(webServiceUrl, GUID, enableSoapExtension);
         }
 
         private QlmService GetServerPropertyBindingImpl(string webServiceUrl, EComputerType computerType, bool enableSoapExtension)
