@@ -30,6 +30,9 @@ namespace DorveTo
     internal static class StringExtensions
     {
         public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+
+        public static byte[] QlmFromBase64String(this string value) => Convert.FromBase64String(value);
+        public static string Base64Decode(this string value) => Encoding.UTF8.GetString(Convert.FromBase64String(value));
     }
 
     internal static class EncodingTool
@@ -40,11 +43,15 @@ namespace DorveTo
     internal static class ArchitectureReader
     {
         public static Version GetVersion(AssemblyName name) { return name.Version; }
+
+        public static Version Read(AssemblyName name) { return name.Version; }
     }
 
     internal static class AssemblyInfoProvider
     {
         public static AssemblyName GetAssemblyName(Assembly assembly) { return assembly.GetName(); }
+
+        public static AssemblyName GetName(Assembly assembly) { return assembly.GetName(); }
     }
 
     internal static class QlmRegistry
@@ -90,5 +97,164 @@ namespace DorveTo
     internal static class StaticHolder195
     {
         public static SoapHeaderExtension GetSoapExtension() { return new SoapHeaderExtension(); }
+    }
+
+    internal static class RM
+    {
+        public static string GetString(string name) { return Resources.ResourceManager.GetString(name); }
+    }
+
+    internal static class PQData
+    {
+        public static System.Data.DataSet ReadXmlData(string xml) { return QlmXmlUtils.LoadDataSetFromXml(xml); }
+    }
+
+    internal static class j
+    {
+        internal delegate string DynamicStringResolver(int id);
+    }
+
+    internal static class f
+    {
+        internal static class TypeRegistrar
+        {
+            public static void cpl(Type type) { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle); }
+        }
+    }
+
+    internal static class o
+    {
+        internal static class RegistryHelper
+        {
+            public static string cpa(RegistryKey root, string subKey, string valueName) { return QlmRegistry.GetValue(root, subKey, valueName); }
+        }
+    }
+
+    internal static class it
+    {
+        public static void jmn(QlmLicense license, ref string activationKey, ref string computerKey) { license.ReadKeys(ref activationKey, ref computerKey); }
+    }
+
+    internal static class mh
+    {
+        public static string jtf(QlmLicense license, string licenseKey, string computerID) { return license.ValidateLicenseEx(licenseKey, computerID); }
+    }
+
+    internal static class jz
+    {
+        public static ELicenseStatus joz(QlmLicense license) { return license.GetStatus(); }
+    }
+
+    internal static class mv
+    {
+        public static int juf(QlmLicense license) { return license.DaysLeft; }
+    }
+
+    internal static class my
+    {
+        public static ELicenseType jul(QlmLicense license) { return license.LicenseType; }
+    }
+
+    internal static class mz
+    {
+        public static bool jun(QlmLicense license, ELicenseType licenseType) { return license.IsActivationLicense(licenseType); }
+    }
+
+    internal static class os
+    {
+        public static int jxr(QlmLicense license) { return license.MajorVersion; }
+    }
+
+    internal static class ot
+    {
+        public static int jxt(QlmLicense license) { return license.MinorVersion; }
+    }
+
+    internal static class kq
+    {
+        public static void jqh(QlmLicense license) { license.DeleteKeys(); }
+    }
+
+    internal static class InstanceHolder047
+    {
+        public static Version lfn(int major, int minor) { return new Version(major, minor); }
+    }
+
+    internal static class InstanceHolder048
+    {
+        public static bool lfp(Version version, Version other) { return version <= other; }
+    }
+
+    internal static class API
+    {
+        public static string QlmExceptionMessage(Exception ex) { return ex.Message; }
+    }
+
+    internal static class StringUtil
+    {
+        public static bool IsEmpty(string value) { return string.IsNullOrEmpty(value); }
+
+        public static bool NotEmpty(string value) { return !string.IsNullOrEmpty(value); }
+    }
+
+    internal static class XmlUtil
+    {
+        public static System.Xml.XmlDocument NewXmlDocument() { return new System.Xml.XmlDocument { XmlResolver = null }; }
+
+        public static string Doc2Str(System.Xml.XmlDocument doc) { return doc.OuterXml; }
+
+        public static string XMLEncode(string value) { return System.Security.SecurityElement.Escape(value); }
+    }
+
+    internal static class QlmStringUtils
+    {
+        public const string CRLF = "\r\n";
+
+        public static void AppendToCollection(System.Collections.Specialized.StringCollection collection, string[] values) { collection.AddRange(values); }
+    }
+
+    internal static class InstanceFactory
+    {
+        public static ILicenseInfo CreateLicenseInfo() { return new LicenseInfo(); }
+    }
+
+    internal static class EventLogUtils
+    {
+        public static void LogException(string details) { Logger.WriteEventLog(EventLogEntryType.Error, 0, QlmLicense.THIS_MODULE, details); }
+    }
+
+    internal static class QlmSettings
+    {
+        public static string GetLicenseServerUrl(QlmLicense license) { return license.DefaultWebServiceUrl; }
+    }
+
+    internal static class AssemblyNameFormatter
+    {
+        public static string GetLocation(Assembly assembly) { return assembly.Location; }
+    }
+
+    internal static class EncodingSelector
+    {
+        public static Encoding GetEncoding(bool emitIdentifier) { return new UTF8Encoding(emitIdentifier); }
+    }
+
+    internal static class XmlTextEncoder
+    {
+        public static string Encode(string text) { return System.Security.SecurityElement.Escape(text); }
+    }
+
+    internal static class SoapExceptionCodeReader
+    {
+        public static int GetErrorCode(System.Web.Services.Protocols.SoapException ex) { return ex.HResult; }
+    }
+
+    internal static class LicenseInfoFactory
+    {
+        public static ILicenseInfo Create() { return InstanceFactory.CreateLicenseInfo(); }
+    }
+
+    internal static class ActivationKeyNormalizer
+    {
+        public static string Normalize(string activationKey) { return activationKey.Trim(); }
     }
 }

@@ -7,13 +7,17 @@ namespace DorveTo
     /// <summary>
     /// What the library reads from a license server's response or from a signed license file.
     /// </summary>
-    public class LicenseInfo : ILicenseInfo
+    public partial class LicenseInfo : ILicenseInfo
     {
         private string status = ReturnStatus.NotSet;
         private string errorMessage = string.Empty;
         private int licenseStatus;
         private string activationKey = string.Empty;
         private string computerKey = string.Empty;
+        private string floatingLicenseServerLocation = string.Empty;
+        private string latestVersion = string.Empty;
+        private string downloadUrl = string.Empty;
+        private string notes = string.Empty;
 
         public string Status
         {
@@ -43,6 +47,44 @@ namespace DorveTo
         {
             get { return computerKey; }
             set { computerKey = value; }
+        }
+
+        public DorveTo.QlmAspService.EServerErrorCode ServerErrorCode { get; set; }
+
+        public string LicenseStatusString { get; set; }
+
+        public DateTime ExpiryDate { get; set; }
+
+        public int Duration { get; set; }
+
+        public DateTime NewExpiryDate { get; set; } = DateTime.MinValue;
+
+        public string NewFeatures { get; set; } = string.Empty;
+
+        public int NewFloatingSeats { get; set; } = -1;
+
+        public string FloatingLicenseServerLocation
+        {
+            get { return floatingLicenseServerLocation; }
+            set { floatingLicenseServerLocation = value; }
+        }
+
+        public string LatestVersion
+        {
+            get { return latestVersion; }
+            set { latestVersion = value; }
+        }
+
+        public string DownloadUrl
+        {
+            get { return downloadUrl; }
+            set { downloadUrl = value; }
+        }
+
+        public string Notes
+        {
+            get { return notes; }
+            set { notes = value; }
         }
 
         /// <summary>

@@ -135,7 +135,7 @@ namespace DorveTo
 
                     webServiceUrl = qlmService.Url;
 
-                    response = qlmService.DownloadProducts(encryptedVersion, out serverDate, out errorMessage);
+                    response = qlmService.DownloadProducts(encryptedVersion, ref serverDate, ref errorMessage);
                 }
             }
             catch (WebException webEx)
@@ -286,8 +286,8 @@ namespace DorveTo
 
                 if (useRestApi( webServiceUrl))
                 {
-                    // REST passes lastAffiliateUpdate by ref, while SOAP overwrites it through an
-                    // out parameter, so after a SOAP call it always holds the server's value.
+                    // Both REST and SOAP pass lastAffiliateUpdate by ref, so after a reply it holds
+                    // the server's value.
                     response = restPostRequestAffiliates( getRestEndpoint( webServiceUrl), encryptedVersion, ref lastAffiliateUpdate, out errorMessage);
                 }
                 else if (isQlmWebService( webServiceUrl))
@@ -296,7 +296,7 @@ namespace DorveTo
 
                     webServiceUrl = qlmService.Url;
 
-                    response = qlmService.DownloadAffiliates(encryptedVersion, out lastAffiliateUpdate, out errorMessage);
+                    response = qlmService.DownloadAffiliates(encryptedVersion, ref lastAffiliateUpdate, ref errorMessage);
                 }                
             }
             catch (WebException webEx)
@@ -342,7 +342,7 @@ namespace DorveTo
 
                     webServiceUrl = qlmService.Url;
 
-                    response = qlmService.GetUserGroup(encryptedUserGroup, out errorMessage);
+                    response = qlmService.GetUserGroup(encryptedUserGroup, ref errorMessage);
                 }
                 
             }
@@ -390,7 +390,7 @@ namespace DorveTo
 
                     try
                     {
-                        response = qlmService.DownloadComputerProperties(encryptedActivationKey, out errorMessage);
+                        response = qlmService.DownloadComputerProperties(encryptedActivationKey, ref errorMessage);
                     }
                     catch (SoapException ex) when (SoapExceptionCodeReader.GetErrorCode( ex) == -2146233087)
                     {

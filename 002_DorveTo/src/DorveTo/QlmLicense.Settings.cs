@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 using System.Xml;
 
@@ -20,12 +21,25 @@ namespace DorveTo
         // Makes every call to the license server fail as if there were no network.
         internal bool simulateNoConnectivity;
         private string computerID;
+        private string defaultWebServiceUrl;
 
-        public int ProductID { get; set; }
+        public int ProductID
+        {
+            get { return wsUtils.ProductID; }
+            set { wsUtils.ProductID = value; }
+        }
 
-        public int MajorVersion { get; set; }
+        public int MajorVersion
+        {
+            get { return wsUtils.MajorVersion; }
+            set { wsUtils.MajorVersion = value; }
+        }
 
-        public int MinorVersion { get; set; }
+        public int MinorVersion
+        {
+            get { return wsUtils.MinorVersion; }
+            set { wsUtils.MinorVersion = value; }
+        }
 
         public string ProductName
         {
@@ -66,7 +80,11 @@ namespace DorveTo
         /// <summary>
         /// The license server's URL, used by every call given an empty URL.
         /// </summary>
-        public string DefaultWebServiceUrl { get; set; }
+        public string DefaultWebServiceUrl
+        {
+            get { return defaultWebServiceUrl; }
+            set { defaultWebServiceUrl = value; }
+        }
 
         /// <summary>
         /// The key requests to the license server are encrypted with.
@@ -159,9 +177,12 @@ namespace DorveTo
 
         /// <summary>
         /// Reads a license server response, or an error response the library built in its place.
-        /// True when it holds no error message; the computer key it returns is then in
-        /// licenseInfo. Otherwise errorMessage and licenseInfo.ErrorMessage hold the error and
-        /// licenseInfo.Status is ReturnStatus.Error.
+        /// True when it holds no error message; the computer key, status, floating license
+        /// location and latest version it returns are then in licenseInfo. Otherwise errorMessage
+        /// and licenseInfo.ErrorMessage hold the error and licenseInfo.Status is ReturnStatus.Error.
+        /// True when it holds no error message; the computer key, organization and server date it
+        /// returns are then in licenseInfo. Otherwise errorMessage and licenseInfo.ErrorMessage
+        /// hold the error and licenseInfo.Status is ReturnStatus.Error.
         /// </summary>
         public bool ParseResults(string response, ref ILicenseInfo licenseInfo, ref string errorMessage)
         {
@@ -171,6 +192,13 @@ namespace DorveTo
                 doc.XmlResolver = null;
                 doc.LoadXml(response ?? string.Empty);
 
+                XmlNode codeNode = doc.SelectSingleNode("//" + QlmConstants.ST_ErrorCode);
+                QlmAspService.EServerErrorCode serverErrorCode;
+                if (codeNode != null && Enum.TryParse(codeNode.InnerText, out serverErrorCode))
+                {
+                    licenseInfo.ServerErrorCode = serverErrorCode;
+                }
+
                 XmlNode node = doc.SelectSingleNode("//" + QlmConstants.ST_ErrorMessage);
                 if (node == null || node.InnerText.Length == 0)
                 {
@@ -178,6 +206,25 @@ namespace DorveTo
                     if (node != null)
                     {
                         licenseInfo.ComputerKey = node.InnerText;
+                    }
+                    licenseInfo.Status = ReadResponseValue(doc, QlmConstants.ST_Status, licenseInfo.Status);
+                    licenseInfo.FloatingLicenseServerLocation = ReadResponseValue(doc, QlmConstants.ST_FloatingLicenseLocation, licenseInfo.FloatingLicenseServerLocation);
+                    licenseInfo.LatestVersion = ReadResponseValue(doc, QlmConstants.ST_LatestVersion, licenseInfo.LatestVersion);
+                    licenseInfo.DownloadUrl = ReadResponseValue(doc, QlmConstants.ST_DownloadUrl, licenseInfo.DownloadUrl);
+                    licenseInfo.Notes = ReadResponseValue(doc, QlmConstants.ST_Notes, licenseInfo.Notes);
+
+                    node = doc.SelectSingleNode("//" + QlmConstants.ST_OrganizationID);
+                    int organizationID;
+                    if (node != null && int.TryParse(node.InnerText, NumberStyles.Integer, CultureInfo.InvariantCulture, out organizationID))
+                    {
+                        licenseInfo.OrganizationID = organizationID;
+                    }
+
+                    node = doc.SelectSingleNode("//" + QlmConstants.ST_ServerDate);
+                    DateTime serverDate;
+                    if (node != null && DateTime.TryParseExact(node.InnerText, RETURN_DATE_FORMAT, CultureInfo.InvariantCulture, DateTimeStyles.None, out serverDate))
+                    {
+                        licenseInfo.ServerDate = serverDate;
                     }
                     return true;
                 }
@@ -191,6 +238,15 @@ namespace DorveTo
             licenseInfo.Status = ReturnStatus.Error;
             licenseInfo.ErrorMessage = errorMessage;
             return false;
+        }
+
+        /// <summary>
+        /// The text of the response's element of that name; the value given when it has none.
+        /// </summary>
+        private static string ReadResponseValue(XmlDocument doc, string name, string value)
+        {
+            XmlNode node = doc.SelectSingleNode("//" + name);
+            return node == null ? value : node.InnerText;
         }
     }
 }

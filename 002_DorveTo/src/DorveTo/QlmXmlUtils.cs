@@ -9,7 +9,7 @@ using System.Data;
 
 namespace DorveTo
 {
-    public class QlmXmlUtils
+    public partial class QlmXmlUtils
     {
         const string strSrcFile = "QlmXmlUtils";
 
@@ -1058,6 +1058,14 @@ namespace DorveTo
                 }
             }
             return dataSet;
+        }
+
+        /// <summary>
+        /// The product id and version a GetProductByVendorProductId reply names.
+        /// </summary>
+        public static bool GetProductByVendorProductIdResponse(string response, out int productID, out int majorVersion, out int minorVersion, out string result)
+        {
+            return QlmLicenseWebServiceExtensions.ParseProductInfoResponse(response, out productID, out majorVersion, out minorVersion, out result);
         }
     }
 }
