@@ -13,20 +13,17 @@ public class DatabaseTests
         return builder;
     }
 
-    [Fact]
-    public void StatementsCarryTheEntries()
+    // Text values carry the Unicode prefix N only in SQL Server syntax.
+    [Theory]
+    [InlineData(ZallaTraFactory.SqlSyntax.SqlServer, "N'")]
+    [InlineData(ZallaTraFactory.SqlSyntax.MsAccess, "'")]
+    public void StatementsCarryTheEntries(ZallaTraFactory.SqlSyntax syntax, string text)
     {
-        var builder = Builder(ZallaTraFactory.SqlSyntax.SqlServer);
-        Assert.Equal("UPDATE Users SET Name= N'O''Hara' , Seats= '5' WHERE Id= '7'", builder.GetUpdateSql("Users"));
+        var builder = Builder(syntax);
+        Assert.Equal("UPDATE Users SET Name= " + text + "O''Hara' , Seats= '5' WHERE Id= '7'", builder.GetUpdateSql("Users"));
         Assert.Equal("DELETE FROM Users  WHERE Id='7' ", builder.GetDeleteSql("Users"));
         Assert.Equal("Id='7'", builder.GetWhereClause());
-        Assert.EndsWith("Name , Seats) VALUES (N'O''Hara' , '5') ", builder.GetInsertSql("Users"));
-    }
-
-    [Fact]
-    public void AccessSyntaxHasNoUnicodePrefix()
-    {
-        Assert.Equal("UPDATE Users SET Name= 'O''Hara' , Seats= '5' WHERE Id= '7'", Builder(ZallaTraFactory.SqlSyntax.MsAccess).GetUpdateSql("Users"));
+        Assert.EndsWith("Name , Seats) VALUES (" + text + "O''Hara' , '5') ", builder.GetInsertSql("Users"));
     }
 
     [Fact]

@@ -1,43 +1,31 @@
 using System;
-using System.IO;
 using DorveTo;
 using IsLicenseNet;
 using Xunit;
 
 // The key engine, driven through QlmLicense as License.cs drives it, with keys made by
-// CreateLicenseKeyEx4 for a product these tests define (41, version 2.3).
+// CreateLicenseKeyEx4 for a product these tests define (61, version 2.3).
 public class EngineTests
 {
-    private const string Secret = "engine-test-secret";
-
-    private static string CreateKey(int productID, int majorVersion, ELicenseType type, string computerID, int expiryDays)
+    private static QlmLicense Validate(string licenseKey, string computerID, string secret = TestLicense.Secret)
     {
-        LicenceManager manager = new LicenceManager();
-        manager.DefineProduct(productID, "Engine Test", majorVersion, 3, Secret, "persist");
-        DateTime expiry = expiryDays == 0 ? DateTime.MinValue : DateTime.Today.AddDays(expiryDays);
-        return manager.CreateLicenseKeyEx4(expiry, -1, 1, type, computerID, new[] { 5, 0, 0, 9 });
-    }
-
-    private static QlmLicense Validate(string licenseKey, string computerID, string secret = Secret)
-    {
-        QlmLicense license = new QlmLicense();
+        QlmLicense license = TestLicense.New(majorVersion: 2, minorVersion: 3);
         license.EncryptionKey = secret;
-        license.DefineProduct(41, "Engine Test", 2, 3, string.Empty, "persist");
         license.ValidateLicenseEx(licenseKey, computerID);
         return license;
     }
 
     [Theory]
-    [InlineData(41, 2, ELicenseType.PermanentActivation, "PC-1", 0, "PC-1", ELicenseStatus.EKeyPermanent)]
-    [InlineData(41, 2, ELicenseType.PermanentActivation, "PC-1", 10, "PC-1", ELicenseStatus.EKeyDemo)]
-    [InlineData(41, 2, ELicenseType.Activation, null, 0, "PC-2", ELicenseStatus.EKeyNeedsActivation)]
-    [InlineData(42, 2, ELicenseType.PermanentActivation, "PC-1", 0, "PC-1", ELicenseStatus.EKeyProductInvalid)]
-    [InlineData(41, 3, ELicenseType.PermanentActivation, "PC-1", 0, "PC-1", ELicenseStatus.EKeyVersionInvalid)]
-    [InlineData(41, 2, ELicenseType.PermanentActivation, "PC-1", 0, "PC-2", ELicenseStatus.EKeyMachineInvalid)]
-    [InlineData(41, 2, ELicenseType.PermanentActivation, "PC-1", -1, "PC-1", (ELicenseStatus)64)]
+    [InlineData(61, 2, ELicenseType.PermanentActivation, "PC-1", 0, "PC-1", ELicenseStatus.EKeyPermanent)]
+    [InlineData(61, 2, ELicenseType.PermanentActivation, "PC-1", 10, "PC-1", ELicenseStatus.EKeyDemo)]
+    [InlineData(61, 2, ELicenseType.Activation, null, 0, "PC-2", ELicenseStatus.EKeyNeedsActivation)]
+    [InlineData(62, 2, ELicenseType.PermanentActivation, "PC-1", 0, "PC-1", ELicenseStatus.EKeyProductInvalid)]
+    [InlineData(61, 3, ELicenseType.PermanentActivation, "PC-1", 0, "PC-1", ELicenseStatus.EKeyVersionInvalid)]
+    [InlineData(61, 2, ELicenseType.PermanentActivation, "PC-1", 0, "PC-2", ELicenseStatus.EKeyMachineInvalid)]
+    [InlineData(61, 2, ELicenseType.PermanentActivation, "PC-1", -1, "PC-1", (ELicenseStatus)64)]
     public void ValidatesProductVersionComputerAndExpiry(int productID, int majorVersion, ELicenseType type, string keyComputer, int expiryDays, string computerID, ELicenseStatus expected)
     {
-        QlmLicense license = Validate(CreateKey(productID, majorVersion, type, keyComputer, expiryDays), computerID);
+        QlmLicense license = Validate(TestLicense.CreateKey(productID, majorVersion, 3, type, keyComputer, expiryDays), computerID);
 
         int status = (int)license.GetStatus();
         Assert.Equal((int)expected, status & (int)expected);
@@ -58,31 +46,14 @@ public class EngineTests
     [InlineData("secret")]
     public void RejectsMalformedKeys(string fault)
     {
-        string key = CreateKey(41, 2, ELicenseType.PermanentActivation, "PC-1", 0);
+        string key = TestLicense.CreateKey(61, 2, 3, ELicenseType.PermanentActivation, "PC-1", 0);
         char[] chars = key.ToCharArray();
         chars[20] = chars[20] == '0' ? '1' : '0';
         string licenseKey = fault == "flip" ? new string(chars) : fault == "type" ? "T" + key.Substring(1) : fault == "cut" ? key.Substring(0, 60) : key;
 
-        QlmLicense license = Validate(licenseKey, "PC-1", fault == "secret" ? "another-secret" : Secret);
+        QlmLicense license = Validate(licenseKey, "PC-1", fault == "secret" ? "another-secret" : TestLicense.Secret);
 
         Assert.Equal(ELicenseStatus.EKeyInvalid, license.GetStatus());
         Assert.Equal(0, license.GetFeatures(0));
-    }
-
-    [Fact]
-    public void StoresReadsAndDeletesKeysInAFile()
-    {
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".keys");
-        QlmLicense license = new QlmLicense { StoreKeysLocation = EStoreKeysTo.EFile, KeysFilePath = path };
-        string activationKey = null, computerKey = null;
-
-        license.StoreKeys("ACT-1", "COMP-1");
-        new QlmLicense { StoreKeysLocation = EStoreKeysTo.EFile, KeysFilePath = path }.ReadKeys(ref activationKey, ref computerKey);
-        Assert.Equal(new[] { "ACT-1", "COMP-1" }, new[] { activationKey, computerKey });
-
-        license.DeleteKeys();
-        license.ReadKeys(ref activationKey, ref computerKey);
-        Assert.Equal(new[] { "", "" }, new[] { activationKey, computerKey });
-        Assert.False(File.Exists(path));
     }
 }

@@ -1,73 +1,25 @@
 using System;
-using System.IO;
+using System.Linq;
 using System.Net;
 using System.ServiceModel;
-using System.Text;
-using System.Threading.Tasks;
 using DorveTo;
 using DorveTo.QlmWebService;
 using Xunit;
 
-// The server-side extensions and the communication settings (issue 9), against a listener on
-// 127.0.0.1 that refuses every request as the license server's stand-in does (403, "refused").
+// The server-side extensions and the communication settings (issue 9), against a local server
+// that refuses every request as the license server's stand-in does, or answers as a test sets it.
 public class ExtensionsTests
 {
-    // Answers each request with status/body; every request body received is kept, in order.
-    internal sealed class RefusingListener : IDisposable
-    {
-        private HttpListener listener;
-        public readonly System.Collections.Concurrent.ConcurrentQueue<string> Requests = new System.Collections.Concurrent.ConcurrentQueue<string>();
-        public readonly string Url;
-
-        public RefusingListener(int status = 403, string body = "refused\n", string contentType = "text/plain")
-        {
-            // A port below the ephemeral range, so that no port another test probed for and no
-            // client connection is reused.
-            var random = new Random();
-            while (listener == null)
-            {
-                Url = "http://127.0.0.1:" + random.Next(20000, 32000) + "/";
-                listener = new HttpListener();
-                listener.Prefixes.Add(Url);
-                try { listener.Start(); } catch (Exception) { listener.Close(); listener = null; }
-            }
-            Task.Run(() =>
-            {
-                while (listener.IsListening)
-                {
-                    HttpListenerContext ctx;
-                    try { ctx = listener.GetContext(); } catch { return; }
-                    using (var reader = new StreamReader(ctx.Request.InputStream))
-                        Requests.Enqueue(ctx.Request.HttpMethod + " " + ctx.Request.Url.PathAndQuery + "\n" + reader.ReadToEnd());
-                    byte[] bytes = Encoding.UTF8.GetBytes(body);
-                    ctx.Response.StatusCode = status;
-                    // No connection is left in the client's pool for a later listener on the same port.
-                    ctx.Response.KeepAlive = false;
-                    ctx.Response.ContentType = contentType;
-                    ctx.Response.ContentLength64 = bytes.Length;
-                    ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                    ctx.Response.Close();
-                }
-            });
-        }
-
-        public void Dispose()
-        {
-            listener.Close();
-        }
-    }
-
     [Fact]
     public void WcfClientSendsTheSoapHeaderSetOnItsChannel()
     {
-        using (var server = new RefusingListener())
+        using (var server = new LocalServer())
         {
             var client = new QlmServiceClient(new BasicHttpBinding(), new EndpointAddress(server.Url + "QlmService.svc"));
             client.SoapHeader = new QlmSoapHeader(false, "vendor", "secret");
             Assert.Equal("vendor", client.SoapHeader.User);
             Assert.ThrowsAny<Exception>(() => client.ValidateDbConnection());
-            string request;
-            Assert.True(server.Requests.TryDequeue(out request));
+            string request = server.Requests.First().Body;
             Assert.Contains("<QlmSoapHeader", request);
             Assert.Contains(">vendor</User>", request);
             Assert.Contains("ValidateDbConnection", request);
@@ -129,7 +81,7 @@ public class ExtensionsTests
     {
         var redirector = new URLRedirector();
         Assert.Equal("http://default/", redirector.GetActiveUrl("  ", "http://default/", false, true));
-        using (var active = new RefusingListener(200, "<redirect><QlmWebServiceUrl>http://active/qlm</QlmWebServiceUrl></redirect>", "text/xml"))
+        using (var active = new LocalServer(request => Tuple.Create(200, "<redirect><QlmWebServiceUrl>http://active/qlm</QlmWebServiceUrl></redirect>")))
         {
             Assert.Equal("http://active/qlm", redirector.GetActiveUrl(active.Url + "A", "http://default/", false, true));
             active.Dispose();
@@ -137,7 +89,7 @@ public class ExtensionsTests
             Assert.Equal("http://active/qlm", redirector.GetActiveUrl(active.Url + "A", "http://default/", false, true));
             Assert.Equal("http://default/", redirector.GetActiveUrl(active.Url + "A", "http://default/", true, true));
         }
-        using (var refusing = new RefusingListener())
+        using (var refusing = new LocalServer())
         {
             Assert.Equal("http://default/", redirector.GetActiveUrl(refusing.Url + "B", "http://default/", false, false));
             Assert.Single(refusing.Requests);
@@ -147,7 +99,7 @@ public class ExtensionsTests
     [Fact]
     public void CommunicationRedirectIsFalseWhenTheServerRefuses()
     {
-        using (var server = new RefusingListener())
+        using (var server = new LocalServer())
         {
             string redirect = "unchanged";
             Assert.False(QlmCommunication.RedirectUrl(server.Url + "qlm", null, ref redirect));
@@ -158,38 +110,38 @@ public class ExtensionsTests
     [Fact]
     public void MobileSessionTokenIsTakenFromTheServersJsonReply()
     {
-        using (var server = new RefusingListener(200, "{\"olm\":\"token-2\",\"status\":\"ok\"}", "application/json"))
+        using (var server = new LocalServer(request => Tuple.Create(200, "{\"olm\":\"token-2\",\"status\":\"ok\"}"), "application/json"))
         {
             string token = "token-1";
-            string json = JsonTests.NewLicense().MobileAppVerifySessionEx(server.Url, "user", "pwd", "dev", "Device", ref token);
+            string json = TestLicense.New().MobileAppVerifySessionEx(server.Url, "user", "pwd", "dev", "Device", ref token);
             Assert.Equal("token-2", token);
-            Assert.Contains(server.Requests, request => request.Contains("\"uname\":\"user\""));
+            Assert.Contains(server.Requests, request => request.Body.Contains("\"uname\":\"user\""));
         }
     }
 
     [Fact]
     public void AnalyticsInfoIsReadFromTheServersXmlReply()
     {
-        using (var server = new RefusingListener(200, "<ai><InstallID>9</InstallID><MajorVersion>2</MajorVersion><Trial>True</Trial><InstallDate>2024-03-05 10:00:00</InstallDate></ai>", "text/xml"))
+        using (var server = new LocalServer(request => Tuple.Create(200, "<ai><InstallID>9</InstallID><MajorVersion>2</MajorVersion><Trial>True</Trial><InstallDate>2024-03-05 10:00:00</InstallDate></ai>")))
         {
-            var info = QlmAnalyticsWebServiceExtensions.GetAnalyticsInfo(JsonTests.NewLicense(), server.Url, "key", "pc");
+            var info = QlmAnalyticsWebServiceExtensions.GetAnalyticsInfo(TestLicense.New(), server.Url, "key", "pc");
             Assert.Equal("9", info.InstallID);
             Assert.Equal(2, info.MajorVersion);
             Assert.True(info.Trial);
             Assert.Equal(new DateTime(2024, 3, 5, 10, 0, 0), info.InstallDate);
-            Assert.Contains(server.Requests, request => request.Contains("\"computerID\":\"pc\""));
+            Assert.Contains(server.Requests, request => request.Body.Contains("\"computerID\":\"pc\""));
         }
     }
 
     [Fact]
     public void WithoutAUrlTheCallGoesOverSoapToTheLicensesServerAndFailsWithItsRefusal()
     {
-        using (var server = new RefusingListener())
+        using (var server = new LocalServer())
         {
-            QlmLicense license = JsonTests.NewLicense();
+            QlmLicense license = TestLicense.New();
             license.DefaultWebServiceUrl = server.Url + "qlmservice.asmx";
             Assert.Throws<WebException>(() => QlmAnalyticsWebServiceExtensions.AnalyticsUpdateLastAccessedDate(license, "", "install-1"));
-            Assert.Contains(server.Requests, request => request.StartsWith("POST /qlmservice.asmx") && request.Contains("AnalyticsUpdateLastAccessedDate") && request.Contains(">install-1<"));
+            Assert.Contains(server.Requests, request => request.Method == "POST" && request.Target == "/qlmservice.asmx" && request.Body.Contains("AnalyticsUpdateLastAccessedDate") && request.Body.Contains(">install-1<"));
         }
     }
 }

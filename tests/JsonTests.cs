@@ -7,8 +7,8 @@ using DorveTo;
 using Xunit;
 
 // The JSON/REST client of the license server (the global Json class): its JSON, query and
-// argument builders, and a call through QlmLicenseWebServiceExtensions that reaches a listener
-// on 127.0.0.1 refusing every request.
+// argument builders, and a call through QlmLicenseWebServiceExtensions that reaches a local
+// server refusing every request, directly or as the license's proxy host.
 public class JsonTests
 {
     private static readonly Type Serializer = typeof(QlmLicense).Assembly.GetType("Json+JsonSerializer");
@@ -17,19 +17,6 @@ public class JsonTests
     private static object Call(Type type, string name, params object[] args)
     {
         return type.GetMethod(name, BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, args);
-    }
-
-    // A license set up as 001's License.cs sets it up, for a product the tests define.
-    internal static QlmLicense NewLicense()
-    {
-        QlmLicense license = new QlmLicense();
-        license.CommunicationEncryptionKey = "json-test-communication-key";
-        license.EncryptionKey = "json-test-secret";
-        license.BackwardCompatible = true;
-        license.DefineProduct(43, "Json Test", 1, 0, string.Empty, "persist");
-        license.PublicKey = "json-test-public-key";
-        license.StoreKeysLocation = (EStoreKeysTo)1;
-        return license;
     }
 
     [Fact]
@@ -75,55 +62,28 @@ public class JsonTests
     [Fact]
     public void RestCallReachesTheServerWithAJsonBodyAndFailsWithItsRefusal()
     {
-        using (var server = new ExtensionsTests.RefusingListener())
+        using (var server = new LocalServer())
         {
-            QlmLicense license = NewLicense();
+            QlmLicense license = TestLicense.New();
             var error = Assert.Throws<WebException>(() => license.CreateActivationKey(server.Url, "e@x", 43, 1, 0, null, 1, false, "5.0", "v", "u", "a"));
             Assert.NotNull(error.InnerException);
-            string[] requests = server.Requests.ToArray();
-            Assert.NotEmpty(requests);
-            Assert.Contains("\"eEmail\":\"e@x\",\"prodId\":43,\"majorVersion\":1,\"minorVersion\":0,\"features\":[]", requests.Last());
-            Assert.EndsWith("CreateActivationKeyEx2", requests.Last().Split('\n')[0]);
+            Assert.NotEmpty(server.Requests);
+            Assert.Contains("\"eEmail\":\"e@x\",\"prodId\":43,\"majorVersion\":1,\"minorVersion\":0,\"features\":[]", server.Requests.Last().Body);
+            Assert.EndsWith("CreateActivationKeyEx2", server.Requests.Last().Target);
         }
     }
 
     [Fact]
     public void RestCallGoesThroughTheLicensesProxyHost()
     {
-        var proxy = new System.Net.Sockets.TcpListener(IPAddress.Loopback, 0);
-        proxy.Start();
-        var requestLines = new System.Collections.Concurrent.ConcurrentQueue<string>();
-        System.Threading.Tasks.Task.Run(() =>
+        using (var proxy = new LocalServer())
         {
-            try
-            {
-                while (true)
-                {
-                    using (var client = proxy.AcceptTcpClient())
-                    using (var stream = client.GetStream())
-                    {
-                        var reader = new System.IO.StreamReader(stream);
-                        requestLines.Enqueue(reader.ReadLine());
-                        while (!string.IsNullOrEmpty(reader.ReadLine())) { }
-                        byte[] answer = System.Text.Encoding.ASCII.GetBytes("HTTP/1.1 403 Forbidden\r\nContent-Length: 0\r\nConnection: close\r\n\r\n");
-                        stream.Write(answer, 0, answer.Length);
-                    }
-                }
-            }
-            catch (Exception) { }
-        });
-        try
-        {
-            QlmLicense license = NewLicense();
+            QlmLicense license = TestLicense.New();
             license.UseProxyHost = true;
             license.ProxyHost = "127.0.0.1";
-            license.ProxyPort = ((IPEndPoint)proxy.LocalEndpoint).Port;
+            license.ProxyPort = new Uri(proxy.Url).Port;
             Assert.Throws<WebException>(() => license.CreateActivationKey("http://licensing.invalid/api/", "e@x", 43, 1, 0, null, 1, false, "5.0", "v", "u", "a"));
-            Assert.Contains(requestLines, line => line.Contains(" http://licensing.invalid/api/") && line.Contains("CreateActivationKeyEx2"));
-        }
-        finally
-        {
-            proxy.Stop();
+            Assert.Contains(proxy.Requests, request => request.Target.StartsWith("http://licensing.invalid/api/") && request.Target.Contains("CreateActivationKeyEx2"));
         }
     }
 }

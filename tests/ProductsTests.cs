@@ -1,87 +1,19 @@
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Text;
-using System.Threading.Tasks;
-using System.Xml.Linq;
 using DorveTo;
 using Xunit;
 
 // The product, affiliate, vendor and query, property, version and server-property calls of
 // QlmLicense (QlmLicense.4 to .7), on a license set up as the program's License.cs sets one up,
-// against a listener on 127.0.0.1 standing in for an ASMX license server.
+// against a local server standing in for an ASMX license server.
 public class ProductsTests
 {
-    // answer(SOAPAction, request body) gives the status and SOAP body of the reply to a POST; the
-    // redirect probe (GET) is refused. The listener keeps the operations it was asked.
-    private static IDisposable Listen(List<string> seen, Func<string, string, Tuple<int, string>> answer, out string url)
-    {
-        int port = MonoProcess.FreePort();
-        var listener = new HttpListener();
-        listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-        listener.Start();
-        Task.Run(() =>
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx = listener.GetContext();
-                string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                string action = (ctx.Request.Headers["SOAPAction"] ?? string.Empty).Trim('"');
-                Tuple<int, string> reply = Tuple.Create(403, "refused");
-                if (ctx.Request.HttpMethod == "POST")
-                {
-                    lock (seen)
-                        seen.Add(action.Substring(action.LastIndexOf('/') + 1));
-                    reply = answer(action, body);
-                }
-                byte[] bytes = Encoding.UTF8.GetBytes(reply.Item2);
-                ctx.Response.StatusCode = reply.Item1;
-                ctx.Response.ContentType = "text/xml; charset=utf-8";
-                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                ctx.Response.Close();
-            }
-        });
-        url = "http://127.0.0.1:" + port + "/qlm/QlmService.asmx";
-        return listener;
-    }
-
-    private static Tuple<int, string> Refuse(string action, string body)
-    {
-        return Tuple.Create(403, "refused");
-    }
-
-    // The response of the operation the SOAPAction names, in the namespace it names.
-    private static Tuple<int, string> Reply(string action, string content)
-    {
-        string ns = action.Substring(0, action.LastIndexOf('/')), operation = action.Substring(ns.Length + 1);
-        return Tuple.Create(200, "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><"
-            + operation + "Response xmlns=\"" + ns + "\">" + content + "</" + operation + "Response></soap:Body></soap:Envelope>");
-    }
-
-    private static Tuple<int, string> Fault()
-    {
-        return Tuple.Create(500, "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><soap:Fault><faultcode>soap:Client</faultcode><faultstring>Unknown operation</faultstring></soap:Fault></soap:Body></soap:Envelope>");
-    }
-
-    // As License.cs does, for a product of this test's own.
-    private static QlmLicense NewLicense()
-    {
-        var license = new QlmLicense();
-        license.CommunicationEncryptionKey = "products-test-key";
-        license.EncryptionKey = "products-test-key";
-        license.BackwardCompatible = true;
-        license.DefineProduct(52, "Products Test", 1, 0, string.Empty, "{products-test}");
-        license.StoreKeysLocation = EStoreKeysTo.EFile;
-        return license;
-    }
-
     private static void AssertErrorResponse(string response, string url)
     {
         ILicenseInfo info = new LicenseInfo();
         string error = string.Empty;
-        Assert.False(NewLicense().ParseResults(response, ref info, ref error));
+        Assert.False(TestLicense.New().ParseResults(response, ref info, ref error));
         Assert.EndsWith(url, error);
     }
 
@@ -97,7 +29,7 @@ public class ProductsTests
             ["IsOperationEnabled"] = (l, url) => { Assert.False(l.IsOperationEnabled(url, "Activation")); return null; },
             ["DownloadProducts"] = (l, url) => { DateTime d = DateTime.Now; string ds = "old", r; l.DownloadProducts(url, ref d, ref ds, out r); Assert.Equal(DateTime.MinValue, d); return r; },
             ["UploadProductsEx2"] = (l, url) => { string r; Assert.False(l.UploadProducts(url, "<products/>", DateTime.UtcNow, out r)); return r; },
-            ["UpdateProductLatestVersionInformation"] = (l, url) => { string e; Assert.False(l.UpdateProductLatestVersionInformation(url, "<v/>", 52, 1, 0, out e)); return null; },
+            ["UpdateProductLatestVersionInformation"] = (l, url) => { string e; Assert.False(l.UpdateProductLatestVersionInformation(url, "<v/>", TestLicense.ProductID, 1, 0, out e)); return null; },
             ["DownloadAffiliates"] = (l, url) => { DateTime d = DateTime.Now; string ds = string.Empty, r; l.DownloadAffiliates(url, ref d, ref ds, out r); return r; },
             ["GetUserGroup"] = (l, url) => { string ds = string.Empty, r; l.GetUserGroup(url, "admins", ref ds, out r); return r; },
             ["DownloadComputerProperties"] = (l, url) => { string ds = string.Empty, r; l.DownloadComputerProperties(url, "AK", ref ds, out r); return r; },
@@ -121,28 +53,26 @@ public class ProductsTests
     [MemberData(nameof(RefusedJobs))]
     public void RefusedServerGivesTheErrorResult(string operation, Func<QlmLicense, string, string> job)
     {
-        var seen = new List<string>();
-        string url, response;
-        using (Listen(seen, Refuse, out url))
-            response = job(NewLicense(), url);
-        if (response != null)
-            AssertErrorResponse(response, url);
-        Assert.Equal(operation == string.Empty ? new string[0] : new[] { operation }, seen);
+        using (var server = new LocalServer())
+        {
+            string response = job(TestLicense.New(), server.ServiceUrl);
+            if (response != null)
+                AssertErrorResponse(response, server.ServiceUrl);
+            Assert.Equal(operation == string.Empty ? new string[0] : new[] { operation }, server.Posts.Select(r => r.Operation));
+        }
     }
 
     // On the REST route (an .../api/... URL) a refused call gives the error response too.
     [Fact]
     public void RefusedRestCallGivesTheErrorResult()
     {
-        var seen = new List<string>();
-        string url, response, dataSet = string.Empty;
+        string response, dataSet = string.Empty;
         DateTime since = DateTime.Now;
-        using (Listen(seen, Refuse, out url))
+        using (var server = new LocalServer())
         {
-            url = url.Replace("/qlm/QlmService.asmx", "/api/v1/QlmApi");
-            NewLicense().DownloadVendors(url, ref since, ref dataSet, out response);
+            TestLicense.New().DownloadVendors(server.Url + "api/v1/QlmApi", ref since, ref dataSet, out response);
+            AssertErrorResponse(response, server.Url + "api/v1/QlmApi");
         }
-        AssertErrorResponse(response, url);
     }
 
     // The pieces that run the library's own licence check end there, before any request: this
@@ -150,28 +80,27 @@ public class ProductsTests
     [Fact]
     public void LicensedCallsEndAtTheLibrarysOwnCheck()
     {
-        var seen = new List<string>();
-        string url, response, downloadUrl, notes, error;
-        using (Listen(seen, Refuse, out url))
+        string response, downloadUrl, notes, error;
+        using (var server = new LocalServer())
         {
-            QlmLicense license = NewLicense();
-            Assert.Throws<QlmException>(() => license.GetProductProperties(url, "AK", out response));
-            Assert.Throws<QlmException>(() => license.DownloadProductPropertiesFromServer(url, "AK", out error));
-            Assert.Equal("-2", license.GetLatestVersion(url, -1, -1, -1, out downloadUrl, out notes, out response));
+            QlmLicense license = TestLicense.New();
+            Assert.Throws<QlmException>(() => license.GetProductProperties(server.ServiceUrl, "AK", out response));
+            Assert.Throws<QlmException>(() => license.DownloadProductPropertiesFromServer(server.ServiceUrl, "AK", out error));
+            Assert.Equal("-2", license.GetLatestVersion(server.ServiceUrl, -1, -1, -1, out downloadUrl, out notes, out response));
             Assert.StartsWith(DorveTo.Resources.Res_UnhandledExceptionWhileProcessingLicense, response);
+            Assert.Empty(server.Posts);
         }
-        Assert.Empty(seen);
     }
 
     // A server answering the floating-license location: the location is read from its response.
     [Fact]
     public void FloatingLicenseLocationIsReadFromTheResponse()
     {
-        var seen = new List<string>();
-        string url, location, message;
+        string location, message;
         bool found;
-        using (Listen(seen, (action, body) => Reply(action, "<result>&lt;QlmLicense&gt;&lt;floatingLicenseLocation&gt;server-7&lt;/floatingLicenseLocation&gt;&lt;/QlmLicense&gt;</result>"), out url))
-            found = NewLicense().GetFloatingLicenseLocation(url, " AK-1 ", out location, out message);
+        using (var server = new LocalServer(request =>
+            LocalServer.SoapReply(request, "<result>&lt;QlmLicense&gt;&lt;floatingLicenseLocation&gt;server-7&lt;/floatingLicenseLocation&gt;&lt;/QlmLicense&gt;</result>")))
+            found = TestLicense.New().GetFloatingLicenseLocation(server.ServiceUrl, " AK-1 ", out location, out message);
         Assert.True(found, message);
         Assert.Equal("server-7", location);
     }
@@ -182,22 +111,22 @@ public class ProductsTests
     [InlineData("DownloadQueriesEx", "DownloadQueries")]
     public void FaultOnTheNewerOperationTakesTheOlderOne(string newer, string older)
     {
-        var seen = new List<string>();
-        string url, response;
-        using (Listen(seen, (action, body) => action.EndsWith("/" + newer) ? Fault() : Reply(action, "<result>&lt;QlmLicense/&gt;</result>"), out url))
+        string response;
+        using (var server = new LocalServer(request =>
+            request.Operation == newer ? LocalServer.SoapFault : LocalServer.SoapReply(request, "<result>&lt;QlmLicense/&gt;</result>")))
         {
-            QlmLicense license = NewLicense();
+            QlmLicense license = TestLicense.New();
             if (newer == "UploadProductsEx2")
-                Assert.True(license.UploadProducts(url, "<products/>", DateTime.UtcNow, out response));
+                Assert.True(license.UploadProducts(server.ServiceUrl, "<products/>", DateTime.UtcNow, out response));
             else
             {
                 DateTime since = DateTime.UtcNow;
                 string dataSet = string.Empty;
-                license.DownloadQueries(url, ref since, ref dataSet, out response);
+                license.DownloadQueries(server.ServiceUrl, ref since, ref dataSet, out response);
                 Assert.Equal("<QlmLicense/>", response);
             }
+            Assert.Equal(new[] { newer, older }, server.Posts.Select(r => r.Operation));
         }
-        Assert.Equal(new[] { newer, older }, seen);
     }
 
     // The server's date replaces the caller's; a data set that does not decrypt (as none does
@@ -206,11 +135,11 @@ public class ProductsTests
     [Fact]
     public void DownloadedProductsComeBackWithTheServersDate()
     {
-        var seen = new List<string>();
-        string url, response, dataSet = string.Empty;
+        string response, dataSet = string.Empty;
         DateTime serverDate = DateTime.Now;
-        using (Listen(seen, (action, body) => Reply(action, "<result>&lt;QlmLicense/&gt;</result><lastProductUpdate>2030-01-02T03:04:05Z</lastProductUpdate><eDataSet>ENCRYPTED</eDataSet>"), out url))
-            NewLicense().DownloadProducts(url, ref serverDate, ref dataSet, out response);
+        using (var server = new LocalServer(request =>
+            LocalServer.SoapReply(request, "<result>&lt;QlmLicense/&gt;</result><lastProductUpdate>2030-01-02T03:04:05Z</lastProductUpdate><eDataSet>ENCRYPTED</eDataSet>")))
+            TestLicense.New().DownloadProducts(server.ServiceUrl, ref serverDate, ref dataSet, out response);
         Assert.Equal("<QlmLicense/>", response);
         Assert.Equal("ENCRYPTED", dataSet);
         Assert.Equal(new DateTime(2030, 1, 2, 3, 4, 5, DateTimeKind.Utc), serverDate.ToUniversalTime());

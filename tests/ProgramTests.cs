@@ -59,15 +59,6 @@ internal sealed class MonoProcess : IDisposable
         Stop();
         process.Dispose();
     }
-
-    public static int FreePort()
-    {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        return port;
-    }
 }
 
 // The program as the README starts it, with HOME in a new folder so Mono's registry starts empty.
@@ -158,11 +149,11 @@ public class ProgramTests
     {
         var closed = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
         closed.Bind(new IPEndPoint(IPAddress.Loopback, 0));
-        int port = standIn ? MonoProcess.FreePort() : ((IPEndPoint)closed.LocalEndPoint).Port;
-        MonoProcess server = standIn ? new MonoProcess("LicenseServer.exe", port.ToString(), new Dictionary<string, string>()) : null;
+        // The stand-in takes a port of its own and names it: "listening on 127.0.0.1:<port>".
+        MonoProcess server = standIn ? new MonoProcess("LicenseServer.exe", "0", new Dictionary<string, string>()) : null;
         try
         {
-            server?.WaitFor("listening");
+            string port = standIn ? server.WaitFor("listening").Split(':').Last() : ((IPEndPoint)closed.LocalEndPoint).Port.ToString();
             using (MonoProcess program = StartProgram(NewHome(), "http://127.0.0.1:" + port))
                 Assert.Equal("license:error", Ask(program, "license:update:A1B2-C3D4"));
             if (standIn)

@@ -1,70 +1,20 @@
 using System;
-using System.Collections.Generic;
-using System.IO;
 using System.Linq;
-using System.Net;
 using System.Text;
-using System.Threading.Tasks;
 using System.Xml.Linq;
 using DorveTo;
 using Xunit;
 
 // Release, delete, revoke, users, organizations and key queries (QlmLicense.2.cs, .3.cs and
-// QlmLicense2.cs) on a license set up as the program's License.cs sets it up, against a listener
-// on 127.0.0.1 standing in for the ASMX license server; the listener keeps the requests it saw.
+// QlmLicense2.cs) on a license set up as the program's License.cs sets it up, against a local
+// server standing in for the ASMX license server.
 public class ReleaseAndUsersTests
 {
     private const string Key = "A1B2-C3D4-E5F6";
 
-    private static QlmLicense NewLicense()
+    private static string Arg(LocalServer.Request request, string name)
     {
-        var license = new QlmLicense();
-        license.CommunicationEncryptionKey = "{ENCRYPTION-KEY-PLACEHOLDER}";
-        license.EncryptionKey = "{ENCRYPTION-KEY-PLACEHOLDER}";
-        license.BackwardCompatible = true;
-        license.DefineProduct(8, "EldeVan PCTablet", 1, 0, String.Empty, "{OFFLINE-KEY-PLACEHOLDER}");
-        license.PublicKey = "PUBLIC-KEY-PLACEHOLDER";
-        license.StoreKeysLocation = (EStoreKeysTo)1;
-        return license;
-    }
-
-    // answer(operation) gives the status and body of the reply to a POST; other requests (the
-    // redirect probe) are refused. seen holds the operation and body of each POST.
-    private static IDisposable Listen(List<Tuple<string, XElement>> seen, Func<string, Tuple<int, string>> answer, out string url)
-    {
-        int port = MonoProcess.FreePort();
-        var listener = new HttpListener();
-        listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-        listener.Start();
-        Task.Run(() =>
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx = listener.GetContext();
-                string body = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                string action = (ctx.Request.Headers["SOAPAction"] ?? string.Empty).Trim('"');
-                action = action.Substring(action.LastIndexOf('/') + 1);
-                Tuple<int, string> reply = Tuple.Create(403, "refused");
-                if (ctx.Request.HttpMethod == "POST")
-                {
-                    lock (seen)
-                        seen.Add(Tuple.Create(action, XDocument.Parse(body).Root));
-                    reply = answer(action);
-                }
-                byte[] bytes = Encoding.UTF8.GetBytes(reply.Item2);
-                ctx.Response.StatusCode = reply.Item1;
-                ctx.Response.ContentType = "text/xml; charset=utf-8";
-                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                ctx.Response.Close();
-            }
-        });
-        url = "http://127.0.0.1:" + port + "/qlm/QlmService.asmx";
-        return listener;
-    }
-
-    private static string Arg(XElement request, string name)
-    {
-        return request.Descendants().Single(e => e.Name.LocalName == name).Value;
+        return XDocument.Parse(request.Body).Descendants().Single(e => e.Name.LocalName == name).Value;
     }
 
     // The value and key an encrypted argument was sent with (QlmWebServiceUtils.EncryptArguments).
@@ -74,35 +24,31 @@ public class ReleaseAndUsersTests
         return new[] { parts[2], parts[1] };
     }
 
-    private static Tuple<int, string> Refuse(string operation)
-    {
-        return Tuple.Create(403, "refused");
-    }
-
     [Theory]
     [InlineData("release", "ReleaseKeyEx4")]
     [InlineData("validateAndActivate", "ValidateLicenseKeyEx")]
     public void RefusedJobReturnsTheErrorResponse(string job, string operation)
     {
-        var seen = new List<Tuple<string, XElement>>();
-        string url, response = null;
+        string response = null;
         bool result = true;
-        QlmLicense license = NewLicense();
-        using (Listen(seen, Refuse, out url))
+        QlmLicense license = TestLicense.New();
+        LocalServer.Request sent;
+        using (var server = new LocalServer())
         {
             switch (job)
             {
-                case "release": license.ReleaseLicense(url, Key, "PC-1", out response); result = false; break;
-                case "validateAndActivate": result = license.ValidateAndActivateLicenseOnServer(url, Key, "a@b.example", string.Empty, "PC-1", "PC-1", "5.0.00", string.Empty, string.Empty, EComputerType.Fixed, out response); break;
+                case "release": license.ReleaseLicense(server.ServiceUrl, Key, "PC-1", out response); result = false; break;
+                case "validateAndActivate": result = license.ValidateAndActivateLicenseOnServer(server.ServiceUrl, Key, "a@b.example", string.Empty, "PC-1", "PC-1", "5.0.00", string.Empty, string.Empty, EComputerType.Fixed, out response); break;
             }
+            sent = server.Posts.Single();
         }
 
         Assert.False(result);
-        Assert.Equal(operation, seen.Single().Item1);
+        Assert.Equal(operation, sent.Operation);
         Assert.Equal("ProtocolError", XDocument.Parse(response).Root.Element("webError").Value);
         // The requests that name the product send its id and version.
-        if (seen.Single().Item2.Descendants().Any(e => e.Name.LocalName == "productID"))
-            Assert.Equal(new[] { "8", "1", "0" }, new[] { "productID", "majorVersion", "minorVersion" }.Select(n => Arg(seen.Single().Item2, n)));
+        if (XDocument.Parse(sent.Body).Descendants().Any(e => e.Name.LocalName == "productID"))
+            Assert.Equal(new[] { TestLicense.ProductID.ToString(), "1", "0" }, new[] { "productID", "majorVersion", "minorVersion" }.Select(n => Arg(sent, n)));
     }
 
     // Deletes strip the hyphens of the key and encrypt it with the admin key (none is set here); a
@@ -113,24 +59,25 @@ public class ReleaseAndUsersTests
     [InlineData(true, true, "DeleteLicenseFromHistoryTable", "eActivationKey")]
     public void DeleteTakesTheOperationForTheKindOfKey(bool multipleActivationsKey, bool historyTable, string operation, string keyArgument)
     {
-        var seen = new List<Tuple<string, XElement>>();
-        string url, response;
-        using (Listen(seen, Refuse, out url))
-            Assert.False(NewLicense().DeleteLicense(url, Key, "PC-1", "CK", multipleActivationsKey, historyTable, out response));
+        string response;
+        using (var server = new LocalServer())
+        {
+            Assert.False(TestLicense.New().DeleteLicense(server.ServiceUrl, Key, "PC-1", "CK", multipleActivationsKey, historyTable, out response));
 
-        Assert.Equal(operation, seen.Single().Item1);
-        Assert.Equal(new[] { "A1B2C3D4E5F6", string.Empty }, Decrypt(Arg(seen.Single().Item2, keyArgument)));
+            Assert.Equal(operation, server.Posts.Single().Operation);
+            Assert.Equal(new[] { "A1B2C3D4E5F6", string.Empty }, Decrypt(Arg(server.Posts.Single(), keyArgument)));
+        }
     }
 
     [Fact]
     public void MultipleActivationsDeleteWithoutComputerIdSendsNothing()
     {
-        var seen = new List<Tuple<string, XElement>>();
-        string url, response;
-        using (Listen(seen, Refuse, out url))
-            Assert.False(NewLicense().DeleteLicense(url, Key, string.Empty, "CK", true, false, out response));
-
-        Assert.Empty(seen);
+        string response;
+        using (var server = new LocalServer())
+        {
+            Assert.False(TestLicense.New().DeleteLicense(server.ServiceUrl, Key, string.Empty, "CK", true, false, out response));
+            Assert.Empty(server.Posts);
+        }
         Assert.StartsWith("Computer-ID can only be deleted", response);
     }
 
@@ -139,16 +86,16 @@ public class ReleaseAndUsersTests
     [Fact]
     public void SoapFaultTakesTheOlderReleaseOperation()
     {
-        var seen = new List<Tuple<string, XElement>>();
-        string url, response;
-        using (Listen(seen, operation => operation == "ReleaseKeyEx4"
-            ? Tuple.Create(500, "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><soap:Fault><faultcode>soap:Client</faultcode><faultstring>Unknown operation</faultstring></soap:Fault></soap:Body></soap:Envelope>")
-            : Tuple.Create(200, "<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body><ReleaseKeyEx2Response xmlns=\"http://www.licensing.example/qlmweb\"><result>&lt;QlmLicense/&gt;</result></ReleaseKeyEx2Response></soap:Body></soap:Envelope>"), out url))
-            NewLicense().ReleaseLicense(url, Key, "PC-1", out response);
+        string response;
+        using (var server = new LocalServer(request => request.Operation == "ReleaseKeyEx4"
+            ? LocalServer.SoapFault : LocalServer.SoapReply(request, "<result>&lt;QlmLicense/&gt;</result>")))
+        {
+            TestLicense.New().ReleaseLicense(server.ServiceUrl, Key, "PC-1", out response);
 
-        Assert.Equal(new[] { "ReleaseKeyEx4", "ReleaseKeyEx2" }, seen.Select(r => r.Item1));
+            Assert.Equal(new[] { "ReleaseKeyEx4", "ReleaseKeyEx2" }, server.Posts.Select(r => r.Operation));
+            Assert.Equal(new[] { Key, TestLicense.CommunicationKey }, Decrypt(Arg(server.Posts[1], "eFieldValue")));
+        }
         Assert.Equal("<QlmLicense/>", response);
-        Assert.Equal(new[] { Key, "{ENCRYPTION-KEY-PLACEHOLDER}" }, Decrypt(Arg(seen[1].Item2, "eFieldValue")));
     }
 
     // The jobs behind the library's own licence check end there: its product has no key here.
@@ -168,13 +115,13 @@ public class ReleaseAndUsersTests
     [InlineData("licenseFile")]
     public void LibraryLicenceCheckRefusesBeforeAnyRequest(string job)
     {
-        var seen = new List<Tuple<string, XElement>>();
         string url, response, error;
-        QlmLicense license = NewLicense();
+        QlmLicense license = TestLicense.New();
         var customer = new QlmCustomerInfo("Name", "a@b.example", "", "", "", "", "", "", "", "", "", "", "", "", "", "", false);
         var organization = new QlmOrganizationInfo { OrganizationName = "Org" };
-        using (Listen(seen, Refuse, out url))
+        using (var server = new LocalServer())
         {
+            url = server.ServiceUrl;
             Assert.Throws<QlmException>(() =>
             {
                 switch (job)
@@ -194,40 +141,7 @@ public class ReleaseAndUsersTests
                     case "licenseFile": license.GetLicenseFile(url, Key, "CK", "PC-1", out response); break;
                 }
             });
+            Assert.Empty(server.Posts);
         }
-        Assert.Empty(seen);
-    }
-
-    [Fact]
-    public void ResponsesAreReadForTheQueries()
-    {
-        QlmLicense license = NewLicense();
-        string error;
-        Assert.Equal(3, license.GetRemainingActivationsFromResponse("<QlmLicense><availableLicenses>3</availableLicenses></QlmLicense>", "Activation error", -1, out error));
-        Assert.Equal(-1, license.GetRemainingActivationsFromResponse("<QlmLicense><errorMsg>No such key</errorMsg></QlmLicense>", "Activation error", -1, out error));
-        Assert.Equal("Activation error: No such key", error);
-        Assert.True(license.CanDeserializeLicense("<QlmLicense><activated>true</activated></QlmLicense>", "activated", false, out error));
-        Assert.False(license.CanDeserializeLicense("<QlmLicense><activated>false</activated></QlmLicense>", "activated", true, out error));
-
-        ILicenseInfo info = new LicenseInfo();
-        string message = string.Empty;
-        Assert.True(license.ParseResults("<QlmLicense><organizationID>12</organizationID><serverDate>2024-05-06 07:08:09</serverDate></QlmLicense>", ref info, ref message));
-        Assert.Equal(12, info.OrganizationID);
-        Assert.Equal(new DateTime(2024, 5, 6, 7, 8, 9), info.ServerDate);
-        Assert.Equal(-1, new LicenseInfo().OrganizationID);
-    }
-
-    [Fact]
-    public void ConversionsKeepTheServerRecords()
-    {
-        var organization = new QlmOrganizationInfo { OrganizationID = 4, OrganizationName = "Org", Domains = "b.example", PrimaryContactID = 5, SecondaryContactID = 6, OrganizationNotes = "n", UserGroupID = "g", AllowOrganizationUsersToAcquireLicenses = true };
-        IQlmOrganizationInfo back = QlmLicense.ConvertAspOrganizationInfo(QlmLicense.ConvertQlmOrganizationInfo(organization));
-        Assert.Equal(new object[] { 4, "Org", "b.example", 5, 6, "n", "g", true },
-            new object[] { back.OrganizationID, back.OrganizationName, back.Domains, back.PrimaryContactID, back.SecondaryContactID, back.OrganizationNotes, back.UserGroupID, back.AllowOrganizationUsersToAcquireLicenses });
-
-        LicenseInfo license = QlmLicense.ConvertLicenseInfo(new DorveTo.QlmAspService.LicenseInfo { activationDate = "2024-05-06 07:08:09", maintenanceRenewalDate = "2025-01-02", expiryDate = "2026-03-04 00:00:00", orderDate = "2023-01-01 10:00:00", avkey = Key, organizationID = 9 });
-        Assert.Equal(new[] { new DateTime(2024, 5, 6, 7, 8, 9), new DateTime(2025, 1, 2), new DateTime(2026, 3, 4), new DateTime(2023, 1, 1, 10, 0, 0) },
-            new[] { license.ActivationDate, license.MaintenanceRenewalDate, license.ExpiryDate, license.OrderDate });
-        Assert.Equal(9, license.OrganizationID);
     }
 }

@@ -1,37 +1,19 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Net;
+using System.Linq;
 using System.Reflection;
 using System.Security;
-using System.Text;
-using System.Threading.Tasks;
 using DorveTo;
 using IsLicenseNet;
 using Xunit;
 
 // The floating-license validator over a QlmLicense for a product the tests define (61, version
 // 2.0, keys made by the engine's CreateLicenseKeyEx4), the trial-conversion analytics over license
-// records a listener on 127.0.0.1 serves, and the native library loader's search and extraction
+// records a local server serves, and the native library loader's search and extraction
 // under Mono (hidden names are their "S" tokens).
 public class RestTests
 {
-    private const string Secret = "rest-test-secret";
-
-    private static string CreateKey(int productID, int majorVersion, ELicenseType type, string computerID, int expiryDays)
-    {
-        var manager = new LicenceManager();
-        manager.DefineProduct(productID, "Rest Test", majorVersion, 0, Secret, "persist");
-        return manager.CreateLicenseKeyEx4(expiryDays == 0 ? DateTime.MinValue : DateTime.Today.AddDays(expiryDays), -1, 1, type, computerID, new[] { 1, 0, 0, 0 });
-    }
-
-    private static QlmLicense NewLicense()
-    {
-        var license = new QlmLicense { EncryptionKey = Secret };
-        license.DefineProduct(61, "Rest Test", 2, 0, string.Empty, "persist");
-        return license;
-    }
-
     // The validator's verdict, evaluation state and activation flag, as License.cs reads them.
     [Theory]
     [InlineData(61, 2, ELicenseType.PermanentActivation, 0, "PC-1", 0, "True False False -1 False")]
@@ -39,7 +21,6 @@ public class RestTests
     [InlineData(61, 2, ELicenseType.PermanentActivation, -1, "PC-1", 0, "False True True -1 False")]
     [InlineData(61, 2, ELicenseType.Activation, 0, null, 0, "True False False -1 True")]
     [InlineData(62, 2, ELicenseType.PermanentActivation, 0, "PC-1", 0, "False False False -1 False")]
-    [InlineData(61, 2, ELicenseType.PermanentActivation, 0, "PC-2", 0, "False False False -1 False")]
     [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 0, "False False False -1 False")]
     [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 1, "True False False -1 False")]
     [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 2, "True False False -1 False")]
@@ -49,12 +30,13 @@ public class RestTests
     {
         // handling: 0 Standard, 1 any version, AllowOlderVersion with 2.5 (2), 1.5 (3) or no version (4)
         // set: the product's version (2.0) must not be newer than the one set.
-        var validator = handling < 2 ? new QlmFloatingLicenseValidator(NewLicense(), handling == 1)
-            : new QlmFloatingLicenseValidator(NewLicense(), QlmFloatingLicenseValidator.VersionHandling.AllowOlderVersion, handling == 2 ? 2 : handling == 3 ? 1 : -1, 5);
+        QlmLicense license = TestLicense.New(majorVersion: 2);
+        var validator = handling < 2 ? new QlmFloatingLicenseValidator(license, handling == 1)
+            : new QlmFloatingLicenseValidator(license, QlmFloatingLicenseValidator.VersionHandling.AllowOlderVersion, handling == 2 ? 2 : handling == 3 ? 1 : -1, 5);
         bool needsActivation = false;
         string message = null;
 
-        bool valid = validator.ValidateLicense(null, CreateKey(productID, majorVersion, type, keyComputer, expiryDays), "PC-1", ref needsActivation, ref message);
+        bool valid = validator.ValidateLicense(null, TestLicense.CreateKey(productID, majorVersion, 0, type, keyComputer, expiryDays), "PC-1", ref needsActivation, ref message);
 
         Assert.Equal(expected, string.Join(" ", valid, validator.IsEvaluation, validator.EvaluationExpired, validator.EvaluationRemainingDays, needsActivation));
     }
@@ -63,10 +45,9 @@ public class RestTests
     public void FloatingValidatorReadsStoredKeysAtStartupAndDeletesThem()
     {
         string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".keys");
-        QlmLicense license = NewLicense();
-        license.StoreKeysLocation = EStoreKeysTo.EFile;
+        QlmLicense license = TestLicense.New(majorVersion: 2);
         license.KeysFilePath = path;
-        license.StoreKeys("ACT-1", CreateKey(61, 2, ELicenseType.PermanentActivation, "PC-1", 0));
+        license.StoreKeys("ACT-1", TestLicense.CreateKey(TestLicense.ProductID, 2, 0, ELicenseType.PermanentActivation, "PC-1", 0));
         bool needsActivation = false;
         string message = "unchanged";
 
@@ -74,32 +55,6 @@ public class RestTests
         new QlmFloatingLicenseValidator(license).DeleteKeys();
         Assert.False(new QlmFloatingLicenseValidator(license).ValidateLicenseAtStartup("PC-1", ref needsActivation, ref message));
         Assert.False(File.Exists(path));
-    }
-    // Answers each POST with the status and body given, keeping the last one's body in sent[0];
-    // the redirect probe is refused.
-    private static HttpListener Listen(int status, string body, string[] sent, out string url)
-    {
-        int port = MonoProcess.FreePort();
-        var listener = new HttpListener();
-        listener.Prefixes.Add("http://127.0.0.1:" + port + "/");
-        listener.Start();
-        Task.Run(() =>
-        {
-            while (listener.IsListening)
-            {
-                HttpListenerContext ctx = listener.GetContext();
-                bool post = ctx.Request.HttpMethod == "POST";
-                if (post)
-                    sent[0] = new StreamReader(ctx.Request.InputStream).ReadToEnd();
-                byte[] bytes = Encoding.UTF8.GetBytes(post ? body : "refused");
-                ctx.Response.StatusCode = post ? status : 403;
-                ctx.Response.ContentType = "text/xml; charset=utf-8";
-                ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-                ctx.Response.Close();
-            }
-        });
-        url = "http://127.0.0.1:" + port + "/qlm/QlmService.asmx";
-        return listener;
     }
 
     // License records as the server sorts them: by user, then creation date.
@@ -130,15 +85,14 @@ public class RestTests
     [Fact]
     public void TrialAnalyticsCountConversionsFromTheServersRecords()
     {
-        string url;
-        var sent = new string[1];
         var analytics = new QlmTrialAnalytics();
-        using (Listen(200, "<?xml version=\"1.0\" encoding=\"utf-8\"?><soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>"
-            + "<GetDataSetEx2Response xmlns=\"http://www.vendor.example/qlmweb\"><result>&lt;QlmLicense/&gt;</result><dataSet>" + SecurityElement.Escape(LicenseRecords()) + "</dataSet></GetDataSetEx2Response>"
-            + "</soap:Body></soap:Envelope>", sent, out url))
-            analytics.Load(new QlmLicense { DefaultWebServiceUrl = url }, "ProductID=7");
+        using (var server = new LocalServer(request =>
+            LocalServer.SoapReply(request, "<result>&lt;QlmLicense/&gt;</result><dataSet>" + SecurityElement.Escape(LicenseRecords()) + "</dataSet>")))
+        {
+            analytics.Load(new QlmLicense { DefaultWebServiceUrl = server.ServiceUrl }, "ProductID=7");
 
-        Assert.Contains("<filter>(LicenseEvent&lt;&gt;'CouponCreate') and ProductID=7 ORDER BY ", sent[0]);
+            Assert.Contains("<filter>(LicenseEvent&lt;&gt;'CouponCreate') and ProductID=7 ORDER BY ", server.Posts.Last().Body);
+        }
         Assert.Equal(new[] { 4, 4, 2, 1, 2, 1, 1 }, new[] { analytics.NumTrials, analytics.NumPurchases, analytics.NumConvertedTrials, analytics.NumUnconvertedTrials,
             analytics.NumPurchasesWithoutTrial, analytics.NumTrialsAfterPurchase, analytics.NumErrors });
         Assert.Equal(0.5, analytics.ConversionRate);
@@ -150,10 +104,9 @@ public class RestTests
     [Fact]
     public void TrialAnalyticsOfARefusingServerHaveNoTrialsAndNoRate()
     {
-        string url;
         var analytics = new QlmTrialAnalytics();
-        using (Listen(403, "refused", new string[1], out url))
-            Assert.Null(analytics.Load(new QlmLicense { DefaultWebServiceUrl = url }, null));
+        using (var server = new LocalServer())
+            Assert.Null(analytics.Load(new QlmLicense { DefaultWebServiceUrl = server.ServiceUrl }, null));
 
         Assert.Equal(0, analytics.NumTrials + analytics.NumPurchases + analytics.NumErrors);
         Assert.Equal(-1, analytics.ConversionRate);

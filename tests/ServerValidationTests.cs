@@ -13,7 +13,7 @@ using Xunit;
 
 // Server-side validation, days offline, the offline-period timer, checkout, archive, analytics,
 // running instances and key deletion, on a license set up as License.cs sets it up, against a
-// listener that refuses every request. Mono reads HOME once per process, so the registry of the
+// local server that refuses every request. Mono reads HOME once per process, so the registry of the
 // test process is the user's: each test's product has a name of its own, and its key is deleted.
 public class ServerValidationTests : IDisposable
 {
@@ -21,7 +21,8 @@ public class ServerValidationTests : IDisposable
 
     private QlmLicense NewLicense()
     {
-        QlmLicense license = GateSetup.NewLicense();
+        // A product name of its own, for a registry path of its own.
+        QlmLicense license = TestLicense.New("Test " + Guid.NewGuid().ToString("N"));
         licenses.Add(license);
         return license;
     }
@@ -38,12 +39,9 @@ public class ServerValidationTests : IDisposable
         }
     }
 
-    // An activation key of the tests' product, made by the library's own CreateLicenseKeyEx4.
     private static string ActivationKey()
     {
-        var manager = new LicenceManager();
-        manager.DefineProduct(61, "Gate Test", 1, 0, GateSetup.Secret, "{gate-test}");
-        return manager.CreateLicenseKeyEx4(DateTime.MinValue, -1, 1, ELicenseType.Activation, null, new[] { 1, 0, 0, 0 });
+        return TestLicense.CreateKey(TestLicense.ProductID, 1, 0, ELicenseType.Activation, null, 0);
     }
 
     private static bool Validate(QlmLicense license, string url, string activationKey, out EServerErrorCode code, out string message)
@@ -55,12 +53,12 @@ public class ServerValidationTests : IDisposable
     [Fact]
     public void UnreachableServerPassesWithinTheOfflineLimitAndFailsBeyondIt()
     {
-        var seen = new List<string>();
-        string url, message;
+        string message;
         EServerErrorCode code;
         QlmLicense license = NewLicense();
-        using (GateSetup.Refuse(seen, out url))
+        using (var server = new LocalServer())
         {
+            string url = server.ServiceUrl;
             Assert.True(Validate(license, url, ActivationKey(), out code, out message));
             Assert.Equal(EServerErrorCode.NoError, code);
             Assert.Contains("not enabled", message);
@@ -70,7 +68,7 @@ public class ServerValidationTests : IDisposable
             Assert.Equal(Resources.Res_ValidateOnServer_NoActivationKey, message);
             Assert.False(Validate(license, url, "NOT-A-KEY", out code, out message));
             Assert.Equal(EServerErrorCode.License_NotValid, code);
-            Assert.Empty(seen);
+            Assert.Empty(server.Posts);
 
             Assert.True(Validate(license, url, ActivationKey(), out code, out message));
             Assert.Equal(EServerErrorCode.ConnectionToServer_Failed, code);
@@ -78,8 +76,8 @@ public class ServerValidationTests : IDisposable
             license.MaxDaysOffline = 0;
             Assert.False(Validate(license, url, ActivationKey(), out code, out message));
             Assert.Equal(EServerErrorCode.ConnectionToServer_MaxDaysOfflineExceeded, code);
+            Assert.Contains(server.Posts, request => request.Operation == "Ping");
         }
-        Assert.Contains(seen, action => action.EndsWith("/Ping"));
     }
 
     [Fact]
@@ -93,8 +91,6 @@ public class ServerValidationTests : IDisposable
     [Fact]
     public void TimerFiresTheOfflinePeriodEventWithTheKeyToRenew()
     {
-        var seen = new List<string>();
-        string url;
         string key = ActivationKey();
         QlmLicense license = NewLicense();
         var events = new List<OfflinePeriodExceeded_EventArgs>();
@@ -106,9 +102,9 @@ public class ServerValidationTests : IDisposable
             license.MaxDaysOffline = 0;
             license.OfflinePeriodExceededAction = EOfflinePeriodExceededAction.FireEvent;
             license.offlinePeriodExceededDelegate = (sender, e) => events.Add(e);
-            using (GateSetup.Refuse(seen, out url))
+            using (var server = new LocalServer())
             {
-                license.DefaultWebServiceUrl = url;
+                license.DefaultWebServiceUrl = server.ServiceUrl;
                 license.QlmTimerEvent(null);
             }
         }
@@ -124,11 +120,11 @@ public class ServerValidationTests : IDisposable
     [Fact]
     public void ServerCallsReturnTheRefusalAsAnErrorResponse()
     {
-        var seen = new List<string>();
-        string url, response, error;
+        string response, error;
         QlmLicense license = NewLicense();
-        using (GateSetup.Refuse(seen, out url))
+        using (var server = new LocalServer())
         {
+            string url = server.ServiceUrl;
             license.ArchiveLicenses(url, "KEY-1;KEY-2", false, false, 0, DateTime.MinValue, DateTime.MaxValue, true, out response);
             Assert.Equal("ProtocolError", XDocument.Parse(response).Root.Element("webError").Value);
 
@@ -142,27 +138,26 @@ public class ServerValidationTests : IDisposable
             Assert.False(license.Login(url, "user", "password", out error));
             Assert.False(license.MobileAppLogin(url, "user", "password", "device-1", "Device", false, out token, out error, out code));
             Assert.Equal(EServerErrorCode.ConnectionToServer_Error, code);
+            Assert.Equal(new[] { "ArchiveLicenses", "CheckOut", "SetServerProperty", "Login", "MobileAppLogin" }, server.Posts.Select(request => request.Operation));
         }
-        Assert.Equal(new[] { "ArchiveLicenses", "CheckOut", "SetServerProperty", "Login", "MobileAppLogin" }, seen.Select(action => action.Substring(action.LastIndexOf('/') + 1)).ToArray());
     }
 
     [Fact]
     public void UsageTheServerRefusesIsKeptForTheNextPublication()
     {
-        var seen = new List<string>();
-        string url, result = string.Empty;
+        string result = string.Empty;
         QlmLicense license = NewLicense();
         license.PublishAnalytics = true;
-        using (GateSetup.Refuse(seen, out url))
+        using (var server = new LocalServer())
         {
-            license.DefaultWebServiceUrl = url;
+            license.DefaultWebServiceUrl = server.ServiceUrl;
             license.PublishAnalyticsToServer("KEY-1", "COMPUTER-KEY", "PC-1", null, null, null);
             Assert.NotEqual(string.Empty, license.Analytics.GetUnpublishedUsage(ref result));
 
             license.UnpublishAnalyticsFromServer();
+            Assert.Contains(server.Posts, request => request.Operation == "AnalyticsAddInstallEx");
         }
         Assert.Equal(string.Empty, license.Analytics.GetUnpublishedUsage(ref result));
-        Assert.Contains(seen, action => action.EndsWith("/AnalyticsAddInstallEx"));
     }
 
     [Theory]
@@ -197,7 +192,7 @@ public class RunningInstancesTests
     [Fact]
     public void RunningInstancesIncludeThisProcess()
     {
-        Process[] instances = GateSetup.NewLicense().GetRunningInstances();
+        Process[] instances = TestLicense.New().GetRunningInstances();
         Assert.Contains(instances, process => process.Id == Process.GetCurrentProcess().Id);
     }
 }

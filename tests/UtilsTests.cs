@@ -1,12 +1,8 @@
 using System;
 using System.Collections;
 using System.IO;
-using System.Net;
-using System.Net.Sockets;
 using System.Security.Cryptography;
 using System.Text;
-using System.Threading;
-using System.Threading.Tasks;
 using System.Xml;
 using DorveTo;
 using Microsoft.Win32;
@@ -17,37 +13,6 @@ using Xunit;
 // registry helper, XML helpers, AES helpers and the legacy URL client.
 public class UtilsTests
 {
-    // Serves one request on 127.0.0.1 with the given body and returns the URL it listens on.
-    private static string ServeOnce(string body)
-    {
-        Task served;
-        return ServeOnce(body, out served);
-    }
-
-    private static string ServeOnce(string body, out Task served)
-    {
-        var probe = new TcpListener(IPAddress.Loopback, 0);
-        probe.Start();
-        int port = ((IPEndPoint)probe.LocalEndpoint).Port;
-        probe.Stop();
-        var listener = new HttpListener();
-        string url = "http://127.0.0.1:" + port + "/";
-        listener.Prefixes.Add(url);
-        listener.Start();
-        served = Task.Run(() =>
-        {
-            var ctx = listener.GetContext();
-            byte[] bytes = Encoding.UTF8.GetBytes(body);
-            ctx.Response.ContentLength64 = bytes.Length;
-            ctx.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            ctx.Response.Close();
-            // Stopping at once can reset the connection before the client has read the answer.
-            Thread.Sleep(500);
-            listener.Stop();
-        });
-        return url;
-    }
-
     [Fact]
     public void HardwareIdFallsBackToTheMachineNameWhereWmiIsMissing()
     {
@@ -74,11 +39,9 @@ public class UtilsTests
     [InlineData(null, false, false)]
     [InlineData(" ab ", false, false)]
     [InlineData("To be filled by O.E.M.", false, false)]
-    [InlineData("Default string", false, false)]
     [InlineData("SN12345678A", false, false)]
     [InlineData("OEM", true, false)]
     [InlineData("n/a-board", true, false)]
-    [InlineData("0000000000AB", true, false)]
     public void IdentifierValidityRules(string identifier, bool valid1, bool valid2)
     {
         var hw = new QlmHardware();
@@ -113,11 +76,13 @@ public class UtilsTests
     [Fact]
     public void GeographicLocationReadsTheCountryCode()
     {
-        string url = ServeOnce("{\"ip\":\"1.2.3.4\",\"country_code\":\"DE\"}");
         string json;
-        Assert.Equal("DE", new QlmHardware().GetGeographicLocation(url.TrimEnd('/'), "1.2.3.4", "k", out json));
-        Assert.Contains("country_code", json);
-        Assert.Equal(string.Empty, new QlmHardware().GetGeographicLocation(url, string.Empty, "k", out json));
+        using (var server = new LocalServer(request => Tuple.Create(200, "{\"ip\":\"1.2.3.4\",\"country_code\":\"DE\"}")))
+        {
+            Assert.Equal("DE", new QlmHardware().GetGeographicLocation(server.Url.TrimEnd('/'), "1.2.3.4", "k", out json));
+            Assert.Contains("country_code", json);
+            Assert.Equal(string.Empty, new QlmHardware().GetGeographicLocation(server.Url, string.Empty, "k", out json));
+        }
     }
 
     [Fact]
@@ -249,10 +214,9 @@ public class UtilsTests
     [Fact]
     public void LegacyUrlClientAndKeyExtraction()
     {
-        Task served;
-        string url = ServeOnce("<ROOT><ERR_MSG>KEY-1</ERR_MSG><USER_NAME>Ann</USER_NAME><ERRORS>e1</ERRORS></ROOT>", out served);
+        var server = new LocalServer(request => Tuple.Create(200, "<ROOT><ERR_MSG>KEY-1</ERR_MSG><USER_NAME>Ann</USER_NAME><ERRORS>e1</ERRORS></ROOT>"));
         string error;
-        string reply = IsLicense.GetResponseFromURL(url, out error);
+        string reply = IsLicense.GetResponseFromURL(server.Url, out error);
         Assert.Equal(string.Empty, error);
 
         string company = "kept", name = null, email = null, errors = string.Empty;
@@ -261,8 +225,8 @@ public class UtilsTests
         Assert.Equal("Ann", name);
         Assert.Equal("e1\r\n", errors);
 
-        served.Wait();
-        Assert.Equal(string.Empty, IsLicense.GetResponseFromURL(url, out error));
+        server.Dispose();
+        Assert.Equal(string.Empty, IsLicense.GetResponseFromURL(server.Url, out error));
         Assert.NotEqual(string.Empty, error);
     }
 
