@@ -1,7 +1,6 @@
 using System;
 using System.Net;
 using System.Text;
-using System.Xml;
 using DorveTo.QlmAspService;
 using Microsoft.Win32;
 
@@ -129,7 +128,7 @@ namespace DorveTo
             {
                 return false;
             }
-            installID = ReadResponseValue(response, InstallIDValueName);
+            installID = QlmLicense.ReadResponseNode(response, InstallIDValueName);
             return !string.IsNullOrEmpty(installID);
         }
 
@@ -186,22 +185,6 @@ namespace DorveTo
             {
                 errorMessage += ex.Message;
                 return null;
-            }
-        }
-
-        private static string ReadResponseValue(string response, string name)
-        {
-            try
-            {
-                XmlDocument doc = new XmlDocument();
-                doc.XmlResolver = null;
-                doc.LoadXml(response);
-                XmlNode node = doc.SelectSingleNode("//" + name);
-                return node == null ? string.Empty : node.InnerText;
-            }
-            catch (XmlException)
-            {
-                return string.Empty;
             }
         }
 

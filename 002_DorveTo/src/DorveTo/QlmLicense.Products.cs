@@ -145,7 +145,7 @@ namespace DorveTo
             return Resources.Res_ExceptionContactingLicenseServer;
         }
 
-        private string HandleWebException(string message, WebException ex, string webServiceUrl)
+        internal string HandleWebException(string message, WebException ex, string webServiceUrl)
         {
             return ConstructErrorResponse(message, ex, webServiceUrl);
         }

@@ -50,14 +50,11 @@ namespace DorveTo
         /// <summary>
         /// The text of the first element of that name in a server response; empty when none.
         /// </summary>
-        private static string ReadResponseNode(string response, string name)
+        internal static string ReadResponseNode(string response, string name)
         {
             try
             {
-                XmlDocument doc = new XmlDocument();
-                doc.XmlResolver = null;
-                doc.LoadXml(response);
-                XmlNode node = doc.SelectSingleNode("//" + name);
+                XmlNode node = LoadResponse(response).SelectSingleNode("//" + name);
                 return node == null ? string.Empty : node.InnerText;
             }
             catch (XmlException)
@@ -104,10 +101,7 @@ namespace DorveTo
             {
                 return null;
             }
-            ILicenseInfo licenseInfo = new LicenseInfo();
-            licenseInfo.ActivationKey = activationKey;
-            licenseInfo.ComputerKey = ReadResponseNode(dataSet, "ComputerKey");
-            return licenseInfo;
+            return ConvertDataSetToLicenseInfo(activationKey, response, dataSet, ExtendedLicenseInformation.Basic);
         }
 
         /// <summary>

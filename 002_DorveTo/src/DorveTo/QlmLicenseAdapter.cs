@@ -1,6 +1,5 @@
 using System;
 using System.Net;
-using System.Xml;
 using DorveTo.QlmAspService;
 
 namespace DorveTo
@@ -21,31 +20,19 @@ namespace DorveTo
         }
 
         /// <summary>
-        /// A license response holding the message, the exception's details and, for a
-        /// WebException, its status, and the URL; its error code is 100.
+        /// The license's error response (ConstructErrorResponse) for the message, the exception and
+        /// the URL; the details of an exception other than a WebException go with the message.
         /// </summary>
         public static string ReturnWebServiceException(QlmLicense license, string message, Exception ex, string webServiceUrl)
         {
+            Logger.WriteLog(1, 0, QlmLicense.THIS_MODULE, message + (ex == null ? string.Empty : ex.Message) + QlmConstants.ST_WebService + webServiceUrl);
             WebException webEx = ex as WebException;
-            string text = message;
-            if (ex != null)
+            if (ex != null && webEx == null)
             {
-                text += ExceptionUtils.GetExceptionDetails(ex) + Environment.NewLine + (webEx != null ? webEx.Status + Environment.NewLine : string.Empty);
+                message += ExceptionUtils.GetExceptionDetails(ex) + Environment.NewLine;
             }
-            text += QlmConstants.ST_WebService + webServiceUrl;
-            Logger.WriteLog(1, 0, QlmLicense.THIS_MODULE, text);
-
-            XmlDocument doc = new XmlDocument();
-            doc.AppendChild(doc.CreateXmlDeclaration("1.0", "utf-8", null));
-            XmlElement root = doc.CreateElement(QlmConstants.ST_ELicenseResponse);
-            doc.AppendChild(root);
-            root.AppendChild(doc.CreateElement(QlmConstants.ST_ErrorMessage)).InnerText = text;
-            root.AppendChild(doc.CreateElement(QlmConstants.ST_ErrorCode)).InnerText = "100";
-            if (webEx != null)
-            {
-                root.AppendChild(doc.CreateElement(QlmConstants.ST_WebErrorCode)).InnerText = webEx.Status.ToString();
-            }
-            return doc.OuterXml;
+            // The response reads nothing of the license it is built by.
+            return (license ?? new QlmLicense()).HandleWebException(message, webEx, webServiceUrl);
         }
 
         public static void LogMessage(QlmLicense license, string message)
