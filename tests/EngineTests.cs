@@ -28,6 +28,7 @@ public class EngineTests
         QlmLicense license = Validate(TestLicense.CreateKey(productID, majorVersion, 3, type, keyComputer, expiryDays), computerID);
 
         int status = (int)license.GetStatus();
+        Assert.Equal(expiryDays == 0 ? DateTime.MinValue : DateTime.Today.AddDays(expiryDays), license.ExpiryDate);
         Assert.Equal((int)expected, status & (int)expected);
         bool accepted = (status & (8 | 16 | 32 | 64 | 256)) == 0;
         Assert.Equal(expected == ELicenseStatus.EKeyPermanent || expected == ELicenseStatus.EKeyDemo || expected == ELicenseStatus.EKeyNeedsActivation, accepted);
@@ -36,6 +37,7 @@ public class EngineTests
             Assert.Equal(type, license.LicenseType);
             Assert.Equal(new[] { 5, 0, 0, 9 }, new[] { license.GetFeatures(0), license.GetFeatures(1), license.GetFeatures(2), license.GetFeatures(3) });
             Assert.Equal(expiryDays > 0 ? expiryDays : -1, license.DaysLeft);
+            Assert.Equal(1, license.NumberOfLicenses);
         }
     }
 

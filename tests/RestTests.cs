@@ -24,15 +24,15 @@ public class RestTests
     [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 0, "False False False -1 False")]
     [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 1, "True False False -1 False")]
     [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 2, "True False False -1 False")]
+    [InlineData(61, 9, ELicenseType.PermanentActivation, 0, "PC-1", 2, "False False False -1 False")]
     [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 3, "False False False -1 False")]
-    [InlineData(61, 1, ELicenseType.PermanentActivation, 0, "PC-1", 4, "False False False -1 False")]
     public void FloatingValidatorJudgesKeys(int productID, int majorVersion, ELicenseType type, int expiryDays, string keyComputer, int handling, string expected)
     {
-        // handling: 0 Standard, 1 any version, AllowOlderVersion with 2.5 (2), 1.5 (3) or no version (4)
-        // set: the product's version (2.0) must not be newer than the one set.
+        // handling: 0 Standard, 1 any version, AllowOlderVersion with 2.5 (2) or no version (3)
+        // set: the key's version must not be newer than the one set.
         QlmLicense license = TestLicense.New(majorVersion: 2);
         var validator = handling < 2 ? new QlmFloatingLicenseValidator(license, handling == 1)
-            : new QlmFloatingLicenseValidator(license, QlmFloatingLicenseValidator.VersionHandling.AllowOlderVersion, handling == 2 ? 2 : handling == 3 ? 1 : -1, 5);
+            : new QlmFloatingLicenseValidator(license, QlmFloatingLicenseValidator.VersionHandling.AllowOlderVersion, handling == 2 ? 2 : -1, 5);
         bool needsActivation = false;
         string message = null;
 

@@ -162,12 +162,12 @@ namespace DorveTo
 
     internal static class os
     {
-        public static int jxr(QlmLicense license) { return license.MajorVersion; }
+        public static int jxr(QlmLicense license) { return license.netLicenseMgr.KeyMajorVersion; }
     }
 
     internal static class ot
     {
-        public static int jxt(QlmLicense license) { return license.MinorVersion; }
+        public static int jxt(QlmLicense license) { return license.netLicenseMgr.KeyMinorVersion; }
     }
 
     internal static class kq

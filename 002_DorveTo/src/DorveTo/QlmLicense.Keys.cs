@@ -11,7 +11,7 @@ namespace DorveTo
         private const string ComputerKeyValueName = "ComputerKey";
 
         // The key engine: every local validation is handed on to it.
-        private LicenceManager netLicenseMgr = new LicenceManager();
+        internal LicenceManager netLicenseMgr = new LicenceManager();
         private string productName;
 
         public QlmLicense()

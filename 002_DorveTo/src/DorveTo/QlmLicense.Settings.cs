@@ -75,7 +75,10 @@ namespace DorveTo
         public int Duration { get; set; }
 
         /// <summary>Expiry date of the validated license.</summary>
-        public DateTime ExpiryDate { get; set; }
+        public DateTime ExpiryDate
+        {
+            get { return netLicenseMgr.ExpirationDate; }
+        }
 
         /// <summary>
         /// The license server's URL, used by every call given an empty URL.

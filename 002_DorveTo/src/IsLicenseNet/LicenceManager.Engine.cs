@@ -67,6 +67,11 @@ namespace IsLicenseNet
 			}
 		}
 
+		/// <summary>The version the latest validated key was made for.</summary>
+		internal int KeyMajorVersion { get; private set; }
+
+		internal int KeyMinorVersion { get; private set; }
+
 		public DateTime ExpirationDate
 		{
 			get
@@ -110,6 +115,8 @@ namespace IsLicenseNet
 			string encryptionKey, string computerID, bool skipExpiryValidation)
 		{
 			this.SetStatusFlag((int)ELicenseStatus.EKeyProductInvalid, licEngine.ProductID != productID);
+			this.KeyMajorVersion = licEngine.MajorVersion;
+			this.KeyMinorVersion = licEngine.MinorVersion;
 			this.SetStatusFlag((int)ELicenseStatus.EKeyVersionInvalid, licEngine.MajorVersion != majorVersion || licEngine.MinorVersion != minorVersion);
 			this.SetStatusFlag((int)ELicenseStatus.EKeyMachineInvalid, !licEngine.IsValid());
 			this.expiryDate = licEngine.ExpirationDate;

@@ -104,6 +104,8 @@ public class LicenseEngine : LicenseEngineBase
 
     public override DateTime ExpirationDate => new DateTime(values[3] * TimeSpan.TicksPerDay);
 
+    public override int NumberOfLicenses => values[4];
+
     private static byte[] MachineHash(string computerID)
     {
         byte[] hash = new byte[12];

@@ -7,7 +7,8 @@ namespace QLM.Internal
     {
         DoNothing = 0,
         ExitApp = 1,
-        ExitProcess = 2,
+        // Ends the process with exit code 4; one action under two names.
+        ExitProcess = ExitApp,
         ThrowException = 3,
         FireEvent = 4
     }
