@@ -6,7 +6,7 @@ using DorveTo;
 using DorveTo.QlmWebService;
 using Xunit;
 
-// The server-side extensions and the communication settings (issue 9), against a local server
+// The server-side extensions and the communication settings, against a local server
 // that refuses every request as the license server's stand-in does, or answers as a test sets it.
 public class ExtensionsTests
 {

@@ -70,6 +70,10 @@ public class JsonTests
             Assert.NotEmpty(server.Requests);
             Assert.Contains("\"eEmail\":\"e@x\",\"prodId\":43,\"majorVersion\":1,\"minorVersion\":0,\"features\":[]", server.Requests.Last().Body);
             Assert.EndsWith("CreateActivationKeyEx2", server.Requests.Last().Target);
+            var args = new QlmArguments();
+            args.Add("arg-name", "arg-value", 0);
+            Assert.Throws<WebException>(() => license.CreateActivationKeyFromArgs(server.Url, "e@x", args));
+            Assert.Contains("\"Name\":\"arg-name\",\"Value\":\"arg-value\"", server.Requests.Last().Body);
         }
     }
 

@@ -96,7 +96,7 @@ public class RestTests
         Assert.Equal(new[] { 4, 4, 2, 1, 2, 1, 1 }, new[] { analytics.NumTrials, analytics.NumPurchases, analytics.NumConvertedTrials, analytics.NumUnconvertedTrials,
             analytics.NumPurchasesWithoutTrial, analytics.NumTrialsAfterPurchase, analytics.NumErrors });
         Assert.Equal(0.5, analytics.ConversionRate);
-        Assert.Equal(new[] { 7, 10 }, new[] { analytics.AverageConversionPeriod, analytics.MaxConversionPeriod });
+        Assert.Equal(new[] { 7, 10, 4 }, new[] { analytics.AverageConversionPeriod, analytics.MaxConversionPeriod, analytics.MinConversionPeriod });
         Assert.Equal(new[] { 4, 1, 3 }, new[] { analytics.ConvertedTrials.Rows.Count, analytics.UnConvertedTrials.Rows.Count, analytics.PurchasesWithoutTrial.Rows.Count });
         Assert.Contains("ann, LicenseCreate, ", analytics.AnalysisReport);
     }

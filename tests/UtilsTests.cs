@@ -181,14 +181,14 @@ public class UtilsTests
         try
         {
             string input = Path.Combine(dir, "data.xml");
-            File.WriteAllText(input, "<root><r id='1'/><r id='2'/><r id='3'/><r id='4'/><r id='5'/></root>");
+            File.WriteAllText(input, "<root><r id='1'/><r id='2'/><r id='3'/><r id='4'/><r id='5'><c>five</c></r></root>");
             string error = null;
             var files = IsXmlArgument.SplitXmlFile(input, "r", 2, ref error);
             Assert.Equal(string.Empty, error);
             Assert.Equal(new[] { "data_1.xml", "data_2.xml", "data_3.xml" }, files.ConvertAll(Path.GetFileName).ToArray());
             var last = new XmlDocument();
             last.Load(files[2]);
-            Assert.Equal("5", last.SelectSingleNode("/XmlFragments/Batch/r/@id").Value);
+            Assert.Equal("<r id=\"5\"><c>five</c></r>", last.SelectSingleNode("/XmlFragments/Batch/r").OuterXml);
         }
         finally
         {

@@ -320,7 +320,7 @@ namespace DorveTo
                 XmlNode newNode = doc.ReadNode(inner);
 
                 if (newNode != null)
-                    node.InnerXml = newNode.OuterXml;
+                    node.InnerXml = newNode.InnerXml;
             }
 
             return node;

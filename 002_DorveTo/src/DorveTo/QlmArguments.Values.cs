@@ -16,6 +16,18 @@ namespace DorveTo
             get { return arguments.Count; }
         }
 
+        /// <summary>The arguments as the JSON body carries them.</summary>
+        public QlmArgument[] ArgumentList
+        {
+            get { return arguments.ToArray(); }
+        }
+
+        public void Add(string name, string value, int passingMode)
+        {
+            arguments.Add(new QlmArgument(name, value));
+            passingModes.Add(passingMode);
+        }
+
         public string GetArgumentName(int index)
         {
             return arguments[index].Name;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
+using System.Linq;
 using static DorveTo.QlmAnalytics;
 
 namespace DorveTo
@@ -280,7 +281,8 @@ namespace DorveTo
                     {
                         _maxConversionPeriod = dtPeriod;
                     }
-                    else if (dtPeriod <= _minConversionPeriod)
+                    // The first usable period sets the minimum; later ones only lower it.
+                    if (dtPeriod < _minConversionPeriod || trialConversions.Count(info => info.ConversionPeriod != -1) == 1)
                     {
                         _minConversionPeriod = dtPeriod;
                     }
