@@ -138,6 +138,18 @@ public class ProgramTests
         }
     }
 
+    // The host closing the connection (the end of standard input) ends it too.
+    [Fact]
+    public void ClosedConnectionEndsTheProgram()
+    {
+        using (MonoProcess program = StartProgram(NewHome()))
+        {
+            program.WaitFor("waiting for requests");
+            program.Process.StandardInput.Close();
+            Assert.True(program.Process.WaitForExit(30000));
+        }
+    }
+
     // An activation key goes to both server URLs of License.cs, through http_proxy. The stand-in
     // refuses each request (the https URL reaches it as a CONNECT to its host); with nothing
     // listening (a port held by a socket that does not listen) the connection fails. Either way

@@ -48,6 +48,7 @@ namespace BackgroundProcess
             connection.AppServiceName = "CommunicationService";
             connection.PackageFamilyName = Windows.ApplicationModel.Package.Current.Id.FamilyName;
             connection.RequestReceived += Connection_RequestReceived;
+            connection.ServiceClosed += (s, e) => mSync.Set();
 
             AppServiceConnectionStatus status = await connection.OpenAsync();
             switch (status)
@@ -77,6 +78,10 @@ namespace BackgroundProcess
                     Console.ForegroundColor = ConsoleColor.Red;
                     Console.WriteLine("An unkown error occurred while we were trying to open an AppServiceConnection.");
                     break;
+            }
+            if (status != AppServiceConnectionStatus.Success)
+            {
+                mSync.Set();
             }
 
 

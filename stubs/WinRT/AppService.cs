@@ -1,7 +1,8 @@
 // Stand-in for the Windows app-service host (Windows.ApplicationModel.AppService), which exists only
 // inside a packaged Windows app. Opening the connection starts reading requests from standard input,
 // one per line as key=value; each line is raised through RequestReceived as a ValueSet holding that
-// one entry. A response's entries are written to standard output as key=value.
+// one entry. A response's entries are written to standard output as key=value. The end of standard
+// input is the host closing the connection: ServiceClosed is raised.
 using System;
 using System.Threading;
 using System.Threading.Tasks;
@@ -32,6 +33,8 @@ namespace Windows.ApplicationModel.AppService
 
         public event TypedEventHandler<AppServiceConnection, AppServiceRequestReceivedEventArgs> RequestReceived;
 
+        public event TypedEventHandler<AppServiceConnection, AppServiceClosedEventArgs> ServiceClosed;
+
         public Task<AppServiceConnectionStatus> OpenAsync()
         {
             Thread reader = new Thread(ReadRequests);
@@ -54,7 +57,12 @@ namespace Windows.ApplicationModel.AppService
                 message.Add(line.Substring(0, separator), line.Substring(separator + 1));
                 RequestReceived?.Invoke(this, new AppServiceRequestReceivedEventArgs(new AppServiceRequest(message)));
             }
+            ServiceClosed?.Invoke(this, new AppServiceClosedEventArgs());
         }
+    }
+
+    public sealed class AppServiceClosedEventArgs
+    {
     }
 
     public sealed class AppServiceRequestReceivedEventArgs
