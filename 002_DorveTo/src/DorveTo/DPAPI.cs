@@ -157,7 +157,7 @@ namespace DorveTo
                 cleartext_blob1.Size = buffer5.Length;
 
                 // Unmanaged buffers for the clear text and entropy are allocated with
-                // AllocHGlobal; only the output blob is released below.
+                // AllocHGlobal and released with FreeHGlobal below.
                 cleartext_blob1.Data = Marshal.AllocHGlobal(cleartext_blob1.Size);
 
 
@@ -196,6 +196,8 @@ namespace DorveTo
                 // The output buffer is allocated by the system call and must be released with
                 // LocalFree, not FreeHGlobal.
                 NativeMethods.LocalFree(encrypted_blob3.Data);
+                Marshal.FreeHGlobal(cleartext_blob1.Data);
+                Marshal.FreeHGlobal(entropy_blob2.Data);
             }
             if (buffer1 != null)
             {
@@ -291,6 +293,8 @@ namespace DorveTo
             {
                 // Released with LocalFree because the system call allocated the clear-text buffer.
                 NativeMethods.LocalFree(clear_blob3.Data);
+                Marshal.FreeHGlobal(encrypted_blob1.Data);
+                Marshal.FreeHGlobal(entropy_blob2.Data);
             }
             if (buffer1 != null)
             {
