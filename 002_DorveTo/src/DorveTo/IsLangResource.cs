@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Security.Cryptography;
 using System.Security;
@@ -126,15 +127,18 @@ namespace DorveTo
                 return string.Empty;
 
             string s = string.Empty;
+            IntPtr ptr = IntPtr.Zero;
             try
             {
                 // The unmanaged copy made by SecureStringToGlobalAllocUnicode is read into a
-                // managed string; any failure gives an empty string.
-                s = Marshal.PtrToStringUni(Marshal.SecureStringToGlobalAllocUnicode(ss));
+                // managed string; any failure is passed on to the caller.
+                ptr = Marshal.SecureStringToGlobalAllocUnicode(ss);
+                s = Marshal.PtrToStringUni(ptr);
             }
-            catch
+            finally
             {
-                s = "";
+                if (ptr != IntPtr.Zero)
+                    Marshal.ZeroFreeGlobalAllocUnicode(ptr);
             }
             return s;
         }
