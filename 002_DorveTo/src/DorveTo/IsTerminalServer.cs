@@ -145,10 +145,13 @@ namespace DorveTo
             #endregion
 
             /* Not using SessionID say that we get data for eg: Client Protocol Type etc for the existing RDP/terminal services session */
-            WTSQuerySessionInformation(System.IntPtr.Zero, WTS_CURRENT_SESSION, SessionInfoClass.InfoClass16, out ptrClientProtocolType, out dwRetBytes);
-            // The first four bytes of the buffer hold the protocol type. Per the table above, 1
+            if (!WTSQuerySessionInformation(System.IntPtr.Zero, WTS_CURRENT_SESSION, SessionInfoClass.InfoClass16, out ptrClientProtocolType, out dwRetBytes))
+            {
+                return false;
+            }
+            // The first two bytes of the buffer hold the protocol type. Per the table above, 1
             // and 2 are remote sessions and 0 is the console.
-            clientProtocolType = Marshal.ReadInt32(ptrClientProtocolType);
+            clientProtocolType = Marshal.ReadInt16(ptrClientProtocolType);
             if (clientProtocolType == 1)
             {
                 return true;
@@ -166,12 +169,15 @@ namespace DorveTo
             IntPtr ptrSessionId = System.IntPtr.Zero;
             uint ByteCount;
 
-            WTSQuerySessionInformation(
+            if (!WTSQuerySessionInformation(
                     IntPtr.Zero, // WTS_CURRENT_SERVER_HANDLE 
                     WTS_CURRENT_SESSION,
                     SessionInfoClass.SessionNumberInfo,
                     out ptrSessionId,
-                    out ByteCount);
+                    out ByteCount))
+            {
+                return WTS_CURRENT_SESSION;
+            }
 
             return Marshal.ReadInt32(ptrSessionId);
         }
@@ -233,7 +239,7 @@ namespace DorveTo
                 {
                     procInfo = processlist[numberOfInstances];
                     // The name match ignores case here. RetrieveProcessInfo(string) does not.
-                    if (string.Compare(procInfo.ProcessName, currentProcessName, true) == 0)
+                    if (string.Compare(Path.GetFileNameWithoutExtension(procInfo.ProcessName), currentProcessName, true) == 0)
                     {
                         // The key joins account, pid and session, so the same process found twice
                         // is counted once. The return value is the number of distinct keys.
