@@ -337,10 +337,12 @@ namespace DorveTo
                     }
                     catch (SoapException s)
                     {
-                        // Any other SoapException is swallowed here, which leaves response empty
-                        // and still runs the decryption step.
+                        // Any other SoapException is reported through response, and the
+                        // decryption step still runs.
                         if (QlmError.GetApiErrorNumber(s) == -2146233087)
                             response = QlmApi.Test(qlmService, queries, out localXml);
+                        else
+                            response = QlmError.HandleOtherExceptions(WebServiceSource(), s, webServiceUrl);
                     }
                 }
             }
