@@ -429,9 +429,10 @@ namespace DorveTo
 
         public static string ClearUnsetProductProperties(char leftSeparator, char rightSeparator, string message)
         {
-            var removeBetween = string.Format("{0}{1}", leftSeparator, rightSeparator);
-            // The two separators become regex pattern characters unescaped, so metacharacters keep
-            // their regex meaning. Example: '<' and '>' turn "a<>b" into "ab".
+            var removeBetween = string.Format("{0}{1}", Regex.Escape(leftSeparator.ToString()),
+                Regex.Escape(rightSeparator.ToString()));
+            // The two separators are escaped, so they match literally. Example: '<' and '>' turn
+            // "a<>b" into "ab".
             var regex = new Regex(removeBetween);
             return regex.Replace(message, string.Empty);
         }
