@@ -211,6 +211,19 @@ public class UtilsTests
         Assert.Equal("<a/>", QlmXmlUtils.RemoveBOM("\uFEFF<a/>"));
     }
 
+    // A path is looked up under the given parent; a data set keeps its rows.
+    [Fact]
+    public void XmlLookupsAndDataSets()
+    {
+        var doc = new XmlDocument();
+        doc.LoadXml("<r><a><b/></a></r>");
+        XmlNode parent = doc.DocumentElement.FirstChild;
+        Assert.Same(parent.FirstChild, QlmXmlUtils.SelectSingleNode(doc, parent, "b", false));
+
+        var rows = QlmXmlUtils.LoadDataSetFromXml1("<DocumentElement><Row><A>1</A></Row><Row><A>2</A></Row></DocumentElement>", false);
+        Assert.Equal(2, rows.Tables["Row"].Rows.Count);
+    }
+
     [Fact]
     public void LegacyUrlClientAndKeyExtraction()
     {

@@ -317,9 +317,9 @@ namespace DorveTo
 
         public static System.Xml.XmlNode SelectSingleNode(System.Xml.XmlDocument doc, XmlNode nodeParent, string xpath, bool bCreate)
         {
-            // The first lookup uses the whole path from the document, even when nodeParent is
-            // given.
-            System.Xml.XmlNode xmlNode = doc.SelectSingleNode(xpath);
+            // The first lookup uses the whole path from nodeParent when given, else from the
+            // document.
+            System.Xml.XmlNode xmlNode = (nodeParent != null) ? nodeParent.SelectSingleNode(xpath) : doc.SelectSingleNode(xpath);
             if ((xmlNode == null) && (bCreate == true))
             {
                 char[] slashes = { '/' };
@@ -956,9 +956,11 @@ namespace DorveTo
 
             if (xmlContent.Length > 0)
             {
-                // The schema and the data are read from the same reader in sequence, so the data
-                // read begins wherever the schema read stopped.
+                // The schema and the data are read with separate readers over the same text, so
+                // the data read begins at the start.
                 dataTable.ReadXmlSchema(xmlReader);
+                xmlReader = new XmlTextReader(xmlContent, XmlNodeType.Element, null);
+                xmlReader.XmlResolver = null;
                 dataTable.ReadXml(xmlReader);
             }
 
