@@ -57,7 +57,7 @@ internal static partial class Json
 				{
 					if (i > 0)
 						buffer.Append(',');
-					buffer.Append(ints[i]);
+					buffer.Append(ints[i].ToString(Format));
 				}
 
 				buffer.Append(']');
