@@ -38,6 +38,7 @@ public class JsonTests
         var parameters = new Dictionary<string, object> { { "a", "x y&z" }, { "ids", new[] { 1, 2 } }, { "none", new int[0] }, { "on", true }, { "n", null } };
         Assert.Equal("a=x%20y%26z&ids=1&ids=2&on=true&n=", Call(Serializer, "BuildQueryString", parameters));
         Assert.Equal("a=x%20y%26z&ids=1&ids=2&none=&on=true", Call(Serializer, "BuildQueryStringRaw", parameters));
+        Assert.Equal("o.tags=x%2Cy", Call(Serializer, "BuildQueryString", new Dictionary<string, object> { { "o", new { tags = new[] { "x", "y" } } } }));
     }
 
     [Fact]

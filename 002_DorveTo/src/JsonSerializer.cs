@@ -222,6 +222,22 @@ internal static partial class Json
                     continue;
                 }
 
+                if (propertyValue is IEnumerable propertyEnumerable)
+                {
+                    List<string> propertyItems = new List<string>();
+                    foreach (object item in propertyEnumerable)
+                    {
+                        propertyItems.Add(item?.ToString() ?? string.Empty);
+                    }
+
+                    if (propertyItems.Count > 0)
+                    {
+                        sb.Append(Uri.EscapeDataString(string.Join(",", propertyItems)));
+                    }
+
+                    continue;
+                }
+
                 sb.Append(Uri.EscapeDataString(propertyValue.ToString()));
             }
         }
