@@ -16,14 +16,10 @@ internal class RsaCrypto : IDisposable
 
     public static int KeySize(string prk)
     {
-        // Picks the RSA modulus size from the length of the private key XML string; a 4096-bit
-        // key's XML exceeds 700 characters and a 2048-bit key's exceeds 400, so anything shorter
-        // is treated as 1024.
-        if (prk.Length > 700)
-            return 4096;
-        if (prk.Length > 400)
-            return 2048;
-        return 1024;
+        // Picks the RSA modulus size from the decoded Modulus element of the private key XML string.
+        XmlDocument keyDoc = new XmlDocument();
+        keyDoc.LoadXml(prk);
+        return Convert.FromBase64String(keyDoc.GetElementsByTagName("Modulus")[0].InnerText.Trim()).Length * 8;
     }
 
     #endregion
