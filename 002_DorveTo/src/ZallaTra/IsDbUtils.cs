@@ -171,10 +171,6 @@ namespace ZallaTra
                 {
                     dr.Dispose();
                 }
-                if (connection2 is not null)
-                {
-                    connection2.Dispose();
-                }
             }
             return result;
         }
@@ -224,7 +220,7 @@ namespace ZallaTra
                 var strSql = string.Empty;
                 if (!ReplaceAccessConcatOp(connection.ConnectionString))
                 {
-                    strSql = $"EXEC ['${sp}']";
+                    strSql = $"DROP PROCEDURE {sp}";
                 }
                 else
                 {
@@ -259,7 +255,8 @@ namespace ZallaTra
                 var strSql = string.Empty;
                 if (!ReplaceAccessConcatOp(connection.ConnectionString))
                 {
-                    strSql = $"exec ('{sp}')";
+                    strSql = "SELECT 1 WHERE OBJECT_ID(@sp, 'P') IS NOT NULL";
+                    AddParameter(cmd, "@sp", sp);
                 }
                 else
                 {
@@ -356,6 +353,8 @@ namespace ZallaTra
                 }
                 cmd.CommandText = spSql;
                 dr = cmd.ExecuteReader();
+                dr.Dispose();
+                dr = null;
                 GrantPermission(connection, spName, spRole, ref errorMessage);
             }
             catch (Exception ex)
@@ -415,7 +414,7 @@ namespace ZallaTra
             catch (Exception ex)
             {
                 var code = ex.HResult;
-                if (code == unchecked((int)0x80040E14) || code == -2146232060)
+                if (code == unchecked((int)0x80040E14) || (ex is SqlException sqlEx && sqlEx.Number == 15023))
                 {
                     errorMessage = "Role \'" + roleName + "\' already exists";
                 }
