@@ -2,6 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Runtime.CompilerServices;
+using System.Globalization;
+using System.Security;
+using System.Threading;
 using System.Security.Cryptography;
 using System.Management;
 using System.Net.NetworkInformation;
@@ -20,28 +23,28 @@ using DorveTo;
                 // the parameterless constructor leaves it null, so this throws before any request
                 // is made.
                 if (license == null)
-                    throw StaticHolder319.rey(StringResources.LookupString(7730));
-                return StaticHolder320.rfa(this, license, webServiceUrl, methodName, parameters, timeoutMs);
+                    throw new InvalidOperationException(StringResources.LookupString(7730));
+                return this.CallWebService(license, webServiceUrl, methodName, parameters, timeoutMs);
             }
 
             public String CallWebService(QlmLicense qlmLicense, String webServiceUrl, String methodName, IDictionary<String, Object> parameters, Int32 timeoutMs)
             {
                 // Blocks the calling thread until the asynchronous call completes; this overload
                 // takes the license per call instead of using the stored one.
-                TaskAwaiter<String> awaiter = InstanceHolder199.lrf(StaticHolder321.rfc(this, qlmLicense, webServiceUrl, methodName, parameters, InstanceHolder197.lrb()));
-                return InstanceHolder200.lrh(ref awaiter);
+                TaskAwaiter<String> awaiter = this.CallWebServiceAsync(qlmLicense, webServiceUrl, methodName, parameters, CancellationToken.None).GetAwaiter();
+                return awaiter.GetResult();
             }
 
             private static String BuildRequestBody(String methodName, IDictionary<String, Object> parameters)
             {
-                StringBuilder sb = StringBuilderPool.lag();
+                StringBuilder sb = new StringBuilder();
 
-                InstanceHolder191.lqp(sb, StringResources.LookupString(30687));
-                InstanceHolder191.lqp(sb, StringResources.LookupString(30562));
-                InstanceHolder191.lqp(sb, StringResources.LookupString(30516));
-                InstanceHolder191.lqp(sb, StringResources.LookupString(3495));
-                InstanceHolder191.lqp(sb, StringResources.LookupString(8122));
-                InstanceHolder032.lei(sb, StringResources.LookupString(8088), StaticHolder322.rfe(methodName));
+                sb.Append(StringResources.LookupString(30687));
+                sb.Append(StringResources.LookupString(30562));
+                sb.Append(StringResources.LookupString(30516));
+                sb.Append(StringResources.LookupString(3495));
+                sb.Append(StringResources.LookupString(8122));
+                sb.AppendFormat(StringResources.LookupString(8088), SecurityElement.Escape(methodName));
 
                 if (parameters != null)
                 {
@@ -50,61 +53,61 @@ using DorveTo;
                         KeyValuePair<String, Object> kv = item;
                         // A null key becomes an empty name rather than failing, so the parameter
                         // is still written with an empty element name.
-                        string name = StaticHolder323.rfg(ref kv) ?? string.Empty;
-                        string keyXml = StaticHolder322.rfe(name);
+                        string name = kv.Key ?? string.Empty;
+                        string keyXml = SecurityElement.Escape(name);
 
                         // A null value is written with its own template and no value text.
-                        if (StaticHolder324.rfi(ref kv) == null)
+                        if (kv.Value == null)
                         {
-                            InstanceHolder032.lei(sb, StringResources.LookupString(29880), keyXml);
+                            sb.AppendFormat(StringResources.LookupString(29880), keyXml);
                             continue;
                         }
 
                         // Strings are matched before the general enumerable case, since a string
                         // is itself enumerable and would otherwise be split into characters.
-                        if (StaticHolder324.rfi(ref kv) is string s)
+                        if (kv.Value is string s)
                         {
-                            bgs.ngj(sb, StringResources.LookupString(29843), keyXml, StaticHolder322.rfe(s));
+                            sb.AppendFormat(StringResources.LookupString(29843), keyXml, SecurityElement.Escape(s));
                             continue;
                         }
 
                         // Dates use a fixed format string and the culture object from
-                        // InstanceHolder184, so the text does not depend on the thread's current
-                        // culture.
-                        if (StaticHolder324.rfi(ref kv) is DateTime dt)
+                        // CultureInfo.InvariantCulture, so the text does not depend on the thread's
+                        // current culture.
+                        if (kv.Value is DateTime dt)
                         {
-                            bgs.ngj(sb, StringResources.LookupString(29843), keyXml, StaticHolder322.rfe(InstanceHolder185.lqd(ref dt, StringResources.LookupString(32135), InstanceHolder184.lqb())));
+                            sb.AppendFormat(StringResources.LookupString(29843), keyXml, SecurityElement.Escape(dt.ToString(StringResources.LookupString(32135), CultureInfo.InvariantCulture)));
                             continue;
                         }
 
                         // Integer arrays are joined into a single delimited value, for example {1,
                         // 2, 3} becomes three numbers with the separator between them.
-                        if (StaticHolder324.rfi(ref kv) is int[] arr)
+                        if (kv.Value is int[] arr)
                         {
-                            bgs.ngj(sb, StringResources.LookupString(29843), keyXml, StaticHolder322.rfe(string.Join<int>(StringResources.LookupString(32153), arr)));
+                            sb.AppendFormat(StringResources.LookupString(29843), keyXml, SecurityElement.Escape(string.Join<int>(StringResources.LookupString(32153), arr)));
                             continue;
                         }
 
-                        if (StaticHolder324.rfi(ref kv) is System.Collections.IEnumerable items && !(StaticHolder324.rfi(ref kv) is string))
+                        if (kv.Value is System.Collections.IEnumerable items && !(kv.Value is string))
                         {
-                            List<String> list = InstanceHolder003.lcc();
+                            List<String> list = new List<string>();
                             foreach (object o in items)
-                                InstanceHolder015.lda(list, (o == null ? null : ArchitectureFormatter.jiv(o)) ?? String.Empty);
+                                list.Add((o == null ? null : o.ToString()) ?? String.Empty);
 
-                            bgs.ngj(sb, StringResources.LookupString(32241), keyXml, StaticHolder322.rfe(StaticHolder325.rfk(StringResources.LookupString(32153), list)));
+                            sb.AppendFormat(StringResources.LookupString(32241), keyXml, SecurityElement.Escape(string.Join(StringResources.LookupString(32153), list)));
                             continue;
                         }
 
-                        bgs.ngj(sb, StringResources.LookupString(29843), keyXml, StaticHolder322.rfe(ArchitectureFormatter.jiv(StaticHolder324.rfi(ref kv))));
+                        sb.AppendFormat(StringResources.LookupString(29843), keyXml, SecurityElement.Escape(kv.Value.ToString()));
                     }
                 }
 
                 // The closing element repeats the escaped method name so it matches the opening
                 // element.
-                InstanceHolder032.lei(sb, StringResources.LookupString(32214), StaticHolder322.rfe(methodName));
-                InstanceHolder191.lqp(sb, StringResources.LookupString(32012));
-                return ArchitectureFormatter.jiv(sb);
+                sb.AppendFormat(StringResources.LookupString(32214), SecurityElement.Escape(methodName));
+                sb.Append(StringResources.LookupString(32012));
+                return sb.ToString();
             }
-            private static String EncodeField(String s) { return StaticHolder326.rfm(s ?? String.Empty); }
+            private static String EncodeField(String s) { return Uri.EscapeDataString(s ?? String.Empty); }
         }
     }
