@@ -10,7 +10,7 @@ internal static partial class Json
 
     private static async System.Threading.Tasks.Task<string> SendPostAsync(DorveTo.QlmLicense license, string url, string contentType, System.Collections.Generic.IDictionary<string, string> headers, string body, System.Threading.CancellationToken cancellationToken)
     {
-        HttpPostClient client = StaticHolder451.rpe();
+        HttpPostClient client = new HttpPostClient();
         client.License = license;
         client.CancelToken = cancellationToken;
         client.Body = body;
@@ -28,26 +28,26 @@ internal static partial class Json
     /// </summary>
     private static async System.Threading.Tasks.Task<bool> IsServerReachableAsync(string url, DorveTo.QlmLicense license)
     {
-        if (kn.jqb(url)) return false;
+        if (string.IsNullOrEmpty(url)) return false;
         try
         {
-            System.Net.Http.HttpClient httpClient = StaticHolder452.rpg();
+            System.Net.Http.HttpClient httpClient = new System.Net.Http.HttpClient();
             try
             {
                 // A positive per-license value overrides the default; with no license, or a value
                 // of zero or less, the timeout is 5000 ms.
-                int timeout = (license != null && bjn.nlz(license) > 0) ? bjn.nlz(license) : 5000;
-                StaticHolder454.rpk(httpClient, StaticHolder453.rpi(timeout));
-                string baseUrl = StaticHolder230.qya(url, new char[] { '/' });
+                int timeout = (license != null && license.wsUtils.Timeout > 0) ? license.wsUtils.Timeout : 5000;
+                httpClient.Timeout = System.TimeSpan.FromMilliseconds(timeout);
+                string baseUrl = url.TrimEnd(new char[] { '/' });
                 // Candidates are tried in this order and the first recognised answer wins; the
                 // bare base address is the last resort.
                 string[] candidates = new string[]
                 {
-                    ConcatenateText.jod(baseUrl, StringResources.LookupString(27207)),
-                    ConcatenateText.jod(baseUrl, StringResources.LookupString(26685)),
-                    ConcatenateText.jod(baseUrl, StringResources.LookupString(26633)),
-                    ConcatenateText.jod(baseUrl, StringResources.LookupString(26652)),
-                    ConcatenateText.jod(baseUrl, StringResources.LookupString(27822)),
+                    string.Concat(baseUrl, StringResources.LookupString(27207)),
+                    string.Concat(baseUrl, StringResources.LookupString(26685)),
+                    string.Concat(baseUrl, StringResources.LookupString(26633)),
+                    string.Concat(baseUrl, StringResources.LookupString(26652)),
+                    string.Concat(baseUrl, StringResources.LookupString(27822)),
                     baseUrl
                 };
                 for (int index = 0; index < candidates.Length; index++)
@@ -57,24 +57,24 @@ internal static partial class Json
                     // probed.
                     try
                     {
-                        System.Net.Http.HttpResponseMessage response = await StaticHolder455.rpm(httpClient, candidate).ConfigureAwait(false);
+                        System.Net.Http.HttpResponseMessage response = await httpClient.GetAsync(candidate).ConfigureAwait(false);
                         // When the plain request fails, the same address is retried with a POST
                         // carrying a fixed body before it is given up.
-                        if (!StaticHolder460.rpw(response))
+                        if (!response.IsSuccessStatusCode)
                         {
-                            System.Net.Http.StringContent content = StaticHolder461.rpy(StringResources.LookupString(27803), AppPathProvider.kqm(), StringResources.LookupString(28155));
-                            response = await StaticHolder462.rqa(httpClient, candidate, content).ConfigureAwait(false);
+                            System.Net.Http.StringContent content = new System.Net.Http.StringContent(StringResources.LookupString(27803), System.Text.Encoding.UTF8, StringResources.LookupString(28155));
+                            response = await httpClient.PostAsync(candidate, content).ConfigureAwait(false);
                         }
-                        if (!StaticHolder460.rpw(response)) continue;
-                        string text = await StaticHolder464.rqe(StaticHolder463.rqc(response)).ConfigureAwait(false);
+                        if (!response.IsSuccessStatusCode) continue;
+                        string text = await response.Content.ReadAsStringAsync().ConfigureAwait(false);
                         // A successful status alone is not enough; an empty body skips the
                         // candidate.
-                        if (StringEmptyCheck.jix(text)) continue;
-                        string normalized = NameValidator.qco(text);
-                        if (StringContainsChecker.jxj(normalized, StringResources.LookupString(28106))
-                            || StringContainsChecker.jxj(normalized, StringResources.LookupString(21238))
-                            || StringContainsChecker.jxj(normalized, StringResources.LookupString(21210))
-                            || StringContainsChecker.jxj(normalized, StringResources.LookupString(28155)))
+                        if (string.IsNullOrEmpty(text)) continue;
+                        string normalized = text.ToLowerInvariant();
+                        if (normalized.Contains(StringResources.LookupString(28106))
+                            || normalized.Contains(StringResources.LookupString(21238))
+                            || normalized.Contains(StringResources.LookupString(21210))
+                            || normalized.Contains(StringResources.LookupString(28155)))
                         {
                             return true;
                         }
@@ -88,7 +88,7 @@ internal static partial class Json
             {
                 // The client is disposed here whether the probe returns early, finishes the loop
                 // or throws.
-                if (httpClient != null) DisposableHelper.kcp(httpClient);
+                if (httpClient != null) httpClient.Dispose();
             }
         }
         catch
