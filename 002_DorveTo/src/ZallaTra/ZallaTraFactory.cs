@@ -418,7 +418,7 @@ namespace ZallaTra
             // The columns are appended as given, in array order, with the 20793 text placed before
             // every column except the first. For {"A","B"} this gives A, the separator, then B. An
             // empty array leaves only the opening and closing text, and a null array throws.
-            StringBuilder cmdText = new StringBuilder(CountFormatter.jin(StringResources.LookupString(20874), table));
+            StringBuilder cmdText = new StringBuilder(string.Format(StringResources.LookupString(20874), table));
 
             int colIndex = 0;
             string[] cols = columns;
@@ -508,16 +508,16 @@ namespace ZallaTra
                     // and is reported through errorMessage.
                     if (defaultValue.Trim().Length == 0 || allowNull)
                     {
-                        sqlCommand = StatsFormatter.jwv(StringResources.LookupString(22836), table, column, type);
+                        sqlCommand = string.Format(StringResources.LookupString(22836), table, column, type);
                     }
                     else
                     {
-                        sqlCommand = MessageFormatter.jtz(StringResources.LookupString(22860), new object[] { table, column, type, defaultValue });
+                        sqlCommand = string.Format(StringResources.LookupString(22860), new object[] { table, column, type, defaultValue });
                     }
                 }
                 else
                 {
-                    sqlCommand = StatsFormatter.jwv(StringResources.LookupString(24213), table, column, type);
+                    sqlCommand = string.Format(StringResources.LookupString(24213), table, column, type);
                 }
 
                 command.CommandText = sqlCommand;
@@ -542,7 +542,7 @@ namespace ZallaTra
                 {
                     if (defaultValue.Trim().Length > 0)
                     {
-                        sqlCommand = StatsFormatter.jwv(StringResources.LookupString(24310), table, column, defaultValue);
+                        sqlCommand = string.Format(StringResources.LookupString(24310), table, column, defaultValue);
 
                         command.CommandText = sqlCommand;
                         try
@@ -565,7 +565,7 @@ namespace ZallaTra
             {
                 // The message carries the last statement attempted. That statement is empty if the
                 // failure came before one was built.
-                errorMessage = ErrorMessageFormatter.jrl(StringResources.LookupString(24287), ex.ToString(), sqlCommand);
+                errorMessage = string.Format(StringResources.LookupString(24287), ex.ToString(), sqlCommand);
                 result = false;
             }
 
@@ -588,7 +588,7 @@ namespace ZallaTra
             }
             
             DbCommand command = ZallaTraFactory.CreateCommand(connection);
-            command.CommandText = CountFormatter.jin(StringResources.LookupString(24459), tableName);
+            command.CommandText = string.Format(StringResources.LookupString(24459), tableName);
             try
             {
                 // The connection must already be open, since nothing here opens it. Exceptions
