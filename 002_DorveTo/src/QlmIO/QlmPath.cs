@@ -23,7 +23,7 @@ namespace QlmIO
                 // The first log line is added before the parent is handled, so outer lines name
                 // the deepest folder first.
                 logMessage = ConcatenateText.Concat(logMessage, CountFormatter.Format(StringResources.LookupString(22432), folder));
-                string parentFolder = InstanceHolder462.Resolve(folder);
+                string parentFolder = Path.GetDirectoryName(folder);
                 bool hasParent = !StringChecker.IsNullOrEmpty(parentFolder);
                 if (hasParent)
                 {
