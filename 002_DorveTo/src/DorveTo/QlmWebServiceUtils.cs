@@ -213,7 +213,7 @@ namespace DorveTo
 				try
 				{
 					if (soapExtension == null)
-						soapExtension = QlmUtils.GetSoapSoapExtensionElement(StaticHolder195.GetSoapExtension().GetType(), 1, PriorityGroup.Low);
+						soapExtension = QlmUtils.GetSoapSoapExtensionElement(new SoapHeaderExtension().GetType(), 1, PriorityGroup.Low);
 				}
 				catch {}
 
