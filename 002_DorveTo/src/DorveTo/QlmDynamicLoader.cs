@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Diagnostics;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Security;
 
 using DorveTo;
@@ -32,7 +33,7 @@ namespace DorveTo
         /// </summary>
         static QlmDynamicLoader()
         {
-            f.TypeRegistrar.cpl(typeof(QlmDynamicLoader));
+            RuntimeHelpers.RunClassConstructor(typeof(QlmDynamicLoader).TypeHandle);
             extractedDllPath = string.Empty;
             isTemporaryDirectory = false;
             errorMessage = string.Empty;
@@ -113,13 +114,13 @@ namespace DorveTo
             string v1 = String.Format(stringResolver.Invoke(107387168), v.Major, v.Minor);
             string processName = Process.GetCurrentProcess().ProcessName;
             string valueUnderSubKeyOrLoadLibraryFromGac;
-            valueUnderSubKeyOrLoadLibraryFromGac = o.RegistryHelper.cpa(Microsoft.Win32.Registry.LocalMachine, stringResolver.Invoke(107400396) + processName, stringResolver.Invoke(107400343));
+            valueUnderSubKeyOrLoadLibraryFromGac = QlmRegistry.GetValue(Microsoft.Win32.Registry.LocalMachine, stringResolver.Invoke(107400396) + processName, stringResolver.Invoke(107400343));
             if (string.IsNullOrEmpty(valueUnderSubKeyOrLoadLibraryFromGac))
             {
-                valueUnderSubKeyOrLoadLibraryFromGac = o.RegistryHelper.cpa(Microsoft.Win32.Registry.LocalMachine, stringResolver.Invoke(107400396) + v1, stringResolver.Invoke(107400343));
+                valueUnderSubKeyOrLoadLibraryFromGac = QlmRegistry.GetValue(Microsoft.Win32.Registry.LocalMachine, stringResolver.Invoke(107400396) + v1, stringResolver.Invoke(107400343));
                 if (string.IsNullOrEmpty(valueUnderSubKeyOrLoadLibraryFromGac))
                 {
-                    valueUnderSubKeyOrLoadLibraryFromGac = o.RegistryHelper.cpa(Microsoft.Win32.Registry.LocalMachine, stringResolver.Invoke(107395889), stringResolver.Invoke(107400343));
+                    valueUnderSubKeyOrLoadLibraryFromGac = QlmRegistry.GetValue(Microsoft.Win32.Registry.LocalMachine, stringResolver.Invoke(107395889), stringResolver.Invoke(107400343));
                 }
             }
 
