@@ -52,7 +52,7 @@ namespace DorveTo
 
             // Must run before CreateTemporaryFolder, since the folder search resolves strings
             // through stringResolver.
-            QlmLicense.tz();
+            QlmLicense.InitializeStringResolver();
 
             // Failures are not thrown; the reason is kept for the ErrorMessage property.
             CreateTemporaryFolder(out errorMessage);
@@ -212,7 +212,7 @@ namespace DorveTo
                 {
                     // A failed load here is logged and handled by extending the search path, and
                     // the method still reports success.
-                    if (IntPtr.Zero == QlmLicense.tv(imagePath))
+                    if (IntPtr.Zero == QlmLicense.LoadLibrary(imagePath))
                     {
                         QlmLicense.LogEvent(1, 65, stringResolver.Invoke(107400272), String.Format(stringResolver.Invoke(107400562), imagePath));
                         SetEnvoronmentPath(folderPathDll);
@@ -321,7 +321,7 @@ namespace DorveTo
                 isTemporaryDirectory = TryWriteImageToMemory(folderPathDll, folderPathExe, stream, out imagePath, ref _errorMessage);
                 if (isTemporaryDirectory)
                 {
-                    IntPtr hmodule = QlmLicense.tv(imagePath);
+                    IntPtr hmodule = QlmLicense.LoadLibrary(imagePath);
                     if (IntPtr.Zero == hmodule)
                     {
                         _errorMessage = String.Format(stringResolver.Invoke(107400562), folderPathDll);

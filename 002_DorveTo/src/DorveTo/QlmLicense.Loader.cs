@@ -11,7 +11,7 @@ namespace DorveTo
         /// <summary>
         /// Gives QlmDynamicLoader the table its folder, file and registry names come from.
         /// </summary>
-        internal static void tz()
+        internal static void InitializeStringResolver()
         {
             QlmDynamicLoader.stringResolver = StringResources.LookupString;
         }
@@ -20,6 +20,6 @@ namespace DorveTo
         /// Loads the native library at the path; IntPtr.Zero when it can't be loaded.
         /// </summary>
         [DllImport("kernel32.dll", EntryPoint = "LoadLibraryW", CharSet = CharSet.Unicode, SetLastError = true)]
-        internal static extern IntPtr tv(string dllPath);
+        internal static extern IntPtr LoadLibrary(string dllPath);
     }
 }
