@@ -334,11 +334,11 @@ internal static partial class Json
                     // A MissingMethodException here means the four-argument factory is absent, and
                     // the call is retried with three arguments and without the service options;
                     // any other exception propagates.
-                    service = StaticHolder349.CreateService(License, DefaultValue, LicenseServiceReader.GetServiceSetting(License), LicenseOptionsReader.GetServiceOptions(License));
+                    service = DorveTo.BaseQlmService.CreateService(License, DefaultValue, LicenseServiceReader.GetServiceSetting(License), LicenseOptionsReader.GetServiceOptions(License));
                 }
                 catch (MissingMethodException)
                 {
-                    service = StaticHolder350.CreateService(License, DefaultValue, LicenseServiceReader.GetServiceSetting(License));
+                    service = DorveTo.BaseQlmService.CreateService(License, DefaultValue, LicenseServiceReader.GetServiceSetting(License), true);
                 }
 
                 if (service == null)
@@ -589,7 +589,7 @@ internal static partial class Json
 
                         // ConfigureAwait(false) lets the continuation run without returning to the
                         // caller's synchronization context.
-                        ConfiguredTaskAwaitable<string> awaitable = StaticHolder321.ExecuteAsync(owner, owner.license, Action, Endpoint, Arguments, Cancellation).ConfigureAwait(false);
+                        ConfiguredTaskAwaitable<string> awaitable = owner.CallWebServiceAsync(owner.license, Action, Endpoint, Arguments, Cancellation).ConfigureAwait(false);
                         awaiter = awaitable.GetAwaiter();
                         if (!awaiter.IsCompleted)
                         {
