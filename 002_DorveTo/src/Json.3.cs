@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Reflection;
 using System.Text;
 using System.Threading;
@@ -16,7 +17,7 @@ internal static partial class Json
         /// </summary>
         static JsonSerializer()
         {
-            KnownMethods = new HashSet<string>(ConfigSource.kab()){StringResources.LookupString(37800),StringResources.LookupString(37777),StringResources.LookupString(37882),StringResources.LookupString(37831),StringResources.LookupString(37701),StringResources.LookupString(37035),StringResources.LookupString(36992),StringResources.LookupString(37015),StringResources.LookupString(37114),StringResources.LookupString(37071),StringResources.LookupString(37075),StringResources.LookupString(36876),StringResources.LookupString(36888),StringResources.LookupString(36989),StringResources.LookupString(36951),StringResources.LookupString(37304),StringResources.LookupString(37258),StringResources.LookupString(38078),StringResources.LookupString(38124),StringResources.LookupString(38142),StringResources.LookupString(38085),StringResources.LookupString(37932),StringResources.LookupString(37888),StringResources.LookupString(37910),StringResources.LookupString(37985),StringResources.LookupString(37988),StringResources.LookupString(37975),StringResources.LookupString(38329),StringResources.LookupString(38272),StringResources.LookupString(38294),StringResources.LookupString(38392),StringResources.LookupString(38347)};
+            KnownMethods = new HashSet<string>(StringComparer.OrdinalIgnoreCase){StringResources.LookupString(37800),StringResources.LookupString(37777),StringResources.LookupString(37882),StringResources.LookupString(37831),StringResources.LookupString(37701),StringResources.LookupString(37035),StringResources.LookupString(36992),StringResources.LookupString(37015),StringResources.LookupString(37114),StringResources.LookupString(37071),StringResources.LookupString(37075),StringResources.LookupString(36876),StringResources.LookupString(36888),StringResources.LookupString(36989),StringResources.LookupString(36951),StringResources.LookupString(37304),StringResources.LookupString(37258),StringResources.LookupString(38078),StringResources.LookupString(38124),StringResources.LookupString(38142),StringResources.LookupString(38085),StringResources.LookupString(37932),StringResources.LookupString(37888),StringResources.LookupString(37910),StringResources.LookupString(37985),StringResources.LookupString(37988),StringResources.LookupString(37975),StringResources.LookupString(38329),StringResources.LookupString(38272),StringResources.LookupString(38294),StringResources.LookupString(38392),StringResources.LookupString(38347)};
         }
 
         /// <summary>
@@ -34,7 +35,7 @@ internal static partial class Json
             string text = value as string;
             if (text != null)
             {
-                return KeyCombiner.jjf(StringResources.LookupString(42984), StaticHolder415.rmj(text), StringResources.LookupString(42984));
+                return string.Concat(StringResources.LookupString(42984), EscapeString(text), StringResources.LookupString(42984));
             }
             if (value is bool)
             {
@@ -50,17 +51,17 @@ internal static partial class Json
             // through to the later branches.
             if (value is int || value is long || value is short || value is byte || value is uint || value is ulong || value is decimal || value is double || value is float)
             {
-                return StaticHolder417.rmn(value, InstanceHolder184.lqb());
+                return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
             if (value is DateTime dateTime)
             {
-                return KeyCombiner.jjf(StringResources.LookupString(42984), InstanceHolder185.lqd(ref dateTime, StringResources.LookupString(42947), InstanceHolder184.lqb()), StringResources.LookupString(42984));
+                return string.Concat(StringResources.LookupString(42984), dateTime.ToString(StringResources.LookupString(42947), CultureInfo.InvariantCulture), StringResources.LookupString(42984));
             }
             // The generic string-keyed dictionary takes its own path before the non-generic
             // IDictionary test below.
             if (value is IDictionary<string, object> iDictionary)
             {
-                return StaticHolder421.rmv(iDictionary);
+                return ToJsonString(iDictionary);
             }
             if (value is IDictionary iDictionary2)
             {
@@ -73,9 +74,9 @@ internal static partial class Json
                     // The flag is cleared only after an entry is written, so a comma goes between
                     // entries and never before the first. An empty dictionary gives just the two
                     // braces.
-                    while (EnumeratorAdvancer.kcn(enumerator))
+                    while (enumerator.MoveNext())
                     {
-                        DictionaryEntry dictionaryEntry = (DictionaryEntry)EnumeratorCurrent.kru(enumerator);
+                        DictionaryEntry dictionaryEntry = (DictionaryEntry)enumerator.Current;
                         if (!flag)
                         {
                             stringBuilder.Append(',');
@@ -83,8 +84,8 @@ internal static partial class Json
                         flag = false;
                         // Keys are turned into text and escaped, so a non-string key still becomes
                         // a quoted JSON name.
-                        stringBuilder.Append('"').Append(StaticHolder415.rmj(StaticHolder394.rkt(StaticHolder393.rkr(ref dictionaryEntry)))).Append(StringResources.LookupString(42949));
-                        stringBuilder.Append(StaticHolder416.rml(ValueAccessor.pqs(ref dictionaryEntry)));
+                        stringBuilder.Append('"').Append(EscapeString(dictionaryEntry.Key.ToString())).Append(StringResources.LookupString(42949));
+                        stringBuilder.Append(SerializeValue(dictionaryEntry.Value));
                     }
                 }
                 finally
@@ -94,7 +95,7 @@ internal static partial class Json
                     IDisposable disposable = enumerator as IDisposable;
                     if (disposable != null)
                     {
-                        DisposableHelper.kcp(disposable);
+                        disposable.Dispose();
                     }
                 }
                 stringBuilder.Append('}');
@@ -105,18 +106,18 @@ internal static partial class Json
                 StringBuilder stringBuilder = new StringBuilder();
                 stringBuilder.Append('[');
                 bool flag = true;
-                IEnumerator enumerator = InstanceHolder369.mei(iEnumerable);
+                IEnumerator enumerator = iEnumerable.GetEnumerator();
                 try
                 {
-                    while (EnumeratorAdvancer.kcn(enumerator))
+                    while (enumerator.MoveNext())
                     {
-                        object current = EnumeratorCurrent.kru(enumerator);
+                        object current = enumerator.Current;
                         if (!flag)
                         {
                             stringBuilder.Append(',');
                         }
                         flag = false;
-                        stringBuilder.Append(StaticHolder416.rml(current));
+                        stringBuilder.Append(SerializeValue(current));
                     }
                 }
                 finally
@@ -124,18 +125,18 @@ internal static partial class Json
                     IDisposable disposable = enumerator as IDisposable;
                     if (disposable != null)
                     {
-                        DisposableHelper.kcp(disposable);
+                        disposable.Dispose();
                     }
                 }
                 stringBuilder.Append(']');
                 return stringBuilder.ToString();
             }
-            Type type = TypeResolver.kyc(value);
+            Type type = value.GetType();
             PropertyInfo[] properties;
             // The object form is used only when the type passes these checks and has at least one
             // public instance property. Any other value falls through to the quoted text of the
             // value at the end.
-            if (StaticHolder411.rmb(type) && !StaticHolder409.rlx(type) && StaticHolder410.rlz(type, typeof(string)) && (properties = StaticHolder412.rmd(type, BindingFlags.Instance | BindingFlags.Public)).Length != 0)
+            if (type.IsClass && !type.IsPrimitive && type != typeof(string) && (properties = type.GetProperties(BindingFlags.Instance | BindingFlags.Public)).Length != 0)
             {
                 StringBuilder stringBuilder = new StringBuilder();
                 stringBuilder.Append('{');
@@ -148,7 +149,7 @@ internal static partial class Json
                         PropertyInfo property = properties[j];
                         // Properties that fail this check are skipped without touching the comma
                         // flag, so no stray comma is written.
-                        if (!StaticHolder413.rmf(property))
+                        if (!property.CanRead)
                         {
                             continue;
                         }
@@ -157,7 +158,7 @@ internal static partial class Json
                         {
                             // A getter that throws drops only that property rather than failing
                             // the whole value.
-                            propertyValue = StaticHolder375.rjh(property, value);
+                            propertyValue = property.GetValue(value);
                         }
                         catch
                         {
@@ -168,8 +169,8 @@ internal static partial class Json
                             stringBuilder.Append(',');
                         }
                         flag = false;
-                        stringBuilder.Append('"').Append(StaticHolder415.rmj(PropertyNameReader.ovq(property))).Append(StringResources.LookupString(42949));
-                        stringBuilder.Append(StaticHolder416.rml(propertyValue));
+                        stringBuilder.Append('"').Append(EscapeString(property.Name)).Append(StringResources.LookupString(42949));
+                        stringBuilder.Append(SerializeValue(propertyValue));
                     }
                     stringBuilder.Append('}');
                     return stringBuilder.ToString();
@@ -177,7 +178,7 @@ internal static partial class Json
             }
             // Fallback: the value's text form, escaped and quoted, so anything unrecognised still
             // gives a valid JSON string.
-            return KeyCombiner.jjf(StringResources.LookupString(42984), StaticHolder415.rmj(ArchitectureFormatter.jiv(value)), StringResources.LookupString(42984));
+            return string.Concat(StringResources.LookupString(42984), EscapeString(value.ToString()), StringResources.LookupString(42984));
         }
 
         /// <summary>
@@ -194,7 +195,7 @@ internal static partial class Json
             string text = value as string;
             if (text != null)
             {
-                return KeyCombiner.jjf(StringResources.LookupString(43288), StaticHolder415.rmj(text), StringResources.LookupString(43288));
+                return string.Concat(StringResources.LookupString(43288), EscapeString(text), StringResources.LookupString(43288));
             }
             if (value is bool)
             {
@@ -207,17 +208,17 @@ internal static partial class Json
             }
             if (value is int || value is long || value is short || value is byte || value is uint || value is ulong || value is decimal || value is double || value is float)
             {
-                return StaticHolder417.rmn(value, InstanceHolder184.lqb());
+                return Convert.ToString(value, CultureInfo.InvariantCulture);
             }
             // Dates are written as quoted text using a fixed format string and the same provider
             // as numbers.
             if (value is DateTime dateTime)
             {
-                return KeyCombiner.jjf(StringResources.LookupString(43288), InstanceHolder185.lqd(ref dateTime, StringResources.LookupString(44918), InstanceHolder184.lqb()), StringResources.LookupString(43288));
+                return string.Concat(StringResources.LookupString(43288), dateTime.ToString(StringResources.LookupString(44918), CultureInfo.InvariantCulture), StringResources.LookupString(43288));
             }
             if (value is IDictionary<string, object> iDictionary)
             {
-                return StaticHolder421.rmv(iDictionary);
+                return ToJsonString(iDictionary);
             }
             if (value is IDictionary iDictionary2)
             {
@@ -227,16 +228,16 @@ internal static partial class Json
                 IDictionaryEnumerator enumerator = iDictionary2.GetEnumerator();
                 try
                 {
-                    while (EnumeratorAdvancer.kcn(enumerator))
+                    while (enumerator.MoveNext())
                     {
-                        DictionaryEntry dictionaryEntry = (DictionaryEntry)EnumeratorCurrent.kru(enumerator);
+                        DictionaryEntry dictionaryEntry = (DictionaryEntry)enumerator.Current;
                         if (!flag)
                         {
                             stringBuilder.Append(',');
                         }
                         flag = false;
-                        stringBuilder.Append('"').Append(StaticHolder415.rmj(StaticHolder394.rkt(StaticHolder393.rkr(ref dictionaryEntry)))).Append(StringResources.LookupString(44872));
-                        stringBuilder.Append(StaticHolder416.rml(ValueAccessor.pqs(ref dictionaryEntry)));
+                        stringBuilder.Append('"').Append(EscapeString(dictionaryEntry.Key.ToString())).Append(StringResources.LookupString(44872));
+                        stringBuilder.Append(SerializeValue(dictionaryEntry.Value));
                     }
                 }
                 finally
@@ -244,7 +245,7 @@ internal static partial class Json
                     IDisposable disposable = enumerator as IDisposable;
                     if (disposable != null)
                     {
-                        DisposableHelper.kcp(disposable);
+                        disposable.Dispose();
                     }
                 }
                 stringBuilder.Append('}');
@@ -255,18 +256,18 @@ internal static partial class Json
                 StringBuilder stringBuilder2 = new StringBuilder();
                 stringBuilder2.Append('[');
                 bool flag2 = true;
-                IEnumerator enumerator2 = InstanceHolder369.mei(iEnumerable);
+                IEnumerator enumerator2 = iEnumerable.GetEnumerator();
                 try
                 {
-                    while (EnumeratorAdvancer.kcn(enumerator2))
+                    while (enumerator2.MoveNext())
                     {
-                        object current = EnumeratorCurrent.kru(enumerator2);
+                        object current = enumerator2.Current;
                         if (!flag2)
                         {
                             stringBuilder2.Append(',');
                         }
                         flag2 = false;
-                        stringBuilder2.Append(StaticHolder416.rml(current));
+                        stringBuilder2.Append(SerializeValue(current));
                     }
                 }
                 finally
@@ -274,20 +275,20 @@ internal static partial class Json
                     IDisposable disposable = enumerator2 as IDisposable;
                     if (disposable != null)
                     {
-                        DisposableHelper.kcp(disposable);
+                        disposable.Dispose();
                     }
                 }
                 stringBuilder2.Append(']');
                 return stringBuilder2.ToString();
             }
-            return KeyCombiner.jjf(StringResources.LookupString(43288), StaticHolder415.rmj(ArchitectureFormatter.jiv(value)), StringResources.LookupString(43288));
+            return string.Concat(StringResources.LookupString(43288), EscapeString(value.ToString()), StringResources.LookupString(43288));
         }
 
         private static string EscapeString(string s)
         {
             // Null and empty input both give an empty result. The caller adds the surrounding
             // quotes.
-            if (StringEmptyCheck.jix(s))
+            if (string.IsNullOrEmpty(s))
             {
                 return string.Empty;
             }
@@ -295,33 +296,33 @@ internal static partial class Json
             string text = s;
             checked
             {
-                for (int i = 0; i < StringHelper.jjh(text); i++)
+                for (int i = 0; i < text.Length; i++)
                 {
-                    char c = CharGetter.kms(text, i);
+                    char c = text[i];
                     // Quote and backslash must be escaped so they cannot end or break the JSON
                     // string. The common control characters get their short escapes.
                     switch (c)
                     {
                         case '"':
-                            InstanceHolder191.lqp(stringBuilder, StringResources.LookupString(37561));
+                            stringBuilder.Append(StringResources.LookupString(37561));
                             break;
                         case '\\':
-                            InstanceHolder191.lqp(stringBuilder, StringResources.LookupString(37547));
+                            stringBuilder.Append(StringResources.LookupString(37547));
                             break;
                         case '\b':
-                            InstanceHolder191.lqp(stringBuilder, StringResources.LookupString(37562));
+                            stringBuilder.Append(StringResources.LookupString(37562));
                             break;
                         case '\f':
-                            InstanceHolder191.lqp(stringBuilder, StringResources.LookupString(37567));
+                            stringBuilder.Append(StringResources.LookupString(37567));
                             break;
                         case '\n':
-                            InstanceHolder191.lqp(stringBuilder, StringResources.LookupString(37552));
+                            stringBuilder.Append(StringResources.LookupString(37552));
                             break;
                         case '\r':
-                            InstanceHolder191.lqp(stringBuilder, StringResources.LookupString(37438));
+                            stringBuilder.Append(StringResources.LookupString(37438));
                             break;
                         case '\t':
-                            InstanceHolder191.lqp(stringBuilder, StringResources.LookupString(37427));
+                            stringBuilder.Append(StringResources.LookupString(37427));
                             break;
                         default:
                             // Every other character below space or above tilde is written as an
@@ -333,11 +334,11 @@ internal static partial class Json
                                 // The char is widened to int so it is formatted as a number rather
                                 // than as the character itself.
                                 int c2 = c;
-                                InstanceHolder191.lqp(stringBuilder2, ConcatenateText.jod(StringResources.LookupString(37428), StaticHolder425.rnd(ref c2, StringResources.LookupString(37385))));
+                                stringBuilder2.Append(string.Concat(StringResources.LookupString(37428), c2.ToString(StringResources.LookupString(37385))));
                             }
                             else
                             {
-                                InstanceHolder033.lek(stringBuilder, c);
+                                stringBuilder.Append(c);
                             }
                             break;
                     }
@@ -353,11 +354,11 @@ internal static partial class Json
         {
             if (License == null)
             {
-                throw StaticHolder319.rey(StringResources.LookupString(32282));
+                throw new InvalidOperationException(StringResources.LookupString(32282));
             }
             // ConfigureAwait(false) means the rest of the call does not resume on the caller's
             // synchronisation context. The cancellation token is handed on unchanged.
-            return await StaticHolder403.rll(this, License, endpoint, query, headers, cancelToken).ConfigureAwait(false);
+            return await this.CallWebServiceAsync(License, endpoint, query, headers, cancelToken).ConfigureAwait(false);
         }
     }
 }
