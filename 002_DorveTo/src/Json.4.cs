@@ -26,7 +26,7 @@ internal static partial class Json
                     if (state != 0 && state != 1)
                     {
                         string path = string.IsNullOrEmpty(Name) ? License.DefaultWebServiceUrl : Name;
-                        string url = path == null ? null : StaticHolder385.Invoke(path);
+                        string url = path == null ? null : path.Trim();
                         if (string.IsNullOrEmpty(url))
                             throw new Exception(StringResources.LookupString(32528));
                         try
@@ -55,8 +55,8 @@ internal static partial class Json
                             urls.Add(url);
                             urls.Add(string.Concat(url, Key));
                         }
-                        Headers2 = StaticHolder430.Invoke(Owner, License);
-                        Completed = StaticHolder431.Invoke(Key);
+                        Headers2 = License.wsUtils.GetNetCoreHttpHeaders();
+                        Completed = KnownMethods.Contains(Key);
                         Error = null;
                         Items = urls.GetEnumerator();
                     }
@@ -97,17 +97,17 @@ internal static partial class Json
                                     // query string; otherwise the parameters become a POST body.
                                     if (Completed)
                                     {
-                                        string query = StaticHolder432.Invoke(Headers);
+                                        string query = BuildQueryString(Headers);
                                         // The separator is added only for a non-empty query, so an
                                         // empty one yields the bare address.
                                         string requestUrl = string.Concat(item, string.IsNullOrEmpty(query) ? "" : string.Concat(StringResources.LookupString(31941), query));
-                                        awaiter = StaticHolder433.Invoke(requestUrl, Headers2, License, CancelToken).ConfigureAwait(false).GetAwaiter();
+                                        awaiter = SendGetAsync(requestUrl, Headers2, License, CancelToken).ConfigureAwait(false).GetAwaiter();
                                         nextState = 0;
                                     }
                                     else
                                     {
-                                        string body = StaticHolder421.Invoke(Headers);
-                                        awaiter = StaticHolder399.Invoke(item, body, StringResources.LookupString(31785), Headers2, License, CancelToken).ConfigureAwait(false).GetAwaiter();
+                                        string body = ToJsonString(Headers);
+                                        awaiter = SendPostAsync(License, item, StringResources.LookupString(31785), Headers2, body, CancelToken).ConfigureAwait(false).GetAwaiter();
                                         nextState = 1;
                                     }
                                     // A request that completed synchronously falls through to the
@@ -404,7 +404,7 @@ internal static partial class Json
                 if (state != 0)
                 {
                     string path = string.IsNullOrEmpty(RequestPath) ? Suffix : RequestPath;
-                    awaiter = InstanceHolder198.Invoke(License, Endpoint, path, Parameters, CancelToken).ConfigureAwait(false).GetAwaiter();
+                    awaiter = SendRequestAsync(License, Endpoint, path, Parameters, CancelToken).ConfigureAwait(false).GetAwaiter();
                     if (!awaiter.IsCompleted)
                     {
                         State = 0;
@@ -470,8 +470,8 @@ internal static partial class Json
                     catch
                     {
                     }
-                    ConverterBase client = hasUrl ? StaticHolder448.Invoke() : StaticHolder447.Invoke();
-                    awaiter = StaticHolder449.Invoke(client, License, Url, Body, Parameters, CancelToken).ConfigureAwait(false).GetAwaiter();
+                    ConverterBase client = hasUrl ? new JsonSerializer() : new ActivationClient();
+                    awaiter = client.CallWebServiceAsync(License, Url, Body, Parameters, CancelToken).ConfigureAwait(false).GetAwaiter();
                     if (!awaiter.IsCompleted)
                     {
                         State = 0;
