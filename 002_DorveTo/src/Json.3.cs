@@ -13,7 +13,8 @@ internal static partial class Json
     {
         /// <summary>
         /// Built once per type; entries that compare equal under the comparer from
-        /// ConfigSource.kab() collapse into one, so the set may hold fewer names than are listed.
+        /// StringComparer.OrdinalIgnoreCase collapse into one, so the set may hold fewer names
+        /// than are listed.
         /// </summary>
         static JsonSerializer()
         {
@@ -47,7 +48,7 @@ internal static partial class Json
                 return StringResources.LookupString(42956);
             }
             // Only these numeric types are written unquoted, formatted with the provider from
-            // InstanceHolder184.lqb(). Other numeric-like types, such as char or sbyte, fall
+            // CultureInfo.InvariantCulture. Other numeric-like types, such as char or sbyte, fall
             // through to the later branches.
             if (value is int || value is long || value is short || value is byte || value is uint || value is ulong || value is decimal || value is double || value is float)
             {
