@@ -150,11 +150,6 @@ internal static partial class Json
         public static int nlz(QlmLicense license) { return license.wsUtils.Timeout; }
     }
 
-    private static class InstanceHolder198
-    {
-        public static Task<string> Invoke(QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, CancellationToken ct) { return SendRequestAsync(license, webServiceUrl, methodName, parameters, ct); }
-    }
-
     private static class StaticHolder320
     {
         public static string rfa(ActivationClient client, QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, int timeoutMs) { return client.CallWebService(license, webServiceUrl, methodName, parameters, timeoutMs); }
@@ -165,31 +160,6 @@ internal static partial class Json
         public static Task<string> rfc(ActivationClient client, QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, CancellationToken ct) { return client.CallWebServiceAsync(license, webServiceUrl, methodName, parameters, ct); }
 
         public static Task<string> ExecuteAsync(ActivationClient client, QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, CancellationToken ct) { return client.CallWebServiceAsync(license, webServiceUrl, methodName, parameters, ct); }
-    }
-
-    private static class StaticHolder399
-    {
-        public static Task<string> Invoke(string url, string body, string contentType, IDictionary<string, string> headers, QlmLicense license, CancellationToken ct) { return SendPostAsync(license, url, contentType, headers, body, ct); }
-    }
-
-    private static class StaticHolder433
-    {
-        public static Task<string> Invoke(string url, IDictionary<string, string> headers, QlmLicense license, CancellationToken ct) { return SendGetAsync(url, headers, license, ct); }
-    }
-
-    private static class StaticHolder447
-    {
-        public static ConverterBase Invoke() { return new ActivationClient(); }
-    }
-
-    private static class StaticHolder448
-    {
-        public static ConverterBase Invoke() { return new JsonSerializer(); }
-    }
-
-    private static class StaticHolder449
-    {
-        public static Task<string> Invoke(ConverterBase client, QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, CancellationToken ct) { return client.CallWebServiceAsync(license, webServiceUrl, methodName, parameters, ct); }
     }
 
     private static class StaticHolder451

@@ -94,42 +94,5 @@ internal static partial class Json
             public CancellationToken CancelToken;
             private ConfiguredTaskAwaitable<string>.ConfiguredTaskAwaiter Awaiter;
         }
-
-        private static class StaticHolder403
-        {
-            public static Task<string> rll(JsonSerializer owner, QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, CancellationToken ct) { return owner.CallWebServiceAsync(license, webServiceUrl, methodName, parameters, ct); }
-        }
-
-        private static class StaticHolder415
-        {
-            public static string rmj(string s) { return EscapeString(s); }
-        }
-
-        private static class StaticHolder416
-        {
-            public static string rml(object value) { return SerializeValue(value); }
-        }
-
-        private static class StaticHolder421
-        {
-            public static string rmv(IDictionary<string, object> parameters) { return ToJsonString(parameters); }
-
-            public static string Invoke(IDictionary<string, object> parameters) { return ToJsonString(parameters); }
-        }
-
-        private static class StaticHolder430
-        {
-            public static IDictionary<string, string> Invoke(JsonSerializer owner, QlmLicense license) { return license.wsUtils.GetNetCoreHttpHeaders(); }
-        }
-
-        private static class StaticHolder431
-        {
-            public static bool Invoke(string methodName) { return KnownMethods.Contains(methodName); }
-        }
-
-        private static class StaticHolder432
-        {
-            public static string Invoke(IDictionary<string, object> parameters) { return BuildQueryString(parameters); }
-        }
     }
 }
