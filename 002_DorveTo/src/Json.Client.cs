@@ -144,26 +144,4 @@ internal static partial class Json
             }
         }
     }
-
-    private static class bjn
-    {
-        public static int nlz(QlmLicense license) { return license.wsUtils.Timeout; }
-    }
-
-    private static class StaticHolder320
-    {
-        public static string rfa(ActivationClient client, QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, int timeoutMs) { return client.CallWebService(license, webServiceUrl, methodName, parameters, timeoutMs); }
-    }
-
-    private static class StaticHolder321
-    {
-        public static Task<string> rfc(ActivationClient client, QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, CancellationToken ct) { return client.CallWebServiceAsync(license, webServiceUrl, methodName, parameters, ct); }
-
-        public static Task<string> ExecuteAsync(ActivationClient client, QlmLicense license, string webServiceUrl, string methodName, IDictionary<string, object> parameters, CancellationToken ct) { return client.CallWebServiceAsync(license, webServiceUrl, methodName, parameters, ct); }
-    }
-
-    private static class StaticHolder451
-    {
-        public static HttpPostClient rpe() { return new HttpPostClient(); }
-    }
 }

@@ -94,11 +94,6 @@ namespace DorveTo
         public static string GetStr(string value, string oldValue, string newValue) { return value.Replace(oldValue, newValue); }
     }
 
-    internal static class StaticHolder195
-    {
-        public static SoapHeaderExtension GetSoapExtension() { return new SoapHeaderExtension(); }
-    }
-
     internal static class RM
     {
         public static string GetString(string name) { return Resources.ResourceManager.GetString(name); }
@@ -112,22 +107,6 @@ namespace DorveTo
     internal static class j
     {
         internal delegate string DynamicStringResolver(int id);
-    }
-
-    internal static class f
-    {
-        internal static class TypeRegistrar
-        {
-            public static void cpl(Type type) { System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle); }
-        }
-    }
-
-    internal static class o
-    {
-        internal static class RegistryHelper
-        {
-            public static string cpa(RegistryKey root, string subKey, string valueName) { return QlmRegistry.GetValue(root, subKey, valueName); }
-        }
     }
 
     internal static class it

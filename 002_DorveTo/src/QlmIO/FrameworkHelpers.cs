@@ -7,11 +7,6 @@ namespace QlmIO
         public static bool IsNullOrEmpty(string value) { return string.IsNullOrEmpty(value); }
     }
 
-    internal static class InstanceHolder462
-    {
-        public static string Resolve(string path) { return Path.GetDirectoryName(path); }
-    }
-
     internal static class DirectoryCreator
     {
         public static void Create(string path) { Directory.CreateDirectory(path); }

@@ -3,16 +3,6 @@ using System.Text;
 
 namespace ZallaTra
 {
-    internal static class StatsFormatter
-    {
-        public static string jwv(string format, string arg0, string arg1, string arg2) { return string.Format(format, arg0, arg1, arg2); }
-    }
-
-    internal static class MessageFormatter
-    {
-        public static string jtz(string format, object[] args) { return string.Format(format, args); }
-    }
-
     internal static class StringBuilderExtensions
     {
         public static StringBuilder emAppend(this StringBuilder builder, string value) { return builder.Append(value); }
