@@ -42,9 +42,9 @@ public class ProxyTests
         Assert.Equal(ns + "/ActivateKeyEx|session-1|KEY-1|host-1|7", response);
     }
 
-    // Through the WCF client: QlmServiceSoap's action, the MessageContract request (header and
-    // body members in the request's namespace) and the response: one generated
-    // (ActivateKeyExResponse), one of Reference.8.cs (ActivatePortalLicenseKeyResponse).
+    // Through the WCF client: QlmServiceSoap's action, the MessageContract request (header and body
+    // members in the request's namespace) and the response: one generated (ActivateKeyExResponse),
+    // one of Reference.ServerInfoAndPortalContracts.cs (ActivatePortalLicenseKeyResponse).
     [Theory]
     [InlineData("ActivateKeyEx", "http://www.license-vendor.example/qlmweb", "response")]
     [InlineData("ActivatePortalLicenseKey", "http://www.licensing-vendor.example/qlmweb", "result")]

@@ -3,7 +3,7 @@ namespace DorveTo.QlmAspService {
     using System;
     
     
-#if false // GetServerInfoRequest: the MessageContract copy in QlmAspService.4.cs is built
+#if false // GetServerInfoRequest: the MessageContract copy in QlmAspService.ServerInfoMessages.cs is built
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.SerializableAttribute()]
@@ -188,7 +188,7 @@ namespace DorveTo.QlmAspService {
         dbOnly,
     }
     
-#if false // GetServerInfoExResponse: the MessageContract copy in QlmAspService.4.cs is built
+#if false // GetServerInfoExResponse: the MessageContract copy in QlmAspService.ServerInfoMessages.cs is built
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.7.2612.0")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
