@@ -5,8 +5,9 @@ using DorveTo;
 using Xunit;
 
 // The product, affiliate, vendor and query, property, version and server-property calls of
-// QlmLicense (QlmLicense.4 to .7), on a license set up as the program's License.cs sets one up,
-// against a local server standing in for an ASMX license server.
+// QlmLicense (QlmLicense.ProductAndFileDownloads.cs, .OrganizationDownloadsAndQueries.cs,
+// .ProductPropertiesAndVersions.cs and .ServerProperties.cs), on a license set up as the program's
+// License.cs sets one up, against a local server standing in for an ASMX license server.
 public class ProductsTests
 {
     private static void AssertErrorResponse(string response, string url)

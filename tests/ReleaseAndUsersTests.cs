@@ -5,9 +5,10 @@ using System.Xml.Linq;
 using DorveTo;
 using Xunit;
 
-// Release, delete, revoke, users, organizations and key queries (QlmLicense.2.cs, .3.cs and
-// QlmLicense2.cs) on a license set up as the program's License.cs sets it up, against a local
-// server standing in for the ASMX license server.
+// Release, delete, revoke, users, organizations and key queries
+// (QlmLicense.ReleaseAndDeleteLicense.cs, .UsersAndOrganizations.cs and QlmLicense2.cs) on a
+// license set up as the program's License.cs sets it up, against a local server standing in for the
+// ASMX license server.
 public class ReleaseAndUsersTests
 {
     private const string Key = "A1B2-C3D4-E5F6";

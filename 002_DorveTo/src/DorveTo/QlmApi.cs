@@ -5,7 +5,8 @@ namespace DorveTo
 {
     /// <summary>
     /// The organization, vendor and query operations of the ASMX service object, in the form the
-    /// calls of QlmLicense.5 use: a data set the server sends back is an out value.
+    /// calls of QlmLicense.OrganizationDownloadsAndQueries.cs use: a data set the server sends back
+    /// is an out value.
     /// </summary>
     internal static class QlmApi
     {

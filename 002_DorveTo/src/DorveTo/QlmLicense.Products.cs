@@ -10,10 +10,12 @@ using Microsoft.Win32;
 namespace DorveTo
 {
     /// <summary>
-    /// The members the calls of QlmLicense.4 to .7 use: products, affiliates, vendors and saved
-    /// queries, computer and product properties, license files, versions, license records and
-    /// server properties. Each of those pieces names the same few roles its own way; here each
-    /// name is a call to the member that plays the role.
+    /// The members the calls of QlmLicense.ProductAndFileDownloads.cs,
+    /// .OrganizationDownloadsAndQueries.cs, .ProductPropertiesAndVersions.cs and
+    /// .ServerProperties.cs use: products, affiliates, vendors and saved queries, computer and
+    /// product properties, license files, versions, license records and server properties. Each of
+    /// those pieces names the same few roles its own way; here each name is a call to the member
+    /// that plays the role.
     /// </summary>
     public partial class QlmLicense
     {
@@ -246,7 +248,7 @@ namespace DorveTo
 
         #endregion
 
-        #region License records, product properties and the activation log (QlmLicense.6)
+        #region License records, product properties and the activation log (QlmLicense.ProductPropertiesAndVersions.cs)
 
         /// <summary>
         /// The RSA public key the server keeps for the values of a table's column: its server

@@ -7,8 +7,9 @@ using System.Xml;
 namespace DorveTo
 {
     /// <summary>
-    /// The members QlmLicense.2.cs, QlmLicense.3.cs and QlmLicense2.cs use to release, delete and
-    /// revoke licenses, to keep users and organizations and to ask about keys.
+    /// The members QlmLicense.ReleaseAndDeleteLicense.cs, QlmLicense.UsersAndOrganizations.cs and
+    /// QlmLicense2.cs use to release, delete and revoke licenses, to keep users and organizations
+    /// and to ask about keys.
     /// </summary>
     public partial class QlmLicense
     {
@@ -151,7 +152,7 @@ namespace DorveTo
             return false;
         }
 
-        #region REST calls of QlmLicense.2.cs
+        #region REST calls of QlmLicense.ReleaseAndDeleteLicense.cs
 
         // Each sends the operation the ASP.NET branch beside its caller calls, with that
         // operation's argument names.

@@ -3,9 +3,9 @@ using System;
 namespace DorveTo
 {
     /// <summary>
-    /// The license server's REST calls QlmLicense.3.cs and QlmLicense2.cs make on the .NET Core
-    /// server: each sends the operation the ASP.NET branch beside it calls, with that operation's
-    /// argument names.
+    /// The license server's REST calls QlmLicense.UsersAndOrganizations.cs and QlmLicense2.cs make
+    /// on the .NET Core server: each sends the operation the ASP.NET branch beside it calls, with
+    /// that operation's argument names.
     /// </summary>
     public static partial class QlmLicenseWebServiceExtensions
     {

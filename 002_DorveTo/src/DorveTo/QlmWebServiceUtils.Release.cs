@@ -6,8 +6,8 @@ namespace DorveTo
 	using System.Text;
 
 	/// <summary>
-	/// The names QlmLicense.2.cs and QlmLicense2.cs use for the encryption, the proxy set-up and
-	/// the versions written to the log.
+	/// The names QlmLicense.ReleaseAndDeleteLicense.cs and QlmLicense2.cs use for the encryption, the
+	/// proxy set-up and the versions written to the log.
 	/// </summary>
 	public partial class QlmWebServiceUtils
 	{

@@ -1,7 +1,7 @@
 namespace DorveTo.Cache
 {
     /// <summary>
-    /// Values the license keeps for the requests QlmLicense.2.cs sends.
+    /// Values the license keeps for the requests QlmLicense.ReleaseAndDeleteLicense.cs sends.
     /// </summary>
     internal static class ServiceCache
     {

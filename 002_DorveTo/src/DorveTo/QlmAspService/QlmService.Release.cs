@@ -2,9 +2,10 @@ namespace DorveTo.QlmAspService {
     
     
     /// <summary>
-    /// The operations QlmLicense.2.cs, QlmLicense.3.cs and QlmLicense2.cs call under other names
-    /// than the operations above: each calls the operation with the same arguments and role. Two
-    /// the proxy did not have (DeleteLicense2, RevokeLicense) are added in its generated shape.
+    /// The operations QlmLicense.ReleaseAndDeleteLicense.cs, QlmLicense.UsersAndOrganizations.cs
+    /// and QlmLicense2.cs call under other names than the operations above: each calls the
+    /// operation with the same arguments and role. Two the proxy did not have (DeleteLicense2,
+    /// RevokeLicense) are added in its generated shape.
     /// </summary>
     public partial class QlmService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         

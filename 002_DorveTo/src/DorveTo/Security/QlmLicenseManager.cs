@@ -4,9 +4,9 @@ using DorveTo.QlmAspService;
 namespace DorveTo.Security
 {
     /// <summary>
-    /// The checks and the choice of service QlmLicense.2.cs makes for its calls to the license
-    /// server. Each stands for the member of QlmLicense or its helpers that plays the same role
-    /// for the other pieces.
+    /// The checks and the choice of service QlmLicense.ReleaseAndDeleteLicense.cs makes for its
+    /// calls to the license server. Each stands for the member of QlmLicense or its helpers that
+    /// plays the same role for the other pieces.
     /// </summary>
     internal static class QlmLicenseManager
     {
