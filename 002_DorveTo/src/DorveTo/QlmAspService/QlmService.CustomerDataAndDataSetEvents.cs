@@ -261,32 +261,32 @@ namespace DorveTo.QlmAspService {
         }
 
         /// <summary>
-        /// Completion event for GetOrder. Unlike the others, its backing field is named hex. The
-        /// CompareExchange loop is the same.
+        /// Completion event for GetOrder. Its backing field is getOrderHandler; the CompareExchange
+        /// loop is the same as the others'.
         /// </summary>
         public event GetOrderCompletedEventHandler GetOrderCompleted {
             add {
                 GetOrderCompletedEventHandler h0;
                 GetOrderCompletedEventHandler h;
-                // This event follows the same pattern as the others, but its backing field is hex.
+                // This event follows the same pattern as the others, on getOrderHandler.
                 // Every read and every exchange in both accessors must name the same field, or
                 // handlers end up split across two lists.
-                h0 = hex;
+                h0 = getOrderHandler;
                 do {
                     h = h0;
                     GetOrderCompletedEventHandler h1 = ((GetOrderCompletedEventHandler)(System.Delegate.Combine(h, value)));
-                    h0 = global::System.Threading.Interlocked.CompareExchange(ref hex, h1, h);
+                    h0 = global::System.Threading.Interlocked.CompareExchange(ref getOrderHandler, h1, h);
                 }
                 while ((object)h0 != (object)h);
             }
             remove {
                 GetOrderCompletedEventHandler h0;
                 GetOrderCompletedEventHandler h;
-                h0 = hex;
+                h0 = getOrderHandler;
                 do {
                     h = h0;
                     GetOrderCompletedEventHandler h1 = ((GetOrderCompletedEventHandler)(System.Delegate.Remove(h, value)));
-                    h0 = global::System.Threading.Interlocked.CompareExchange(ref hex, h1, h);
+                    h0 = global::System.Threading.Interlocked.CompareExchange(ref getOrderHandler, h1, h);
                 }
                 while ((object)h0 != (object)h);
             }

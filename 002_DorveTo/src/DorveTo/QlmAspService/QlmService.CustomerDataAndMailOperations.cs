@@ -551,13 +551,13 @@ namespace DorveTo.QlmAspService {
         }
         
         /// <summary>
-        /// The completed event is raised through hex, and only when it is non-null. Otherwise the
-        /// result and any error are dropped.
+        /// The completed event is raised through getOrderHandler, and only when it is non-null.
+        /// Otherwise the result and any error are dropped.
         /// </summary>
         private void OnGetOrderCompleted(object arg) {
-            if ((this.hex != null)) {
+            if ((this.getOrderHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hex(this, new GetOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getOrderHandler(this, new GetOrderCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

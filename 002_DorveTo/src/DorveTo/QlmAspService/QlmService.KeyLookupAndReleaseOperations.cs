@@ -184,12 +184,12 @@ namespace DorveTo.QlmAspService {
         }
 
         private void OnGetActivatedSystemsInvokeCompleted(object arg) {
-            // This completion path raises the delegate in the field hit. It runs only when hit is
+            // This completion path raises the delegate in getActivatedSystemsHandler, only when it is
             // non-null. With no subscriber, the finished call is dropped, and that includes any
             // Error it carries.
-            if ((this.hit != null)) {
+            if ((this.getActivatedSystemsHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.hit(this, new GetActivatedSystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getActivatedSystemsHandler(this, new GetActivatedSystemsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 

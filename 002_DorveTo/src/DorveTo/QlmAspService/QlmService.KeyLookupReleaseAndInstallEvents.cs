@@ -109,28 +109,27 @@ namespace DorveTo.QlmAspService {
         
         public event GetActivatedSystemsCompletedEventHandler GetActivatedSystemsCompleted {
             add {
-                // This event's backing field is 'hit', not a name following the pattern of the
-                // others. The add and remove accessors must both refer to that same field, or
+                // The add and remove accessors must both refer to getActivatedSystemsHandler, or
                 // handlers added here would never be removed.
-                GetActivatedSystemsCompletedEventHandler current = this.hit;
+                GetActivatedSystemsCompletedEventHandler current = this.getActivatedSystemsHandler;
                 GetActivatedSystemsCompletedEventHandler expected;
                 do {
                     expected = current;
-                    // Same compare-and-exchange as the other events, only against 'hit'. If a null
+                    // Same compare-and-exchange as the other events. If a null
                     // value is passed, Combine returns the snapshot itself and the loop ends after
                     // one pass with nothing changed.
-                    current = System.Threading.Interlocked.CompareExchange<GetActivatedSystemsCompletedEventHandler>(ref this.hit, ((GetActivatedSystemsCompletedEventHandler)(System.Delegate.Combine(expected, value))), expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetActivatedSystemsCompletedEventHandler>(ref this.getActivatedSystemsHandler, ((GetActivatedSystemsCompletedEventHandler)(System.Delegate.Combine(expected, value))), expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
             remove {
-                GetActivatedSystemsCompletedEventHandler current = this.hit;
+                GetActivatedSystemsCompletedEventHandler current = this.getActivatedSystemsHandler;
                 GetActivatedSystemsCompletedEventHandler expected;
                 do {
                     expected = current;
-                    // Removing a handler that was never added to 'hit' leaves the field as it was.
+                    // Removing a handler that was never added leaves the field as it was.
                     // The same instance is written back, and the reference check still ends the
                     // loop.
-                    current = System.Threading.Interlocked.CompareExchange<GetActivatedSystemsCompletedEventHandler>(ref this.hit, ((GetActivatedSystemsCompletedEventHandler)(System.Delegate.Remove(expected, value))), expected);
+                    current = System.Threading.Interlocked.CompareExchange<GetActivatedSystemsCompletedEventHandler>(ref this.getActivatedSystemsHandler, ((GetActivatedSystemsCompletedEventHandler)(System.Delegate.Remove(expected, value))), expected);
                 } while (!object.ReferenceEquals(current, expected));
             }
         }

@@ -122,15 +122,15 @@ namespace DorveTo.QlmAspService {
         public void MobileAppLogoutAsync(string eUserName, string deviceId, string sessionToken, object userState) {
             // The completion callback is created on the first async call and reused after that.
             // All later MobileAppLogoutAsync calls post to the same delegate.
-            if ((this.grh == null)) {
-                this.grh = new System.Threading.SendOrPostCallback(this.OnMobileAppLogoutOperationCompleted);
+            if ((this.mobileAppLogoutCallback == null)) {
+                this.mobileAppLogoutCallback = new System.Threading.SendOrPostCallback(this.OnMobileAppLogoutOperationCompleted);
             }
             // Completion is raised through the synchronization context captured when the call
             // starts. A call started on a UI thread therefore reports back on that thread.
             this.InvokeAsync("MobileAppLogout", new object[] {
                         eUserName,
                         deviceId,
-                        sessionToken}, this.grh, userState);
+                        sessionToken}, this.mobileAppLogoutCallback, userState);
         }
 
         private void OnMobileAppLogoutOperationCompleted(object arg) {
@@ -176,11 +176,11 @@ namespace DorveTo.QlmAspService {
             // The cached callback is only ever bound to
             // OnMobileAppResetSessionsOperationCompleted. Pointing it at another method would
             // route this operation's results to the wrong event.
-            if ((this.gri == null)) {
-                this.gri = new System.Threading.SendOrPostCallback(this.OnMobileAppResetSessionsOperationCompleted);
+            if ((this.mobileAppResetSessionsCallback == null)) {
+                this.mobileAppResetSessionsCallback = new System.Threading.SendOrPostCallback(this.OnMobileAppResetSessionsOperationCompleted);
             }
             this.InvokeAsync("MobileAppResetSessions", new object[] {
-                        eUserName}, this.gri, userState);
+                        eUserName}, this.mobileAppResetSessionsCallback, userState);
         }
 
         private void OnMobileAppResetSessionsOperationCompleted(object arg) {
@@ -215,10 +215,10 @@ namespace DorveTo.QlmAspService {
         }
         
         public void PingHttpAsync(object userState) {
-            if ((this.grj == null)) {
-                this.grj = new System.Threading.SendOrPostCallback(this.OnPingHttpOperationCompleted);
+            if ((this.pingHttpCallback == null)) {
+                this.pingHttpCallback = new System.Threading.SendOrPostCallback(this.OnPingHttpOperationCompleted);
             }
-            this.InvokeAsync("PingHttp", new object[0], this.grj, userState);
+            this.InvokeAsync("PingHttp", new object[0], this.pingHttpCallback, userState);
         }
         
         /// <summary>
@@ -261,10 +261,10 @@ namespace DorveTo.QlmAspService {
         }
         
         public void PingAsync(object userState) {
-            if ((this.grk == null)) {
-                this.grk = new System.Threading.SendOrPostCallback(this.OnPingOperationCompleted);
+            if ((this.pingCallback == null)) {
+                this.pingCallback = new System.Threading.SendOrPostCallback(this.OnPingOperationCompleted);
             }
-            this.InvokeAsync("Ping", new object[0], this.grk, userState);
+            this.InvokeAsync("Ping", new object[0], this.pingCallback, userState);
         }
         
         private void OnPingOperationCompleted(object arg) {
@@ -313,15 +313,15 @@ namespace DorveTo.QlmAspService {
         }
         
         public void IsIllegalComputerAsync(string eActivationKey, string computerKey, string computerID, string computerName, string qlmVersion, object userState) {
-            if ((this.grl == null)) {
-                this.grl = new System.Threading.SendOrPostCallback(this.OnIsIllegalComputerOperationCompleted);
+            if ((this.isIllegalComputerCallback == null)) {
+                this.isIllegalComputerCallback = new System.Threading.SendOrPostCallback(this.OnIsIllegalComputerOperationCompleted);
             }
             this.InvokeAsync("IsIllegalComputer", new object[] {
                         eActivationKey,
                         computerKey,
                         computerID,
                         computerName,
-                        qlmVersion}, this.grl, userState);
+                        qlmVersion}, this.isIllegalComputerCallback, userState);
         }
         
         private void OnIsIllegalComputerOperationCompleted(object arg) {
@@ -371,8 +371,8 @@ namespace DorveTo.QlmAspService {
         }
         
         public void IsIllegalComputerExAsync(string eActivationKey, string computerKey, string computerID, string computerName, string qlmVersion, bool autoActivate, object userState) {
-            if ((this.grm == null)) {
-                this.grm = new System.Threading.SendOrPostCallback(this.OnIsIllegalComputerExOperationCompleted);
+            if ((this.isIllegalComputerExCallback == null)) {
+                this.isIllegalComputerExCallback = new System.Threading.SendOrPostCallback(this.OnIsIllegalComputerExOperationCompleted);
             }
             this.InvokeAsync("IsIllegalComputerEx", new object[] {
                         eActivationKey,
@@ -380,7 +380,7 @@ namespace DorveTo.QlmAspService {
                         computerID,
                         computerName,
                         qlmVersion,
-                        autoActivate}, this.grm, userState);
+                        autoActivate}, this.isIllegalComputerExCallback, userState);
         }
         
         private void OnIsIllegalComputerExOperationCompleted(object arg) {
@@ -430,8 +430,8 @@ namespace DorveTo.QlmAspService {
         }
         
         public void IsIllegalComputerEx2Async(string eActivationKey, string computerKey, string computerID, string computerName, string qlmVersion, bool autoActivate, int computerType, object userState) {
-            if ((this.grn == null)) {
-                this.grn = new System.Threading.SendOrPostCallback(this.OnIsIllegalComputerEx2OperationCompleted);
+            if ((this.isIllegalComputerEx2Callback == null)) {
+                this.isIllegalComputerEx2Callback = new System.Threading.SendOrPostCallback(this.OnIsIllegalComputerEx2OperationCompleted);
             }
             this.InvokeAsync("IsIllegalComputerEx2", new object[] {
                         eActivationKey,
@@ -440,7 +440,7 @@ namespace DorveTo.QlmAspService {
                         computerName,
                         qlmVersion,
                         autoActivate,
-                        computerType}, this.grn, userState);
+                        computerType}, this.isIllegalComputerEx2Callback, userState);
         }
         
         private void OnIsIllegalComputerEx2OperationCompleted(object arg) {
@@ -496,8 +496,8 @@ namespace DorveTo.QlmAspService {
         /// just to this method.
         /// </summary>
         public void IsIllegalComputerEx3Async(string eActivationKey, string computerKey, string computerID, string computerName, string qlmVersion, bool autoActivate, int computerType, string applicationVersion, object userState) {
-            if ((this.gro == null)) {
-                this.gro = new System.Threading.SendOrPostCallback(this.OnIsIllegalComputerEx3OperationCompleted);
+            if ((this.isIllegalComputerEx3Callback == null)) {
+                this.isIllegalComputerEx3Callback = new System.Threading.SendOrPostCallback(this.OnIsIllegalComputerEx3OperationCompleted);
             }
             this.InvokeAsync("IsIllegalComputerEx3", new object[] {
                         eActivationKey,
@@ -507,7 +507,7 @@ namespace DorveTo.QlmAspService {
                         qlmVersion,
                         autoActivate,
                         computerType,
-                        applicationVersion}, this.gro, userState);
+                        applicationVersion}, this.isIllegalComputerEx3Callback, userState);
         }
         
         private void OnIsIllegalComputerEx3OperationCompleted(object arg) {
@@ -549,11 +549,11 @@ namespace DorveTo.QlmAspService {
         /// Cancelled set. The handler still runs if it is subscribed.
         /// </summary>
         public void UsesAdminEncryptionAsync(string eMethodName, object userState) {
-            if ((this.grp == null)) {
-                this.grp = new System.Threading.SendOrPostCallback(this.OnUsesAdminEncryptionOperationCompleted);
+            if ((this.usesAdminEncryptionCallback == null)) {
+                this.usesAdminEncryptionCallback = new System.Threading.SendOrPostCallback(this.OnUsesAdminEncryptionOperationCompleted);
             }
             this.InvokeAsync("UsesAdminEncryption", new object[] {
-                        eMethodName}, this.grp, userState);
+                        eMethodName}, this.usesAdminEncryptionCallback, userState);
         }
         
         /// <summary>
