@@ -106,7 +106,7 @@ namespace BackgroundProcess
             {
                 case "request":
 
-                    switch ((string)valSplit[0])
+                    switch (valSplit[0])
                     {
                         case "license":
                             HandleLicenseRequest(args, valSplit);
