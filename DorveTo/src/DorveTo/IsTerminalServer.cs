@@ -193,7 +193,7 @@ namespace DorveTo
             {
                 WTSQuerySessionInformation(
                     IntPtr.Zero, // WTS_CURRENT_SERVER_HANDLE 
-                    -1,
+                    WTS_CURRENT_SESSION,
                     SessionInfoClass.ClientNameInfo,
                     out ppBuffer,
                     out BytesReturned);
