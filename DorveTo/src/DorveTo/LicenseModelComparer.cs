@@ -20,8 +20,8 @@ namespace DorveTo
             {
                 // Accepts a boxed long or a boxed int; any other boxed type throws an invalid
                 // cast, which the catch turns into a result of 1.
-                long modelA = licenseModelA is long ? ((long)licenseModelA) : checked((long)((int)licenseModelA));
-                long modelB = licenseModelB is long ? ((long)licenseModelB) : checked((long)((int)licenseModelB));
+                long modelA = licenseModelA is long ? ((long)licenseModelA) : checked((int)licenseModelA);
+                long modelB = licenseModelB is long ? ((long)licenseModelB) : checked((int)licenseModelB);
                 if (modelA == modelB)
                 {
                     result = 0;

@@ -81,7 +81,7 @@ namespace DorveTo
                 {
                     Name = qlmArguments.GetArgumentName(i),
                     Value = qlmArguments.GetArgumentValue(i),
-                    PassingMode = (int)qlmArguments.GetPassingMode(i),
+                    PassingMode = qlmArguments.GetPassingMode(i),
                 }; 
             }
 

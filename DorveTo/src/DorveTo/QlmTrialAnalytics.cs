@@ -117,7 +117,7 @@ namespace DorveTo
                     }
 
                     // Ratio in the range 0 to 1, not a percentage, e.g. 3 of 12 gives 0.25.
-                    result = ((double)NumConvertedTrials / (double)NumTrials);
+                    result = (NumConvertedTrials / (double)NumTrials);
                 }
                 catch
                 {
@@ -464,7 +464,7 @@ namespace DorveTo
                     // Whole-day average, e.g. a total of 25 days over 3 converted trials gives
                     // 8.33, rounded to 8. Math.Round uses round-half-to-even by default, so 2.5
                     // becomes 2.
-                    double avSeconds = ((double)totalConversionPeriod) / ((double)_numTrialsConverted);
+                    double avSeconds = totalConversionPeriod / ((double)_numTrialsConverted);
                     _averageConversionPeriod = (int)Math.Round(avSeconds);
                 }
                 else

@@ -72,7 +72,7 @@ namespace EvmeVia
         {
             // Negative scalars are rejected rather than negating the point.
             if (magnitude.Sign < 0)
-                throw new ArgumentOutOfRangeException(StringResources.LookupString(19207), (object)magnitude, StringResources.LookupString(18595));
+                throw new ArgumentOutOfRangeException(StringResources.LookupString(19207), magnitude, StringResources.LookupString(18595));
 
             if (magnitude.IsZero)
                 return TrivialPoint;

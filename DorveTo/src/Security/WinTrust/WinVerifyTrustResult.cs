@@ -8,11 +8,11 @@ namespace Security.WinTrust
     /// </summary>
     internal enum WinVerifyTrustResult : uint
     {
-        Success = (uint)0,
-        ProviderUnknown = (uint)0x800B0001,
-        ActionUnknown = (uint)0x800B0002,
-        SubjectFormUnknown = (uint)0x800B0003,
-        SubjectNotTrusted = (uint)0x800B0004,
+        Success = 0,
+        ProviderUnknown = 0x800B0001,
+        ActionUnknown = 0x800B0002,
+        SubjectFormUnknown = 0x800B0003,
+        SubjectNotTrusted = 0x800B0004,
     }
 
 }
