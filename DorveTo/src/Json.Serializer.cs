@@ -28,7 +28,6 @@ internal static partial class Json
         {
             LicenseCheckStateMachine stateMachine = new LicenseCheckStateMachine();
             stateMachine.Builder = AsyncTaskMethodBuilder<string>.Create();
-            stateMachine.Owner = this;
             stateMachine.License = license;
             stateMachine.Name = webServiceUrl;
             stateMachine.Key = methodName;
@@ -79,7 +78,6 @@ internal static partial class Json
         {
             public int State;
             public AsyncTaskMethodBuilder<string> Builder;
-            public JsonSerializer Owner;
             public QlmLicense License;
             // The web service address and the method called on it.
             public string Name;
