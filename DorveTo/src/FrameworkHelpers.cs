@@ -140,11 +140,6 @@ internal static class CacheHelper
     public static RequestCachePolicy GetWebRequestCachePolicy(HttpWebRequest request) { return new HttpRequestCachePolicy(HttpRequestCacheLevel.NoCacheNoStore); }
 }
 
-internal static class StaticHolder385
-{
-    public static string Invoke(string text) { return text.Trim(); }
-}
-
 internal static class LicenseServiceReader
 {
     public static DorveTo.WebServiceCredentials GetServiceSetting(DorveTo.QlmLicense license) { return license.userNamePasswordValidator; }
@@ -153,16 +148,6 @@ internal static class LicenseServiceReader
 internal static class LicenseOptionsReader
 {
     public static bool GetServiceOptions(DorveTo.QlmLicense license) { return license.enableSoapExtension; }
-}
-
-internal static class StaticHolder349
-{
-    public static DorveTo.QlmAspService.QlmService CreateService(DorveTo.QlmLicense license, string webServiceUrl, DorveTo.WebServiceCredentials credentials, bool enableSoapExtension) { return DorveTo.BaseQlmService.CreateService(license, webServiceUrl, credentials, enableSoapExtension); }
-}
-
-internal static class StaticHolder350
-{
-    public static DorveTo.QlmAspService.QlmService CreateService(DorveTo.QlmLicense license, string webServiceUrl, DorveTo.WebServiceCredentials credentials) { return DorveTo.BaseQlmService.CreateService(license, webServiceUrl, credentials, true); }
 }
 
 internal static class ConfigSource
