@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Numerics;
 using System.Security.Cryptography;
@@ -43,6 +44,29 @@ public class CryptoTests
         {
             byte[] message = Encoding.UTF8.GetBytes("message " + i);
             Assert.True(dsa.Verify(dsa.Sign(message, privateKey), message, publicKey), "message " + i);
+        }
+    }
+
+    // A base point may have a coordinate between the subgroup order and the prime (148653 G of the
+    // 5-byte curve), and a key may be longer than the 20-byte digest (secp256k1).
+    [Fact]
+    public void OtherBasePointsAndLongerKeysSign()
+    {
+        BigInteger p = 609974289077L;
+        BigInteger p256 = BigInteger.Parse("0FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFEFFFFFC2F", NumberStyles.HexNumber);
+        var algorithms = new[]
+        {
+            new EllipticCurveDsa(new EllipticCurve(p, 255468607911L, 619685643), 609972751777L, new EllipticCurvePoint(609972914047L, 580275481683L, p), 5),
+            new EllipticCurveDsa(new EllipticCurve(p256, 0, 7),
+                BigInteger.Parse("0FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFEBAAEDCE6AF48A03BBFD25E8CD0364141", NumberStyles.HexNumber),
+                new EllipticCurvePoint(BigInteger.Parse("079BE667EF9DCBBAC55A06295CE870B07029BFCDB2DCE28D959F2815B16F81798", NumberStyles.HexNumber),
+                    BigInteger.Parse("0483ADA7726A3C4655DA4FBFC0E1108A8FD17B448A68554199C47D08FFB10D4B8", NumberStyles.HexNumber), p256), 32),
+        };
+        byte[] message = Encoding.UTF8.GetBytes("licence 42");
+        foreach (var dsa in algorithms)
+        {
+            dsa.GenerateKeyPair(out byte[] privateKey, out byte[] publicKey);
+            Assert.True(dsa.Verify(dsa.Sign(message, privateKey), message, publicKey));
         }
     }
 

@@ -44,8 +44,20 @@ public class DatabaseTests
     public void WhereEntriesAreJoinedWithTheirOperator()
     {
         var builder = new IsSqlStatementBuilder(ZallaTraFactory.SqlSyntax.Sql);
-        builder.AddWhereEntry("A", "1", "", SqlType.SqlInt, ">");
+        builder.AddWhereEntry("A", "1", "OR", SqlType.SqlInt, ">");
         builder.AddWhereEntry("B", "x", "", SqlType.SqlNVarChar);
-        Assert.Equal("A>'1'AND AND B=N'x'", builder.GetWhereClause());
+        Assert.Equal("A>'1' OR B=N'x'", builder.GetWhereClause());
+        Assert.Equal("DELETE FROM T  WHERE A>'1'  OR B=N'x' ", builder.GetDeleteSql("T"));
+        builder.AddEntry("C", "2", SqlType.SqlInt, true);
+        Assert.Equal("UPDATE T SET C= '2' WHERE A> '1' OR B= N'x'", builder.GetUpdateSql("T"));
+    }
+
+    // A check that cannot run reports the procedure as missing, with the reason.
+    [Fact]
+    public void StoredProcedureCheckThatFailsFindsNothing()
+    {
+        string error = null;
+        Assert.False(IsDbUtils.StoredProcedureExists(new System.Data.SqlClient.SqlConnection("Data Source=localhost"), "sp_Licenses", ref error));
+        Assert.StartsWith("Couldn't check if stored procedure sp_Licenses exists", error);
     }
 }

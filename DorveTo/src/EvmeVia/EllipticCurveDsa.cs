@@ -58,14 +58,14 @@ namespace EvmeVia
         /// <param name="keyLength">The key length.</param>
         /// <exception cref="ArgumentNullException">The value of curve is null.</exception>
         /// <exception cref="ArgumentOutOfRangeException">The specified subgroupOrder is less than or equal to 0.
-        /// -or- A coordinate of the specified basePoint is greater than or equal to the specified subgroupOrder.
+        /// -or- A coordinate of the specified basePoint is greater than or equal to the prime of the specified curve.
         /// -or- The specified keyLength is greater than Int32.MaxValue / 8.
         /// -or- The specified subgroupOrder does not fit into the specified keyLength.</exception>
         public EllipticCurveDsa(EllipticCurve curve, BigInteger subgroupOrder, EllipticCurvePoint basePoint, int keyLength)
         {
             if (curve == null) throw new ArgumentNullException(nameof(curve));
             if (subgroupOrder <= 0) throw new ArgumentOutOfRangeException(nameof(subgroupOrder), subgroupOrder, "subgroupOrder cannot be less than or equal to 1.");
-            if (basePoint.X >= subgroupOrder || basePoint.Y >= subgroupOrder) throw new ArgumentOutOfRangeException(nameof(basePoint), basePoint, "basePoint must not be trivial and be contained by curve, and on the specified subgroup.");
+            if (basePoint.X >= curve.Prime || basePoint.Y >= curve.Prime) throw new ArgumentOutOfRangeException(nameof(basePoint), basePoint, "basePoint must not be trivial and be contained by curve, and on the specified subgroup.");
             if (keyLength > int.MaxValue / 8) throw new ArgumentOutOfRangeException(nameof(keyLength), keyLength, string.Format("keyLength must be greater than 0 and less than {0}", int.MaxValue));
             if (subgroupOrder >= (BigInteger.One << (keyLength * 8))) throw new ArgumentOutOfRangeException(nameof(keyLength), keyLength, "keyLength produces a key that is greater than the subgroupOrder.");
 
@@ -123,7 +123,7 @@ namespace EvmeVia
             byte[] s;
             {
                 byte[] t = new byte[_keyLength + 1];
-                Array.Copy(a, t, _keyLength);
+                Array.Copy(a, t, Math.Min(a.Length, _keyLength));
                 BigInteger h = new BigInteger(t) >> 1;
 
                 {

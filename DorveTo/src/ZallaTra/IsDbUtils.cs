@@ -276,7 +276,7 @@ namespace ZallaTra
             catch (Exception ex)
             {
                 errorMessage = $"Couldn't check if stored procedure {sp} exists: {ex.Message}";
-                result = true;
+                result = false;
             }
             finally
             {

@@ -272,24 +272,24 @@ namespace ZallaTra
                 {
                     if (this.sqlSyntax == ZallaTraFactory.SqlSyntax.SqlServer)
                     {
-                        sbD.emAppend(z.FieldName).emAppend("= N'").emAppend(z.Value).emAppend("'");
+                        sbD.emAppend(z.FieldName).emAppend(z.ComparisonOperator).emAppend(" N'").emAppend(z.Value).emAppend("'");
 
                     }
                     else
                     {
-                        sbD.emAppend(z.FieldName).emAppend("= '").emAppend(z.Value).emAppend("'");
+                        sbD.emAppend(z.FieldName).emAppend(z.ComparisonOperator).emAppend(" '").emAppend(z.Value).emAppend("'");
                     }
                 }
                 else
                 {
-                    sbD.emAppend(z.FieldName).emAppend("= '").emAppend(z.Value).emAppend("'");
+                    sbD.emAppend(z.FieldName).emAppend(z.ComparisonOperator).emAppend(" '").emAppend(z.Value).emAppend("'");
                 }
 
                 if (cnt != arDataEntriesLen - 1)
                 {
-                    sbD.emAppend("AND ");
+                    sbD.emAppend(" ");
                     sbD.emAppend(z.SqlOperator);
-                    sbD.emAppend("AND ");
+                    sbD.emAppend(" ");
                 }
             }
 
@@ -335,9 +335,9 @@ namespace ZallaTra
 
                 if (cnt != iWhereEntry - 1)
                 {
-                    sbD.emAppend("AND ");
+                    sbD.emAppend(" ");
                     sbD.emAppend(z.SqlOperator);
-                    sbD.emAppend("AND ");
+                    sbD.emAppend(" ");
                 }
             }
 
@@ -384,9 +384,9 @@ namespace ZallaTra
 
                 if (cnt != iWhereEntry - 1)
                 {
-                    sbD.emAppend("AND ");
+                    sbD.emAppend(" ");
                     sbD.emAppend(z.SqlOperator);
-                    sbD.emAppend("AND ");
+                    sbD.emAppend(" ");
                 }
             }
 
