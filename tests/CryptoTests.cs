@@ -52,11 +52,11 @@ public class CryptoTests
     [Fact]
     public void OtherBasePointsAndLongerKeysSign()
     {
-        BigInteger p = 609974289077L;
+        EllipticCurveDsa caller = CallerDsa();
         BigInteger p256 = BigInteger.Parse("0FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFEFFFFFC2F", NumberStyles.HexNumber);
         var algorithms = new[]
         {
-            new EllipticCurveDsa(new EllipticCurve(p, 255468607911L, 619685643), 609972751777L, new EllipticCurvePoint(609972914047L, 580275481683L, p), 5),
+            new EllipticCurveDsa(caller.Curve, caller.SubgroupOrder, new EllipticCurvePoint(609972914047L, 580275481683L, caller.Curve.Prime), 5),
             new EllipticCurveDsa(new EllipticCurve(p256, 0, 7),
                 BigInteger.Parse("0FFFFFFFFFFFFFFFFFFFFFFFFFFFFFFFEBAAEDCE6AF48A03BBFD25E8CD0364141", NumberStyles.HexNumber),
                 new EllipticCurvePoint(BigInteger.Parse("079BE667EF9DCBBAC55A06295CE870B07029BFCDB2DCE28D959F2815B16F81798", NumberStyles.HexNumber),
